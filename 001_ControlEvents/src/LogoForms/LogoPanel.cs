@@ -1,0 +1,93 @@
+namespace LogoForms
+{
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Drawing.Drawing2D;
+    using System.Resources;
+    using System.Windows.Forms;
+
+    internal class LogoPanel : Control
+    {
+        private bool _LogoVisible;
+        private PictureBox pic;
+
+        public LogoPanel()
+        {
+            this.InitializeComponent();
+            GraphicsPath gp = new GraphicsPath();
+            try
+            {
+                // Each segment joins the end of the previous one, so four lines form an octagon
+                // over the 42 by 42 client area with 6-pixel corners cut.
+                gp.AddLine(0, 6, 6, 0);
+                gp.AddLine(0x23, 0, 0x29, 6);
+                gp.AddLine(0x29, 0x23, 0x23, 0x29);
+                gp.AddLine(6, 0x29, 0, 0x23);
+                base.Region = new Region(gp);
+            }
+            finally
+            {
+                if (gp != null)
+                {
+                    gp.Dispose();
+                }
+            }
+            // AutoSize takes the picture size from its image; a 24-pixel image gives (42 - 24) / 2
+            // = 9.
+            this.pic.Left = (this.Width - this.pic.Width) / 2;
+            this.pic.Top = (base.Height - this.pic.Height) / 2;
+        }
+
+        private void InitializeComponent()
+        {
+            ComponentResourceManager manager = new ComponentResourceManager(typeof(LogoPanel));
+            this.pic = new PictureBox();
+            ((ISupportInitialize) this.pic).BeginInit();
+            this.SuspendLayout();
+            this.pic.Image = (Image) manager.GetObject((string) ResourceLookup.WY2fHSnzTUsVd1x087S.lCZJAA4bEm(610));
+            this.pic.Location = new Point(9, 9);
+            this.pic.Name = "pic";
+            this.pic.Size = new Size(0x18, 0x18);
+            this.pic.SizeMode = PictureBoxSizeMode.AutoSize;
+            this.pic.TabIndex = 0;
+            this.pic.TabStop = false;
+            this.BackColor = Color.FromArgb(0xff, 0xff, 0);
+            this.BackgroundImage = (Image) manager.GetObject("pic.BackgroundImage");
+            this.BackgroundImageLayout = ImageLayout.None;
+            this.ClientSize = new Size(0x2a, 0x2a);
+            base.Controls.Add(this.pic);
+            ((ISupportInitialize) this.pic).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        public bool LogoVisible
+        {
+            get
+            {
+                return this._LogoVisible;
+            }
+            set
+            {
+                this._LogoVisible = value;
+                this.pic.Visible = value;
+            }
+        }
+
+        public Size LogoSize
+        {
+            get
+            {
+                return this.pic.Size;
+            }
+        }
+
+        public Rectangle LogoBounds
+        {
+            get
+            {
+                return this.pic.Bounds;
+            }
+        }
+    }
+}

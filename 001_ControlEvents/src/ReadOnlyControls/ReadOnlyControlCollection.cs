@@ -1,0 +1,136 @@
+using System.Windows.Forms;
+using System.Runtime.CompilerServices;
+
+namespace ReadOnlyControls
+
+{
+    partial class ReadOnlyControlCollection: Control.ControlCollection
+
+    {        
+        /// <summary>
+        /// Every mutator throws NotSupportedException, so the children can't be changed through
+        /// this collection.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void Add(Control value)
+        
+        {
+            
+            
+            throw new System.NotSupportedException(); 
+        }
+        
+        /// <summary>
+        /// Throws even for a null or empty array, before looking at it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void AddRange(Control[] controls)
+        { 
+            
+            
+            throw new System.NotSupportedException(); 
+        }
+        
+        /// <summary>
+        /// Throws even when the collection is already empty.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void Clear()
+        { 
+            
+            
+            throw new System.NotSupportedException(); 
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void Remove(Control value)
+        { 
+            
+            
+            throw new System.NotSupportedException(); 
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void RemoveByKey(string key)
+        { 
+            
+            
+            throw new System.NotSupportedException(); 
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void SetChildIndex(Control child, int newIndex)
+        { 
+            
+            
+            throw new System.NotSupportedException(); 
+        }
+        /// <summary>
+        /// Hard cast of the stored host: a null comes back as null, and anything that isn't a
+        /// ControlHost throws InvalidCastException.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ControlHost Host()
+        
+        { 
+            return (ControlHost)this.host;}
+        
+        /// <summary>
+        /// The nine accessors below follow the same rule: a stored null returns null, and a value
+        /// that isn't a Control throws InvalidCastException.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Control PrimaryControl()
+        
+        { 
+            return (Control)this.primary;}
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Control SecondaryControl()
+        
+        { 
+            return (Control)this.secondary;}
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Control TertiaryControl()
+        
+        { 
+            return (Control)this.tertiary;}
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Control QuaternaryControl()
+        
+        { 
+            return (Control)this.quaternary;}
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Control QuinaryControl()
+        
+        { 
+            return (Control)this.quinary;}
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Control SenaryControl()
+        
+        { 
+            return (Control)this.senary;}
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Control SeptenaryControl()
+        
+        { 
+            return (Control)this.septenary;}
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Control OctonaryControl()
+        
+        { 
+            return (Control)this.octonary;}
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Control NonaryControl()
+        
+        { 
+            return (Control)this.nonary;}
+    }
+}
