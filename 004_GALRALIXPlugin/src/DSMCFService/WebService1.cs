@@ -1945,5 +1945,34 @@ namespace GALRALIX.Plugin.DSMCFService {
                         orderid,
                         tripname});
         }
+
+        /// <remarks/>
+        public void GetHostNamesAsync(string sCommand, object userState) {
+            if ((this.GetHostNamesOperationCompleted == null)) {
+                this.GetHostNamesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetHostNamesOperationCompleted);
+            }
+            this.InvokeAsync("GetHostNames", new object[] {
+                        sCommand}, this.GetHostNamesOperationCompleted, userState);
+        }
+
+        private void OnGetHostNamesOperationCompleted(object arg) {
+            if ((this.GetHostNamesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetHostNamesCompleted(this, new GetHostNamesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
