@@ -771,8 +771,7 @@ namespace GALRALIX.Presentation
             int _orderid = 0;
             double dTotalDistance = 0;
             string dItemLen = "";
-            // Declared outside the loop and passed by ref, so a value set while handling one row
-            // is still there when the next row's call starts.
+            // Set for each row by the distance call (an out argument).
             string from_date = null;
             // Update my orders distance and duration
             if (ordersDs != null)
@@ -826,7 +825,7 @@ namespace GALRALIX.Presentation
                                 // 3.6 Calculate total distance // Time Differance from arrtive to dispatching
                                 // using ( Haversine formula )
 
-                                dTotalDistance = mapForm.TotalOrderDistanceFromDevice(MAPData, startLong, startLat, ref from_date); // Haversine formula
+                                dTotalDistance = mapForm.TotalOrderDistanceFromDevice(MAPData, startLong, startLat, out from_date); // Haversine formula
                                 string complTimestamp = row["compl_timestamp"].ToString();
                                 // If either time is empty, both ends keep DateTime.Now from just
                                 // above, so the stored duration is close to zero.

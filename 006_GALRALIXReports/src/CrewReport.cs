@@ -273,9 +273,9 @@ namespace GALRALIX.Reports
                             row["compl_timestamp"].ToString(), row["distance"].ToString(), priceStr});
             }
 
-            // Tables[1] holds the stops. Each stop adds a flat 20 to the total, matching the "
-            // $20.00" shown in its row.
-            foreach (DataRow row in orderset.Tables[1].Rows)
+            // Tables[1] holds every stop; those of the orders above are listed, each adding a flat
+            // 20 to the total, matching the " $20.00" shown in its row.
+            foreach (DataRow row in orderset.Tables[1].Rows.Cast<DataRow>().Where(s => orderset.Tables[0].Rows.Cast<DataRow>().Any(o => o["orderid"].ToString() == s["orderid"].ToString())))
             {
                     crewStopsReportGrid.Rows.Add(new Object[] 
                     { row["stopno"].ToString(), row["type"].ToString(), row["status"].ToString(), row["site"].ToString(),                                              

@@ -490,6 +490,16 @@ namespace GALRALIX.Reports
             RefreshForm();
         }
 
+        private void printBtn_Click(object sender, EventArgs e)
+        {
+            // Captured before the print dialog opens, so the dialog is not in the image.
+            CaptureScreen();
+            PrintDialog printer = new PrintDialog();
+            printer.Document = printDoc;
+            if (printer.ShowDialog() == DialogResult.OK)
+                printDoc.Print();
+        }
+
         private void fromDate_ValueChanged(object sender, EventArgs e)
         {
             fromDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
