@@ -1,0 +1,416 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.Reflection;
+using System.Resources;
+using System.Threading;
+using System.Windows.Forms;
+using log4net;
+using Localization;
+using GALRALIX.Database;
+using MasterDataGridView.DataClass;
+
+namespace GALRALIX.Presentation
+{
+    /// <summary>
+    /// The dispatch pane: the order list with expandable stop rows and the order actions.
+    /// </summary>
+    public partial class DispatchForm : Form
+    {
+        private static readonly ILog log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
+        private ResourceManager _rm;
+
+        /// <summary>
+        /// Tables[0] holds the listed orders and Tables[1] their stops, linked by orderid. Grid row
+        /// n is Tables[0] row n (the grid is not sortable). MainForm puts the filtered orders here
+        /// before it sets mToolbarComboIndex to 3.
+        /// </summary>
+        public DataSet mDS = new DataSet();
+
+        /// <summary>
+        /// The view: 0 active orders, 1 inactive orders, 2 the order number typed in the toolbar,
+        /// 3 the orders already in mDS.
+        /// </summary>
+        public int mToolbarComboIndex = 0;
+
+        // The order row whose stops are showing, or -1.
+        private int mExpandedRow = -1;
+
+        public DispatchForm()
+        {
+            InitializeComponent();
+        }
+
+        private void DispatchForm_Load(object sender, EventArgs e)
+        {
+            string culture = ConfigurationManager.AppSettings["CultureInfo"];
+            CultureInfo ci = new CultureInfo(culture);
+            _rm = new ResourceManager("Localization.Localization", Assembly.GetAssembly(typeof(Class1)));
+            Thread.CurrentThread.CurrentUICulture = ci;
+
+            // The item order is the view index of mToolbarComboIndex.
+            view_cmb.Items.Add(_rm.GetString("disp_cmb_Active"));
+            view_cmb.Items.Add(_rm.GetString("disp_cmb_Inactive"));
+            view_cmb.Items.Add(_rm.GetString("prop_order_num"));
+            view_cmb.Items.Add(_rm.GetString("disp_cmb_Filtered"));
+            orderNo_lbl.Text = _rm.GetString("Odrer_Number");
+
+            statusImg.HeaderText = _rm.GetString("caption_status");
+            ON.HeaderText = _rm.GetString("ON");
+            cust_po_num.HeaderText = _rm.GetString("cust_po_num");
+            tripname.HeaderText = _rm.GetString("prop_Trip_Name");
+            Driver.HeaderText = _rm.GetString("Driver");
+            Shipper.HeaderText = _rm.GetString("Shipper");
+            cosignee.HeaderText = _rm.GetString("cosignee");
+            billto.HeaderText = _rm.GetString("billto");
+            created_datetime.HeaderText = _rm.GetString("createddatetime");
+            complete_date_time.HeaderText = _rm.GetString("completedatetime");
+            signedby.HeaderText = _rm.GetString("signedby");
+            deliveryAddress.HeaderText = _rm.GetString("deliveryaddress");
+            disp_grid_comment.HeaderText = _rm.GetString("COMM");
+            StopID.HeaderText = _rm.GetString("StopID");
+            stoptype.HeaderText = _rm.GetString("stoptype");
+            stopStatus.HeaderText = _rm.GetString("caption_status");
+            Site_cmb.HeaderText = _rm.GetString("Site_cmb");
+            City.HeaderText = _rm.GetString("prop_City");
+            ReqDate.HeaderText = _rm.GetString("REQ_DATE");
+            COMM.HeaderText = _rm.GetString("COMM");
+
+            toolRefresh.Text = _rm.GetString("contextTripRefresh");
+            toolCreateOrder.Text = _rm.GetString("createOrderStripMenuItem");
+            toolAssign.Text = _rm.GetString("contextTripAssignOrder");
+            toolUnAssign.Text = _rm.GetString("toolUnAssign");
+            toolReAssign.Text = _rm.GetString("toolReAssign");
+            toolEnRoute.Text = _rm.GetString("toolEnRoute");
+            toolOnSite.Text = _rm.GetString("toolOnSite");
+            toolComplete.Text = _rm.GetString("toolComplete");
+            toolCancel.Text = _rm.GetString("toolCancel");
+            toolSuspend.Text = _rm.GetString("toolSuspend");
+            toolLocateOrder.Text = _rm.GetString("locateOnTheMapDriverMenu");
+            toolOrderRoute.Text = _rm.GetString("toolOrderRoute");
+
+            foreach (DataGridViewColumn col in dispGridView.Columns)
+            {
+                col.SortMode = DataGridViewColumnSortMode.NotSortable;
+                if (col is DataGridViewImageColumn)
+                    col.DefaultCellStyle.NullValue = null;
+            }
+
+            RefresDispatchScreen();
+        }
+
+        /// <summary>
+        /// Reloads the current view (view 3 shows mDS as it is) and fills the missing delivery
+        /// address of each completed order from its end position.
+        /// </summary>
+        public void RefresDispatchScreen()
+        {
+            switch (mToolbarComboIndex)
+            {
+                case 0:
+                    mDS = AccessBD.SelectAllActiveOrders();
+                    break;
+                case 1:
+                    mDS = AccessBD.SelectAllInactiveOrders();
+                    break;
+                case 2:
+                    mDS = AccessBD.SelectByOrderNumber(orderNo_txt.Text);
+                    break;
+            }
+            // view_cmb_SelectedIndexChanged ignores the index it already holds.
+            view_cmb.SelectedIndex = mToolbarComboIndex;
+
+            CollapseStops();
+            dispGridView.Rows.Clear();
+            if (mDS == null || mDS.Tables.Count == 0) return;
+
+            foreach (DataRow dr in mDS.Tables[0].Rows)
+            {
+                string status = dr["orderstatus"].ToString();
+                string endLongLat = dr["orderEndLongLat"].ToString();
+                if (status == "005" && dr["deliveryAddress"].ToString() == "" && endLongLat != "")
+                {
+                    // "long;lat", passed in that order as PropertyForm passes alert positions.
+                    string[] longLat = endLongLat.Split(';');
+                    string address = MainForm.mapForm.getAddressFromLatLong(longLat[0], longLat[1]);
+                    AccessBD.UpdateJustCompleteAddress(Convert.ToInt32(dr["orderid"]), address);
+                    dr["deliveryAddress"] = address;
+                }
+
+                dispGridView.Rows.Add(Properties.Resources.expand, StatusImage(status), dr["orderno"].ToString(),
+                    dr["customerpo"].ToString(), dr["tripname"].ToString(),
+                    status == "000" ? "" : dr["assignedName"].ToString(),
+                    dr["shipper"].ToString(), dr["consignee"].ToString(), dr["billto"].ToString(),
+                    dr["create_timestamp"].ToString(), dr["compl_timestamp"].ToString(), dr["signedby"].ToString(),
+                    dr["deliveryAddress"].ToString(), dr["ordercomment"].ToString());
+            }
+        }
+
+        /// <summary>
+        /// Makes inactive every active order that was completed or cancelled before today.
+        /// </summary>
+        public void CheckOrderExpiration()
+        {
+            DataSet ds = AccessBD.SelectAllActiveOrders();
+            if (ds == null) return;
+
+            foreach (DataRow dr in ds.Tables[0].Rows)
+            {
+                object ended = DBNull.Value;
+                if (dr["orderstatus"].ToString() == "005")
+                    ended = dr["compl_timestamp"];
+                else if (dr["orderstatus"].ToString() == "007")
+                {
+                    // The order list has no cancel time; the whole order row has.
+                    bool hasStops;
+                    ended = AccessBD.SelectOrdersDataByOrdrID(dr["orderid"].ToString(), out hasStops).Tables[0].Rows[0]["cancl_timestamp"];
+                }
+
+                if (ended != DBNull.Value && Convert.ToDateTime(ended).Date < DateTime.Today)
+                {
+                    AccessBD.UpdateOrderIsActiveFlag(Convert.ToInt32(dr["orderid"]), 0);
+                    log.Info(string.Format("Order {0} expired", dr["orderno"]));
+                }
+            }
+        }
+
+        private static Image StatusImage(string status)
+        {
+            switch (status)
+            {
+                case "002": return Properties.Resources.crew;
+                case "003": return Properties.Resources.Enroute;
+                case "004": return Properties.Resources.Onsite;
+                case "005": return Properties.Resources.complete;
+                case "007": return Properties.Resources.Cancel;
+                case "008": return Properties.Resources.Suspend;
+                case "987": return Properties.Resources.incomplete;
+            }
+            return null;
+        }
+
+        private void view_cmb_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (view_cmb.SelectedIndex != mToolbarComboIndex)
+            {
+                mToolbarComboIndex = view_cmb.SelectedIndex;
+                RefresDispatchScreen();
+            }
+        }
+
+        private void orderNo_txt_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                mToolbarComboIndex = 2;
+                RefresDispatchScreen();
+            }
+        }
+
+        #region Stop rows
+
+        private void dispGridView_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // Only the expand/collapse image opens or closes an order's stops; one order at a time.
+            if (e.RowIndex < 0 || e.ColumnIndex != 0) return;
+            int open = mExpandedRow;
+            CollapseStops();
+            if (open != e.RowIndex)
+                ShowStops(e.RowIndex);
+        }
+
+        private void ShowStops(int row)
+        {
+            DataSet companies = AccessBD.SelectPropertyData("company", null);
+            List<OrderDetailBindClass> stops = new List<OrderDetailBindClass>();
+            DataView dv = new DataView(mDS.Tables[1], string.Format("orderid = {0}", mDS.Tables[0].Rows[row]["orderid"]), "stopno", DataViewRowState.CurrentRows);
+            foreach (DataRowView s in dv)
+            {
+                // The site is a company; its city comes from the company list.
+                string city = "";
+                if (companies != null)
+                    foreach (DataRow c in companies.Tables[0].Rows)
+                        if (c["name"].ToString() == s["site"].ToString())
+                            city = c["city"].ToString();
+                stops.Add(new OrderDetailBindClass(s["stopno"].ToString(), s["type"].ToString(), s["status"].ToString(),
+                    s["site"].ToString(), city, s["reqdate"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(s["reqdate"]),
+                    s["stopcomment"].ToString()));
+            }
+            stopsGridView.DataSource = stops;
+
+            // The order row grows to hold its stops, which are drawn over it below its own line.
+            dispGridView.Rows[row].Height = 22 * (stops.Count + 3);
+            dispGridView.Rows[row].Cells[0].Value = Properties.Resources.toggle;
+            Rectangle r = dispGridView.GetCellDisplayRectangle(0, row, false);
+            stopsGridView.Bounds = new Rectangle(dispGridView.Left + r.Right, dispGridView.Top + r.Top + 22,
+                dispGridView.Width - r.Right - 20, 22 * (stops.Count + 2) - 4);
+            stopsGridView.Visible = true;
+            stopsGridView.BringToFront();
+            mExpandedRow = row;
+        }
+
+        private void CollapseStops()
+        {
+            if (mExpandedRow >= 0 && mExpandedRow < dispGridView.Rows.Count)
+            {
+                dispGridView.Rows[mExpandedRow].Height = 22;
+                dispGridView.Rows[mExpandedRow].Cells[0].Value = Properties.Resources.expand;
+            }
+            stopsGridView.Visible = false;
+            mExpandedRow = -1;
+        }
+
+        private void dispGridView_Scroll(object sender, ScrollEventArgs e)
+        {
+            // The stops are placed from the row's position, so scrolling closes them.
+            CollapseStops();
+        }
+
+        #endregion
+
+        #region Order actions
+
+        private void dispGridView_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            // A right click acts on the row under the mouse.
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0 && e.ColumnIndex >= 0)
+                dispGridView.CurrentCell = dispGridView.Rows[e.RowIndex].Cells[e.ColumnIndex];
+        }
+
+        private void contextMenuOrders_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            // The actions each status allows, as in AssignOrderToTripDlg's menu.
+            string s = dispGridView.CurrentRow == null ? "" : mDS.Tables[0].Rows[dispGridView.CurrentRow.Index]["orderstatus"].ToString();
+            toolAssign.Enabled = s == "000";
+            toolUnAssign.Enabled = toolReAssign.Enabled = s == "002";
+            toolEnRoute.Enabled = s == "002" || s == "004";
+            toolOnSite.Enabled = s == "002" || s == "003";
+            toolComplete.Enabled = toolSuspend.Enabled = s == "002" || s == "003" || s == "004";
+            toolCancel.Enabled = s == "000" || s == "987";
+            toolLocateOrder.Enabled = toolOrderRoute.Enabled = s != "";
+        }
+
+        private int SelectedOrderId()
+        {
+            return Convert.ToInt32(mDS.Tables[0].Rows[dispGridView.CurrentRow.Index]["orderid"]);
+        }
+
+        private void toolRefresh_Click(object sender, EventArgs e)
+        {
+            RefresDispatchScreen();
+        }
+
+        private void toolCreateOrder_Click(object sender, EventArgs e)
+        {
+            CreateOrderForm dlg = new CreateOrderForm("", false, "");
+            if (dlg.ShowDialog(this) == DialogResult.OK)
+                RefresDispatchScreen();
+        }
+
+        private void dispGridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex == 0) return;
+            CreateOrderForm dlg = new CreateOrderForm(mDS.Tables[0].Rows[e.RowIndex]["orderid"].ToString(), false, "");
+            dlg.Text = _rm.GetString("pdate_order");
+            if (dlg.ShowDialog(this) == DialogResult.OK)
+                RefresDispatchScreen();
+        }
+
+        private void toolAssign_Click(object sender, EventArgs e)
+        {
+            AssignDriverDlg dlg = new AssignDriverDlg(SelectedOrderId().ToString(), null, null);
+            if (dlg.ShowDialog(this) == DialogResult.OK)
+                RefresDispatchScreen();
+            dlg.Dispose();
+        }
+
+        private void toolUnAssign_Click(object sender, EventArgs e)
+        {
+            int id = SelectedOrderId();
+            bool result = AccessBD.UnAssignOrderToDriver(id) && AccessBD.UpdateOrdrStatus(id, "000");
+            if (result)
+                MessageBox.Show(this, _rm.GetString("Order_unassigned_succesfully"), _rm.GetString("caption_status"));
+            else
+                MessageBox.Show(this, _rm.GetString("Order_not_unassigned"), _rm.GetString("caption_Error"));
+            RefresDispatchScreen();
+        }
+
+        private void toolReAssign_Click(object sender, EventArgs e)
+        {
+            // The old driver or crew goes first, so a cancelled dialog leaves the order unassigned.
+            int id = SelectedOrderId();
+            AccessBD.UnAssignOrderToDriver(id);
+            AccessBD.UpdateOrdrStatus(id, "000");
+            AssignDriverDlg dlg = new AssignDriverDlg(id.ToString(), null, null);
+            dlg.ShowDialog(this);
+            dlg.Dispose();
+            RefresDispatchScreen();
+        }
+
+        private void toolEnRoute_Click(object sender, EventArgs e)
+        {
+            AccessBD.EnrouteAnOrder(SelectedOrderId(), DateTime.Now, "003");
+            RefresDispatchScreen();
+        }
+
+        private void toolOnSite_Click(object sender, EventArgs e)
+        {
+            AccessBD.OnsiteAnOrder(SelectedOrderId(), DateTime.Now, "004");
+            RefresDispatchScreen();
+        }
+
+        private void toolComplete_Click(object sender, EventArgs e)
+        {
+            AccessBD.CompleteAnOrder(SelectedOrderId(), DateTime.Now, "005");
+            RefresDispatchScreen();
+        }
+
+        private void toolCancel_Click(object sender, EventArgs e)
+        {
+            NotesDlg notesDlg = new NotesDlg();
+            if (notesDlg.ShowDialog(this) == DialogResult.OK)
+            {
+                AccessBD.CancelAnOrder(SelectedOrderId(), DateTime.Now, notesDlg.mReasonText, "007");
+                RefresDispatchScreen();
+            }
+        }
+
+        private void toolSuspend_Click(object sender, EventArgs e)
+        {
+            NotesDlg notesDlg = new NotesDlg();
+            if (notesDlg.ShowDialog(this) == DialogResult.OK)
+            {
+                AccessBD.SuspendAnOrder(SelectedOrderId(), DateTime.Now, notesDlg.mReasonText, "008");
+                RefresDispatchScreen();
+            }
+        }
+
+        private void toolLocateOrder_Click(object sender, EventArgs e)
+        {
+            string orderid = SelectedOrderId().ToString();
+            string orderNo = mDS.Tables[0].Rows[dispGridView.CurrentRow.Index]["orderno"].ToString();
+            MainForm.mapForm.ShowOrderOnMap(orderid, orderNo, AccessBD.GetOrderLocation(orderid), true);
+        }
+
+        private void toolOrderRoute_Click(object sender, EventArgs e)
+        {
+            int id = SelectedOrderId();
+            DataSet ds = AccessBD.SelectCompleteOrderLongLat(id);
+            // A route needs at least two positions.
+            if (ds.Tables.Count == 0 || ds.Tables[0].Rows.Count < 2)
+            {
+                MessageBox.Show(this, _rm.GetString("no_route_on_map"), _rm.GetString("caption_Error"), MessageBoxButtons.OK);
+                return;
+            }
+            if (mDS.Tables[0].Rows[dispGridView.CurrentRow.Index]["orderstatus"].ToString() == "005")
+                MainForm.mapForm.ShowCompleteOrderRouteOnMap(id.ToString(), ds);
+            else
+                MainForm.mapForm.ShowOrderRouteOnMap(id.ToString(), ds);
+        }
+
+        #endregion
+    }
+}
