@@ -25,7 +25,6 @@ namespace GALRALIX.Presentation
         private string _tripname;
         private DataRow mOrderRow;      // the loaded order (edit), its columns are sent back unchanged unless shown
         private bool mHasRate;
-        private DataTable mCompanies = new DataTable();
         private List<OrderMasterBindClass> mMaster = new List<OrderMasterBindClass>();
         private List<int> mDeletedStops = new List<int>();
         private Dictionary<string, Control> mOrderBoxes;
@@ -112,8 +111,7 @@ namespace GALRALIX.Presentation
             CancelButton = cancelbtn;
 
             // Lists: active companies, trips, stop types, colours, shipping types
-            mCompanies = AccessBD.SelectPropertyData("company", null).Tables[0];
-            foreach (DataRow row in mCompanies.Rows)
+            foreach (DataRow row in AccessBD.SelectPropertyData("company", null).Tables[0].Rows)
             {
                 if (row["IsActive"].ToString().Equals("1"))
                 {
@@ -191,6 +189,8 @@ namespace GALRALIX.Presentation
                 }
                 specialRates = AccessBD.SelectOrderSpecialRates(Convert.ToInt32(_orderid)).Tables[0];
             }
+            masterGrid.AutoGenerateColumns = false;
+            specialGrid.AutoGenerateColumns = false;
             masterGrid.DataSource = mMaster;
             specialGrid.DataSource = specialRates;
             Recalculate(null, null);
@@ -211,7 +211,7 @@ namespace GALRALIX.Presentation
         {
             if (value is DateTime)
                 return ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
-            return value == null ? "" : value.ToString();
+            return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 
         private static double ToNumber(object value)
@@ -311,7 +311,10 @@ namespace GALRALIX.Presentation
             OrderMasterBindClass master = mMaster[0];
             Dictionary<string, string> values = RowValues(mOrderRow);
             if (mOrderRow == null)
+            {
                 values[DataTypes.ORDER_TABLE.ORDERSTATUS] = DataTypes.ORDER_STATUS.ANASSIGNED;
+                values[DataTypes.ORDER_TABLE.ISACTIVE] = "1";
+            }
             foreach (KeyValuePair<string, Control> box in mOrderBoxes)
                 values[box.Key] = box.Value.Text.Trim();
             values[DataTypes.ORDER_TABLE.SHIPPER] = master.SHIPPER ?? "";
@@ -319,6 +322,9 @@ namespace GALRALIX.Presentation
             values[DataTypes.ORDER_TABLE.BILLTO] = master.BILLSHIPPER ? master.SHIPPER : master.BILLCONSIGNEE ? master.CONSIGNEE : master.BILLTO ?? "";
             values[DataTypes.ORDER_TABLE.PUTIME] = ToText(master.REQPUTIME);
             values[DataTypes.ORDER_TABLE.DELTIME] = ToText(master.REQDELIVERYTIME);
+            // The route starts at the shipper and ends at the consignee.
+            values[DataTypes.ORDER_TABLE.STARTADDRESS] = AccessBD.GetCompanyAddressByName(values[DataTypes.ORDER_TABLE.SHIPPER]) ?? "";
+            values[DataTypes.ORDER_TABLE.ENDADDRESS] = AccessBD.GetCompanyAddressByName(values[DataTypes.ORDER_TABLE.CONSIGNEE]) ?? "";
 
             int orderid = 0;
             DateTime now = DateTime.Now;
@@ -383,12 +389,8 @@ namespace GALRALIX.Presentation
                 else
                     saved &= AccessBD.InsertStops(orderid,
                         FieldList(typeof(DataTypes.STOPS_TABLE), stop, DataTypes.STOPS_TABLE.STOPID, DataTypes.STOPS_TABLE.ORDER_ID));
-                foreach (DataRow company in mCompanies.Rows)
-                {
-                    if (company["name"].ToString() == stop[DataTypes.STOPS_TABLE.SITE])
-                        stopsAddressList.Add(string.Format("{0}, {1}, {2}, {3}, {4}", company["address"], company["city"],
-                            company["state"], company["country"], company["zip"]));
-                }
+                if (stop[DataTypes.STOPS_TABLE.SITE].Length > 0)
+                    stopsAddressList.Add(AccessBD.GetCompanyAddressByName(stop[DataTypes.STOPS_TABLE.SITE]) ?? "");
             }
 
             // Its rate and special rates
