@@ -567,7 +567,7 @@ namespace GALRALIX.Presentation
             this.stopsGrid.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.grid_DataError);
             this.stopsGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.stopsGrid.TabIndex = 0;
-            this.stopsGrid.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.stopsGrid_DefaultValuesNeeded);
+            this.stopsGrid.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.stopsGrid_UserAddedRow);
             this.stopsGrid.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(this.stopsGrid_UserDeletingRow);
             // 
             // specialGrid
@@ -584,42 +584,42 @@ namespace GALRALIX.Presentation
             this.specialGrid.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.grid_DataError);
             this.specialGrid.TabIndex = 30;
             this.specialGrid.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.Recalculate);
-            this.specialGrid.RowsRemoved += new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this.Recalculate);
+            this.specialGrid.UserDeletedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.Recalculate);
             // 
             // SHIPPER
             // 
             this.SHIPPER.DataPropertyName = "SHIPPER";
             this.SHIPPER.HeaderText = "SHIPPER";
             this.SHIPPER.Name = "SHIPPER";
-            this.SHIPPER.Width = 170;
+            this.SHIPPER.Width = 150;
             // 
             // BILLSHIPPER
             // 
             this.BILLSHIPPER.DataPropertyName = "BILLSHIPPER";
-            this.BILLSHIPPER.HeaderText = "BILL";
+            this.BILLSHIPPER.HeaderText = "BILL SHIPPER";
             this.BILLSHIPPER.Name = "BILLSHIPPER";
-            this.BILLSHIPPER.Width = 45;
+            this.BILLSHIPPER.Width = 85;
             // 
             // CONSIGNEE
             // 
             this.CONSIGNEE.DataPropertyName = "CONSIGNEE";
             this.CONSIGNEE.HeaderText = "CONSIGNEE";
             this.CONSIGNEE.Name = "CONSIGNEE";
-            this.CONSIGNEE.Width = 170;
+            this.CONSIGNEE.Width = 150;
             // 
             // BILLCONSIGNEE
             // 
             this.BILLCONSIGNEE.DataPropertyName = "BILLCONSIGNEE";
-            this.BILLCONSIGNEE.HeaderText = "BILL";
+            this.BILLCONSIGNEE.HeaderText = "BILL CONSIGNEE";
             this.BILLCONSIGNEE.Name = "BILLCONSIGNEE";
-            this.BILLCONSIGNEE.Width = 45;
+            this.BILLCONSIGNEE.Width = 95;
             // 
             // BILLTO
             // 
             this.BILLTO.DataPropertyName = "BILLTO";
             this.BILLTO.HeaderText = "BILL TO";
             this.BILLTO.Name = "BILLTO";
-            this.BILLTO.Width = 170;
+            this.BILLTO.Width = 150;
             // 
             // REQPUTIME
             // 
@@ -646,7 +646,7 @@ namespace GALRALIX.Presentation
             // 
             this.stopno.HeaderText = "Stop Number";
             this.stopno.Name = "stopno";
-            this.stopno.Width = 50;
+            this.stopno.Width = 75;
             // 
             // type
             // 
@@ -658,20 +658,20 @@ namespace GALRALIX.Presentation
             // 
             this.site.HeaderText = "SITE";
             this.site.Name = "site";
-            this.site.Width = 130;
+            this.site.Width = 120;
             // 
             // reqpudate
             // 
             this.reqpudate.HeaderText = "REQ PU DATE";
             this.reqpudate.Name = "reqpudate";
-            this.reqpudate.Width = 110;
+            this.reqpudate.Width = 115;
             this.reqpudate.ValueType = typeof(System.DateTime);
             // 
             // reqdeldate
             // 
             this.reqdeldate.HeaderText = "REQ DEL DATE";
             this.reqdeldate.Name = "reqdeldate";
-            this.reqdeldate.Width = 110;
+            this.reqdeldate.Width = 115;
             this.reqdeldate.ValueType = typeof(System.DateTime);
             // 
             // stopcomment
@@ -684,55 +684,52 @@ namespace GALRALIX.Presentation
             // 
             this.skid_color.HeaderText = "SKID COLOUR";
             this.skid_color.Name = "skid_color";
-            this.skid_color.Width = 70;
+            this.skid_color.Width = 85;
             // 
             // shipping_type
             // 
             this.shipping_type.HeaderText = "SHIPPING TYPE";
             this.shipping_type.Name = "shipping_type";
-            this.shipping_type.Width = 80;
+            this.shipping_type.Width = 100;
             // 
             // skid_number
             // 
             this.skid_number.HeaderText = "SKID NUMBER";
             this.skid_number.Name = "skid_number";
-            this.skid_number.Width = 55;
+            this.skid_number.Width = 90;
             // 
             // pallets_req
             // 
             this.pallets_req.HeaderText = "PALLETS";
             this.pallets_req.Name = "pallets_req";
-            this.pallets_req.Width = 50;
+            this.pallets_req.Width = 60;
             // 
             // temparature
             // 
             this.temparature.HeaderText = "TEMPERATURE";
             this.temparature.Name = "temparature";
-            this.temparature.Width = 55;
+            this.temparature.Width = 95;
             // 
             // consignee_po
             // 
             this.consignee_po.HeaderText = "CONSIGNEE PO";
             this.consignee_po.Name = "consignee_po";
-            this.consignee_po.Width = 80;
+            this.consignee_po.Width = 100;
             // 
             // pay_description
             // 
-            this.pay_description.DataPropertyName = "pay_description";
             this.pay_description.HeaderText = "DESCRIPTION";
             this.pay_description.Name = "pay_description";
             this.pay_description.Width = 400;
             // 
             // pay_qty
             // 
-            this.pay_qty.DataPropertyName = "pay_qty";
             this.pay_qty.HeaderText = "QUANTITY";
             this.pay_qty.Name = "pay_qty";
             this.pay_qty.Width = 100;
             // 
             // pay_rate
             // 
-            this.pay_rate.DataPropertyName = "pay_rate";
             this.pay_rate.HeaderText = "RATE";
             this.pay_rate.Name = "pay_rate";
             this.pay_rate.Width = 100;

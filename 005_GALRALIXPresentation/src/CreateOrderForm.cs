@@ -104,7 +104,7 @@ namespace GALRALIX.Presentation
             total_lbl.Text = _rm.GetString("rate_total");
             pay_description.HeaderText = _rm.GetString("rate_description");
             pay_qty.HeaderText = _rm.GetString("rate_quantity");
-            pay_rate.HeaderText = _rm.GetString("rate_rate");
+            pay_rate.HeaderText = _rm.GetString("rate_pay_rate");
             savebtn.Text = _rm.GetString("savebtn");
             cancelbtn.Text = _rm.GetString("cancelbtn");
             AcceptButton = savebtn;
@@ -133,7 +133,6 @@ namespace GALRALIX.Presentation
             foreach (DataRow row in AccessBD.SelectComodityType().Tables[0].Rows)
                 shipping_type.Items.Add(row[DataTypes.COMMODITY_TYPES_TABLE.COMMODITY_TYPE].ToString());
 
-            DataTable specialRates;
             if (_orderid.Length == 0)
             {
                 int max;
@@ -142,10 +141,6 @@ namespace GALRALIX.Presentation
                 trip_cmb.Text = _tripname;
                 mMaster.Add(new OrderMasterBindClass("", "", false, "", false, "",
                     DateTime.Today.AddHours(8), DateTime.Today.AddHours(17)));
-                specialRates = new DataTable();
-                specialRates.Columns.Add("pay_description", typeof(string));
-                specialRates.Columns.Add("pay_qty", typeof(double));
-                specialRates.Columns.Add("pay_rate", typeof(double));
             }
             else
             {
@@ -173,9 +168,7 @@ namespace GALRALIX.Presentation
                             object value = row[col.Name];
                             if (col is DataGridViewComboBoxColumn)
                                 AddItem(((DataGridViewComboBoxColumn)col).Items, value.ToString());
-                            if (col.ValueType == typeof(DateTime))
-                                value = ToDate(value);
-                            gridRow.Cells[col.Index].Value = value.ToString().Length == 0 ? null : value;
+                            gridRow.Cells[col.Index].Value = value == DBNull.Value ? null : value;
                         }
                     }
                 }
@@ -187,12 +180,11 @@ namespace GALRALIX.Presentation
                     foreach (KeyValuePair<string, Control> box in mRateBoxes)
                         box.Value.Text = rateDS.Tables[0].Rows[0][box.Key].ToString();
                 }
-                specialRates = AccessBD.SelectOrderSpecialRates(Convert.ToInt32(_orderid)).Tables[0];
+                foreach (DataRow row in AccessBD.SelectOrderSpecialRates(Convert.ToInt32(_orderid)).Tables[0].Rows)
+                    specialGrid.Rows.Add(row.ItemArray);
             }
             masterGrid.AutoGenerateColumns = false;
-            specialGrid.AutoGenerateColumns = false;
             masterGrid.DataSource = mMaster;
-            specialGrid.DataSource = specialRates;
             Recalculate(null, null);
         }
 
@@ -257,19 +249,25 @@ namespace GALRALIX.Presentation
             double freight = ToNumber(rate_txt.Text) * units;
             double revenue = freight + ToNumber(extra_txt.Text) + ToNumber(fuel_txt.Text);
             foreach (DataGridViewRow row in specialGrid.Rows)
-                revenue += ToNumber(row.Cells["pay_qty"].Value) * ToNumber(row.Cells["pay_rate"].Value);
+                revenue += ToNumber(row.Cells[pay_qty.Index].Value) * ToNumber(row.Cells[pay_rate.Index].Value);
             freight_txt.Text = freight.ToString();
             revenue_txt.Text = revenue.ToString();
             total_txt.Text = (revenue + ToNumber(gst_txt.Text) + ToNumber(pst_txt.Text)).ToString();
         }
 
-        private void stopsGrid_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+        // A stop the user adds gets the next number, the first type and the order's times.
+        private void stopsGrid_UserAddedRow(object sender, DataGridViewRowEventArgs e)
         {
-            e.Row.Cells["stopno"].Value = (e.Row.Index + 1).ToString();
-            if (type.Items.Count > 0)
-                e.Row.Cells["type"].Value = type.Items[0];
-            e.Row.Cells["reqpudate"].Value = mMaster[0].REQPUTIME;
-            e.Row.Cells["reqdeldate"].Value = mMaster[0].REQDELIVERYTIME;
+            foreach (DataGridViewRow row in stopsGrid.Rows)
+            {
+                if (row.IsNewRow || row.Cells[stopno.Index].Value != null)
+                    continue;
+                row.Cells[stopno.Index].Value = (row.Index + 1).ToString();
+                if (type.Items.Count > 0)
+                    row.Cells[type.Index].Value = type.Items[0];
+                row.Cells[reqpudate.Index].Value = mMaster[0].REQPUTIME;
+                row.Cells[reqdeldate.Index].Value = mMaster[0].REQDELIVERYTIME;
+            }
         }
 
         private void stopsGrid_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
@@ -377,7 +375,14 @@ namespace GALRALIX.Presentation
                 if (stopRow == null)
                     stop[DataTypes.STOPS_TABLE.STATUS] = DataTypes.ORDER_STATUS.ANASSIGNED;
                 foreach (DataGridViewColumn col in stopsGrid.Columns)
-                    stop[col.Name] = ToText(gridRow.Cells[col.Index].Value);
+                {
+                    object value = gridRow.Cells[col.Index].Value;
+                    DateTime date;
+                    // A date typed into the grid may stay text; it is read as the user's culture writes it.
+                    if (value is string && col.ValueType == typeof(DateTime) && DateTime.TryParse((string)value, out date))
+                        value = date;
+                    stop[col.Name] = ToText(value);
+                }
                 stop[DataTypes.STOPS_TABLE.REQDATE] = stop[DataTypes.STOPS_TABLE.REQPUDATE];
                 stop[DataTypes.STOPS_TABLE.STOP_SHIPPER] = values[DataTypes.ORDER_TABLE.SHIPPER];
                 stop[DataTypes.STOPS_TABLE.STOP_CONSIEGNEE] = values[DataTypes.ORDER_TABLE.CONSIGNEE];
@@ -420,11 +425,17 @@ namespace GALRALIX.Presentation
                 saved &= AccessBD.InsertOrderRate(rateStrings, rateDoubles);
             }
 
-            DataTable specialRates = ((DataTable)specialGrid.DataSource).Copy();
-            specialRates.TableName = "rate";
-            specialRates.Columns.Add("order_id", typeof(int)).DefaultValue = orderid;
-            foreach (DataRow row in specialRates.Rows)
-                row["order_id"] = orderid;
+            DataTable specialRates = new DataTable("rate");
+            specialRates.Columns.Add("order_id", typeof(int));
+            specialRates.Columns.Add("pay_description", typeof(string));
+            specialRates.Columns.Add("pay_qty", typeof(double));
+            specialRates.Columns.Add("pay_rate", typeof(double));
+            foreach (DataGridViewRow row in specialGrid.Rows)
+            {
+                if (!row.IsNewRow)
+                    specialRates.Rows.Add(orderid, ToText(row.Cells[pay_description.Index].Value),
+                        ToNumber(row.Cells[pay_qty.Index].Value), ToNumber(row.Cells[pay_rate.Index].Value));
+            }
             DataSet specialDS = new DataSet();
             specialDS.Tables.Add(specialRates);
             if (mOrderRow != null)
