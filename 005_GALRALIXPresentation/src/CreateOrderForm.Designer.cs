@@ -136,9 +136,9 @@ namespace GALRALIX.Presentation
             // 
             // ordernum_txt
             // 
-            this.ordernum_txt.Location = new System.Drawing.Point(110, 22);
+            this.ordernum_txt.Location = new System.Drawing.Point(130, 22);
             this.ordernum_txt.Name = "ordernum_txt";
-            this.ordernum_txt.Size = new System.Drawing.Size(140, 20);
+            this.ordernum_txt.Size = new System.Drawing.Size(130, 20);
             this.ordernum_txt.TabIndex = 0;
             // 
             // customerpo_lbl
@@ -179,9 +179,9 @@ namespace GALRALIX.Presentation
             // 
             // referencepo_txt
             // 
-            this.referencepo_txt.Location = new System.Drawing.Point(110, 48);
+            this.referencepo_txt.Location = new System.Drawing.Point(130, 48);
             this.referencepo_txt.Name = "referencepo_txt";
-            this.referencepo_txt.Size = new System.Drawing.Size(140, 20);
+            this.referencepo_txt.Size = new System.Drawing.Size(130, 20);
             this.referencepo_txt.TabIndex = 3;
             // 
             // shipperpo_lbl
@@ -221,9 +221,9 @@ namespace GALRALIX.Presentation
             // 
             // reefertemp_txt
             // 
-            this.reefertemp_txt.Location = new System.Drawing.Point(110, 74);
+            this.reefertemp_txt.Location = new System.Drawing.Point(130, 74);
             this.reefertemp_txt.Name = "reefertemp_txt";
-            this.reefertemp_txt.Size = new System.Drawing.Size(140, 20);
+            this.reefertemp_txt.Size = new System.Drawing.Size(130, 20);
             this.reefertemp_txt.TabIndex = 6;
             // 
             // comment_lbl
