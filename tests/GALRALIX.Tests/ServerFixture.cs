@@ -1,8 +1,10 @@
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using GALRALIX.Database;
@@ -71,7 +73,14 @@ namespace GALRALIX.Tests
             Directory.CreateDirectory(appData);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", appData);
             File.WriteAllText(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "connection_string.txt"), Url);
+
             AccessBD.mClient.Url = Url;
+
+            // Mono's System.Web (loaded with the web request and the SOAP proxy) puts its own
+            // configuration system in place, which under the test runner reads no appSettings (the
+            // forms' CultureInfo); the program itself is not affected. Put the client one back.
+            typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null,
+                Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
         }
 
         /// <summary>Runs SQLite SQL on the stand-in's database (Debian's sqlite3).</summary>
