@@ -168,6 +168,7 @@ namespace GALRALIX.Presentation
             this.txtComment.Multiline = true;
             this.txtComment.Name = "txtComment";
             this.txtComment.ReadOnly = true;
+            this.txtComment.TabStop = false;
             this.txtComment.Size = new System.Drawing.Size(250, 60);
             this.txtComment.TabIndex = 15;
             // 
