@@ -141,10 +141,10 @@ namespace GALRALIX.Presentation
                 msg.Body = _body;
                 msg.Priority = MailPriority.High;
 
-                SmtpClient client = new SmtpClient("smtp.gmail.com", 587);
+                SmtpClient client = new SmtpClient(ConfigurationManager.AppSettings["SmtpHost"], Convert.ToInt32(ConfigurationManager.AppSettings["SmtpPort"]));
                 client.Credentials = new NetworkCredential("alert.account@mail.example", "<SMTP_PASSWORD>"); ;
-                client.Host = "smtp.gmail.com";
-                client.EnableSsl = true;
+                client.Host = ConfigurationManager.AppSettings["SmtpHost"];
+                client.EnableSsl = Convert.ToBoolean(ConfigurationManager.AppSettings["SmtpEnableSsl"]);
 
                 // Send is synchronous, so the dialog is unresponsive until the server answers or
                 // the send times out.

@@ -118,10 +118,10 @@ namespace GALRALIX.Presentation
                 message.Body = _body;
                 message.Priority = MailPriority.High;
 
-                SmtpClient clientSmtp = new SmtpClient("smtp.gmail.com",587);
+                SmtpClient clientSmtp = new SmtpClient(ConfigurationManager.AppSettings["SmtpHost"], Convert.ToInt32(ConfigurationManager.AppSettings["SmtpPort"]));
                 clientSmtp.Credentials = new NetworkCredential("smtp.user@mail.example", "<smtp-password>");
-                clientSmtp.Host = "smtp.gmail.com";
-                clientSmtp.EnableSsl = true;
+                clientSmtp.Host = ConfigurationManager.AppSettings["SmtpHost"];
+                clientSmtp.EnableSsl = Convert.ToBoolean(ConfigurationManager.AppSettings["SmtpEnableSsl"]);
 
                 clientSmtp.Send(message);
                 
