@@ -98,9 +98,9 @@ namespace GALRALIX.Presentation
                         // Only the exact text "0" removes a driver; any other value keeps the row.
                         if (driver.Tables[0].Rows[row]["IsActive"].ToString().Equals("0"))
                         {
-                            driver.Tables[0].Rows[row].Delete();
+                            driver.Tables[0].Rows.RemoveAt(row);
                             // Cancels the row++ below, so the index stays on the same position
-                            // after Delete.
+                            // after RemoveAt.
                             row--;
                         }
                         else
@@ -134,7 +134,7 @@ namespace GALRALIX.Presentation
                         // SelectCrewData returns.
                         if (crew.Tables[0].Rows[row][4].ToString().Equals("0")) // reading inactive field
                         {
-                            crew.Tables[0].Rows[row].Delete();
+                            crew.Tables[0].Rows.RemoveAt(row);
                             row--;
                         }
                         else

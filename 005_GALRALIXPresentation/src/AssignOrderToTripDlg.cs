@@ -173,7 +173,7 @@ namespace GALRALIX.Presentation
             tmpDS = GALRALIX.Database.AccessBD.GetAssignedOrdersByTripName(_tripname);
             // Holds the ids of orders already on this trip, each followed by a comma; orders 12
             // and 7 give "12,7,". In the unassigned-order view, a row starts ticked when its id
-            // text occurs in this string.
+            // is one of them.
             string checkstr = "";
             if(tmpDS.Tables.Count > 0)
             {
@@ -196,7 +196,7 @@ namespace GALRALIX.Presentation
                     //check the checkstr
                     if (!_justAssignedOrders)
                     {
-                        if (checkstr.Contains(dr["orderid"].ToString()))
+                        if (("," + checkstr).Contains("," + dr["orderid"].ToString() + ","))
                             auxchk = true;
                         else
                             auxchk = false;
@@ -979,8 +979,6 @@ namespace GALRALIX.Presentation
         {
             string orderid = mDS.Tables[0].Rows[mouseLocation.RowIndex]["orderid"].ToString();
             int id = Convert.ToInt32(orderid);
-            // Suspend shares CancelAnOrder with cancel. Only the status code, "008" rather than
-            // "007", and the reason text tell them apart.
             string reqstatus = "008";
             DateTime lasttime = System.DateTime.Now;
 
@@ -989,7 +987,7 @@ namespace GALRALIX.Presentation
             {
                 try
                 {
-                    bool result0 = GALRALIX.Database.AccessBD.CancelAnOrder(id, lasttime, notesDlg.mReasonText, reqstatus);
+                    bool result0 = GALRALIX.Database.AccessBD.SuspendAnOrder(id, lasttime, notesDlg.mReasonText, reqstatus);
 
                 }
                 catch (Exception ex)

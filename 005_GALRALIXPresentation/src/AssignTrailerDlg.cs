@@ -85,7 +85,7 @@ namespace GALRALIX.Presentation
             {
                 if (assignTruckDataSet.Tables[0].Rows[j]["IsActive"].ToString().Equals("0"))
                 {
-                    assignTruckDataSet.Tables[0].Rows[j].Delete();
+                    assignTruckDataSet.Tables[0].Rows.RemoveAt(j);
                     j--;
                 }
             }

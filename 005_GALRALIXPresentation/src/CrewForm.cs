@@ -85,7 +85,7 @@ namespace GALRALIX.Presentation
             {
                 if (dsDrivers.Tables[0].Rows[count]["IsActive"].ToString().Equals("0"))
                 {
-                    dsDrivers.Tables[0].Rows[count].Delete();
+                    dsDrivers.Tables[0].Rows.RemoveAt(count);
                     count--;
                 }
                 else

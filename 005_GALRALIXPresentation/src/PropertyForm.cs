@@ -1215,8 +1215,8 @@ namespace GALRALIX.Presentation
             switch (mSelIndex)
             {
                 case 0: //Alerts
-                     int isShared = Convert.ToInt32(propetiesGrid.Rows[mSelectedID].Cells["isShared"].Value.ToString());
-                     string alerttype = propetiesGrid.Rows[mSelectedID].Cells["alertname"].Value.ToString();
+                     int isShared = Convert.ToInt32(propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["isShared"].Value.ToString());
+                     string alerttype = propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["alertname"].Value.ToString();
                      int AlertType = 0;
                      // The dialog is chosen by substring of the alert name, tested in this order:
                      // "Arrived", then "Complete", then "SETTINGS". A name that matches none keeps
@@ -2575,8 +2575,8 @@ namespace GALRALIX.Presentation
         private void toolSendEmail_Click(object sender, EventArgs e)
         {
             // Same dialog choice as the alert double click, but without a reload afterwards.
-            int isShared = Convert.ToInt32(propetiesGrid.Rows[mSelectedID].Cells["isShared"].Value.ToString());
-            string alerttype = propetiesGrid.Rows[mSelectedID].Cells["alertname"].Value.ToString();
+            int isShared = Convert.ToInt32(propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["isShared"].Value.ToString());
+            string alerttype = propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["alertname"].Value.ToString();
             int AlertType = 0;
             if (alerttype.Contains("Arrived"))
                 AlertType = 0;
@@ -2615,8 +2615,8 @@ namespace GALRALIX.Presentation
         /// </summary>
         private void toolStripMenuEmail_Click(object sender, EventArgs e)
         {
-            int isShared = Convert.ToInt32(propetiesGrid.Rows[mSelectedID].Cells["isShared"].Value.ToString());
-            string alerttype = propetiesGrid.Rows[mSelectedID].Cells["alertname"].Value.ToString();
+            int isShared = Convert.ToInt32(propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["isShared"].Value.ToString());
+            string alerttype = propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["alertname"].Value.ToString();
             int AlertType = 0;
             if (alerttype.Contains("Arrived"))
                 AlertType = 0;
