@@ -26,7 +26,6 @@ namespace GALRALIX.Presentation
         {
             InitializeComponent();
             mUpdateRow = row;
-            Load += CrewForm_Load;
         }
 
         private void CrewForm_Load(object sender, EventArgs e)
