@@ -519,7 +519,7 @@ namespace GALRALIX.Presentation
                     indexOfData = 0;
                     foreach (DataRow dr in mPropDS.Tables[0].Rows)
                     {
-                        propetiesGrid.Rows.Add("", (dr["tripname"]).ToString(), (dr["tripcomment"]).ToString(), (dr["carrier"]).ToString(), (dr["tripid"]).ToString());
+                        propetiesGrid.Rows.Add("", (dr["tripname"]).ToString(), (dr["tripcomment"]).ToString(), (dr["carrier"]).ToString());
                        
                         //Setting Active
                         //Active=1 : checked
