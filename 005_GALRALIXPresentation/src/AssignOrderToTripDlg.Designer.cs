@@ -239,6 +239,7 @@ namespace GALRALIX.Presentation
             // 
             // dispGridView
             // 
+            this.dispGridView.AllowUserToAddRows = false;
             this.dispGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dispGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.img,
