@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
@@ -35,11 +36,19 @@ namespace GALRALIX.Presentation
 
         /// <summary>
         /// Shows an edited row: fields[i] gets the value of columns[i], the box its IsActive flag.
+        /// A date picker takes a date value (its text is in its own format) and keeps its date
+        /// when the row has none.
         /// </summary>
         internal static void Fill(DataRow row, Control[] fields, CheckBox activeChBox, params string[] columns)
         {
             for (int i = 0; i < fields.Length; i++)
-                fields[i].Text = row[columns[i]].ToString();
+            {
+                object value = row[columns[i]];
+                if (!(fields[i] is DateTimePicker))
+                    fields[i].Text = value.ToString();
+                else if (value is DateTime)
+                    ((DateTimePicker)fields[i]).Value = (DateTime)value;
+            }
             activeChBox.Checked = row["IsActive"].ToString().Equals("1");
         }
 
