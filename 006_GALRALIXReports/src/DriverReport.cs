@@ -629,7 +629,7 @@ namespace GALRALIX.Reports
                                                                 row.Row["skid_color"].ToString(), row.Row["skid_number"].ToString(), row.Row["consignee_po"].ToString(),
                                                                 row.Row["shipping_type"].ToString(), row.Row["temparature"].ToString(), row.Row["site"].ToString(),
                                                                 row.Row["stopshipper"].ToString(), row.Row["stopconsiegnee"].ToString(), row.Row["reqpudate"].ToString(), 
-                                                                row.Row["reqdeldate"].ToString(), row.Row["stopcomment"].ToString(), row.Row["stopid"].ToString(), row.Row["status"].ToString() });
+                                                                row.Row["reqdeldate"].ToString(), row.Row["stopcomment"].ToString() });
                         string status = row.Row["status"].ToString();
                         // Stop status "999" shows the Stop image. Other statuses leave the cell
                         // empty.
