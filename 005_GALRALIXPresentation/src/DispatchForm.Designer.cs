@@ -16,10 +16,10 @@ namespace GALRALIX.Presentation
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.toolDispatch = new System.Windows.Forms.ToolStrip();
-            this.view_cmb = new System.Windows.Forms.ToolStripComboBox();
-            this.orderNo_lbl = new System.Windows.Forms.ToolStripLabel();
-            this.orderNo_txt = new System.Windows.Forms.ToolStripTextBox();
+            this.viewPanel = new System.Windows.Forms.Panel();
+            this.view_cmb = new System.Windows.Forms.ComboBox();
+            this.orderNo_lbl = new System.Windows.Forms.Label();
+            this.orderNo_txt = new System.Windows.Forms.TextBox();
             this.dispGridView = new System.Windows.Forms.DataGridView();
             this.img = new System.Windows.Forms.DataGridViewImageColumn();
             this.statusImg = new System.Windows.Forms.DataGridViewImageColumn();
@@ -58,40 +58,47 @@ namespace GALRALIX.Presentation
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.toolLocateOrder = new System.Windows.Forms.ToolStripMenuItem();
             this.toolOrderRoute = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolDispatch.SuspendLayout();
+            this.viewPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dispGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.stopsGridView)).BeginInit();
             this.contextMenuOrders.SuspendLayout();
             this.SuspendLayout();
             // 
-            // toolDispatch
+            // viewPanel
             // 
-            this.toolDispatch.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.view_cmb,
-            this.orderNo_lbl,
-            this.orderNo_txt});
-            this.toolDispatch.Location = new System.Drawing.Point(0, 0);
-            this.toolDispatch.Name = "toolDispatch";
-            this.toolDispatch.Size = new System.Drawing.Size(900, 25);
-            this.toolDispatch.TabIndex = 0;
+            this.viewPanel.Controls.Add(this.view_cmb);
+            this.viewPanel.Controls.Add(this.orderNo_lbl);
+            this.viewPanel.Controls.Add(this.orderNo_txt);
+            this.viewPanel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.viewPanel.Location = new System.Drawing.Point(0, 0);
+            this.viewPanel.Name = "viewPanel";
+            this.viewPanel.Size = new System.Drawing.Size(900, 27);
+            this.viewPanel.TabIndex = 0;
             // 
             // view_cmb
             // 
             this.view_cmb.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.view_cmb.Location = new System.Drawing.Point(3, 3);
             this.view_cmb.Name = "view_cmb";
-            this.view_cmb.Size = new System.Drawing.Size(150, 25);
+            this.view_cmb.Size = new System.Drawing.Size(150, 21);
+            this.view_cmb.TabIndex = 0;
             this.view_cmb.SelectedIndexChanged += new System.EventHandler(this.view_cmb_SelectedIndexChanged);
             // 
             // orderNo_lbl
             // 
+            this.orderNo_lbl.AutoSize = true;
+            this.orderNo_lbl.Location = new System.Drawing.Point(170, 7);
             this.orderNo_lbl.Name = "orderNo_lbl";
-            this.orderNo_lbl.Size = new System.Drawing.Size(85, 22);
+            this.orderNo_lbl.Size = new System.Drawing.Size(76, 13);
+            this.orderNo_lbl.TabIndex = 1;
             this.orderNo_lbl.Text = "Order Number:";
             // 
             // orderNo_txt
             // 
+            this.orderNo_txt.Location = new System.Drawing.Point(260, 3);
             this.orderNo_txt.Name = "orderNo_txt";
-            this.orderNo_txt.Size = new System.Drawing.Size(120, 25);
+            this.orderNo_txt.Size = new System.Drawing.Size(120, 20);
+            this.orderNo_txt.TabIndex = 2;
             this.orderNo_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.orderNo_txt_KeyDown);
             // 
             // dispGridView
@@ -116,12 +123,12 @@ namespace GALRALIX.Presentation
             this.disp_grid_comment});
             this.dispGridView.ContextMenuStrip = this.contextMenuOrders;
             this.dispGridView.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dispGridView.Location = new System.Drawing.Point(0, 25);
+            this.dispGridView.Location = new System.Drawing.Point(0, 27);
             this.dispGridView.Name = "dispGridView";
             this.dispGridView.ReadOnly = true;
             this.dispGridView.RowHeadersVisible = false;
             this.dispGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dispGridView.Size = new System.Drawing.Size(900, 375);
+            this.dispGridView.Size = new System.Drawing.Size(900, 373);
             this.dispGridView.TabIndex = 1;
             this.dispGridView.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dispGridView_CellClick);
             this.dispGridView.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dispGridView_CellDoubleClick);
@@ -399,12 +406,12 @@ namespace GALRALIX.Presentation
             this.ClientSize = new System.Drawing.Size(900, 400);
             this.Controls.Add(this.stopsGridView);
             this.Controls.Add(this.dispGridView);
-            this.Controls.Add(this.toolDispatch);
+            this.Controls.Add(this.viewPanel);
             this.Name = "DispatchForm";
             this.Text = "Dispatch";
             this.Load += new System.EventHandler(this.DispatchForm_Load);
-            this.toolDispatch.ResumeLayout(false);
-            this.toolDispatch.PerformLayout();
+            this.viewPanel.ResumeLayout(false);
+            this.viewPanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dispGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.stopsGridView)).EndInit();
             this.contextMenuOrders.ResumeLayout(false);
@@ -413,10 +420,10 @@ namespace GALRALIX.Presentation
 
         }
 
-        private System.Windows.Forms.ToolStrip toolDispatch;
-        private System.Windows.Forms.ToolStripComboBox view_cmb;
-        private System.Windows.Forms.ToolStripLabel orderNo_lbl;
-        private System.Windows.Forms.ToolStripTextBox orderNo_txt;
+        private System.Windows.Forms.Panel viewPanel;
+        private System.Windows.Forms.ComboBox view_cmb;
+        private System.Windows.Forms.Label orderNo_lbl;
+        private System.Windows.Forms.TextBox orderNo_txt;
         private System.Windows.Forms.DataGridView dispGridView;
         private System.Windows.Forms.DataGridViewImageColumn img;
         private System.Windows.Forms.DataGridViewImageColumn statusImg;

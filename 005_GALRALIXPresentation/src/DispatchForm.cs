@@ -92,9 +92,11 @@ namespace GALRALIX.Presentation
             toolLocateOrder.Text = _rm.GetString("locateOnTheMapDriverMenu");
             toolOrderRoute.Text = _rm.GetString("toolOrderRoute");
 
+            // Top-left, so an order row grown to hold its stops keeps its texts above them.
             foreach (DataGridViewColumn col in dispGridView.Columns)
             {
                 col.SortMode = DataGridViewColumnSortMode.NotSortable;
+                col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.TopLeft;
                 if (col is DataGridViewImageColumn)
                     col.DefaultCellStyle.NullValue = null;
             }
@@ -140,12 +142,15 @@ namespace GALRALIX.Presentation
                     dr["deliveryAddress"] = address;
                 }
 
-                dispGridView.Rows.Add(Properties.Resources.expand, StatusImage(status), dr["orderno"].ToString(),
+                int i = dispGridView.Rows.Add(Properties.Resources.expand, StatusImage(status), dr["orderno"].ToString(),
                     dr["customerpo"].ToString(), dr["tripname"].ToString(),
                     status == "000" ? "" : dr["assignedName"].ToString(),
                     dr["shipper"].ToString(), dr["consignee"].ToString(), dr["billto"].ToString(),
                     dr["create_timestamp"].ToString(), dr["compl_timestamp"].ToString(), dr["signedby"].ToString(),
                     dr["deliveryAddress"].ToString(), dr["ordercomment"].ToString());
+                // Inactive orders (views 1 to 3) are greyed out, as in AssignedOrdersDlg.
+                if (dr["IsActive"].ToString().Equals("0"))
+                    dispGridView.Rows[i].DefaultCellStyle.BackColor = Color.Silver;
             }
         }
 
