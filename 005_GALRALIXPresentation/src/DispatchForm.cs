@@ -122,7 +122,7 @@ namespace GALRALIX.Presentation
                     mDS = AccessBD.SelectByOrderNumber(orderNo_txt.Text);
                     break;
             }
-            // view_cmb_SelectedIndexChanged ignores the index it already holds.
+            // Shows the view in the combo; its handler reloads only when the user picks another.
             view_cmb.SelectedIndex = mToolbarComboIndex;
 
             CollapseStops();
