@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GALRALIX.Database;
+using GALRALIX.Presentation;
+using Xunit;
+
+namespace GALRALIX.Tests
+{
+    /// <summary>OrderFilter and NotesDlg, through their own buttons against the server stand-in.</summary>
+    [Collection(ServerCollection.Name)]
+    public class DialogTests
+    {
+        private readonly ServerFixture _server;
+
+        public DialogTests(ServerFixture server)
+        {
+            _server = server;
+        }
+
+        [Fact]
+        public void OrderFilterReturnsOnlyTheTickedStatusesCreatedInTheRange()
+        {
+            var june = new DateTime(1997, 6, 10, 9, 30, 0);
+            int assigned = NewOrder(june, DataTypes.ORDER_STATUS.ASSIGNED);
+            int complete = NewOrder(june.AddDays(20), DataTypes.ORDER_STATUS.COMPLETE);
+            NewOrder(june, DataTypes.ORDER_STATUS.CANCEL);
+            NewOrder(june.AddMonths(1), DataTypes.ORDER_STATUS.ASSIGNED);
+
+            using (OrderFilter filter = new OrderFilter())
+            {
+                filter.Show();
+                bool messageShown = false;
+                Dialogs.WhenShown<Form>(f => f.GetType().Name == "MessageBoxForm", f => { messageShown = true; f.Close(); });
+                Dialogs.Find<Button>(filter, "okbtn").PerformClick();
+                Assert.True(messageShown);
+                Assert.Null(filter._orderDS);
+
+                Dialogs.Find<CheckBox>(filter, "assignedChk").Checked = true;
+                Dialogs.Find<CheckBox>(filter, "completeChk").Checked = true;
+                Dialogs.Find<CheckBox>(filter, "dateChk").Checked = true;
+                Dialogs.Find<DateTimePicker>(filter, "fromDate").Value = new DateTime(1997, 6, 1);
+                Dialogs.Find<DateTimePicker>(filter, "toDate").Value = new DateTime(1997, 6, 30);
+                Dialogs.Find<Button>(filter, "okbtn").PerformClick();
+
+                Assert.Equal(DialogResult.OK, filter.DialogResult);
+                int[] orders = filter._orderDS.Tables[0].Rows.Cast<DataRow>().Select(r => (int)r["orderid"]).ToArray();
+                Assert.Equal(new[] { assigned, complete }, orders.OrderBy(id => id));
+                Assert.Equal(new[] { assigned, complete }, filter._orderDS.Tables[1].Rows.Cast<DataRow>().Select(r => (int)r["orderid"]).OrderBy(id => id));
+            }
+        }
+
+        [Fact]
+        public void ReasonFromNotesDlgReachesTheCancelledOrder()
+        {
+            string orderno = "N" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int orderid = AccessBD.InsertOrder(orderno, 1, DateTime.Now, new List<string> { "Shipper" });
+
+            using (DispatchForm dispatch = new DispatchForm())
+            {
+                dispatch.Show();
+                DataGridView grid = Private<DataGridView>(dispatch, "dispGridView");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["ON"].Value == orderno).Cells["ON"];
+
+                Dialogs.WhenShown<NotesDlg>(f => true, f =>
+                {
+                    Dialogs.Find<TextBox>(f, "reasonText").Text = "Customer called it off";
+                    Dialogs.Find<Button>(f, "okbtn").PerformClick();
+                });
+                Private<ToolStripMenuItem>(dispatch, "toolCancel").PerformClick();
+            }
+
+            DataRow order = AccessBD.SelectOrdersDataByOrdrID(orderid.ToString(), out bool hasStops).Tables[0].Rows[0];
+            Assert.Equal(DataTypes.ORDER_STATUS.CANCEL, order["orderstatus"]);
+            Assert.Equal("Customer called it off", order[DataTypes.ORDER_TABLE.CANCL_REASON]);
+        }
+
+        private static T Private<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static int NewOrder(DateTime created, string status)
+        {
+            int orderid = AccessBD.InsertOrder("F" + Guid.NewGuid().ToString("N").Substring(0, 8), 1, created, new List<string>());
+            AccessBD.InsertAnEmptyStop(orderid, "1", "Pick Up");
+            AccessBD.UpdateOrdrStatus(orderid, status);
+            return orderid;
+        }
+    }
+}
