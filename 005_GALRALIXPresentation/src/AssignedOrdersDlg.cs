@@ -223,9 +223,7 @@ namespace GALRALIX.Presentation
                                                    drv.Row["stopconsiegnee"].ToString(),
                                                    drv.Row["reqpudate"].ToString(),
                                                    drv.Row["reqdeldate"].ToString(),
-                                                   drv.Row["stopcomment"].ToString(),
-                                                   drv.Row["stopid"].ToString(),
-                                                   drv.Row["status"].ToString());
+                                                   drv.Row["stopcomment"].ToString());
 
                             var errorCode = drv.Row["status"].ToString();
                             switch (errorCode)
