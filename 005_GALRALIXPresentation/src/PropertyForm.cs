@@ -851,6 +851,9 @@ namespace GALRALIX.Presentation
         /// </summary>
         private void ClearGridTable()
         {
+            // Under Mono a removal raises SelectionChanged at the old row index, which the new
+            // data set may not have; with no current row that handler reads nothing.
+            propetiesGrid.CurrentCell = null;
             // The count is taken once before the loop. Each removal at index 0 shifts the
             // remaining rows down, so the loop always removes the new first row.
             int count = propetiesGrid.Rows.Count;
