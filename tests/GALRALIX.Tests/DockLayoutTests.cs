@@ -1,0 +1,112 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Crom.Controls.Docking;
+using GALRALIX.MAP;
+using GALRALIX.Presentation;
+using Xunit;
+
+namespace GALRALIX.Tests
+{
+    /// <summary>
+    /// The main window's dock layout (job 4): File Save/Load and the View menu, through MainForm's
+    /// own menu items and the panes' close buttons.
+    /// </summary>
+    [Collection(ServerCollection.Name)]
+    public class DockLayoutTests
+    {
+        private static readonly Guid DispatchPane = new Guid("096b52a7-5f4b-44ee-ab77-9830ec717002");
+        private static readonly Guid PropertyPane = new Guid("1a957c12-df87-4a63-b8a4-ed485a203004");
+
+        public DockLayoutTests(ServerFixture server)
+        {
+        }
+
+        [Fact]
+        public void LoadBringsBackTheSavedLayout()
+        {
+            InMainWindow(main =>
+            {
+                bool told = false;
+                Dialogs.WhenShown<Form>(f => f.GetType().Name == "MessageBoxForm", f => { told = true; f.Close(); });
+                Menu(main, "_menuFileLoad").PerformClick();
+                Assert.True(told);
+
+                Menu(main, "_menuFileSave").PerformClick();
+                string path = ReportTests.Field<DockStateSerializer>(main, "_serializer").SavePath;
+                string saved = File.ReadAllText(path);
+                ClosePane(main, DispatchPane);
+                Assert.Null(Docker(main).GetFormInfo(DispatchPane));
+
+                Menu(main, "_menuFileLoad").PerformClick();
+                Assert.NotNull(Docker(main).GetFormInfo(DispatchPane));
+                Assert.True(MainForm.dispatchForm.Visible);
+                Menu(main, "_menuFileSave").PerformClick();
+                Assert.Equal(saved, File.ReadAllText(path));
+            });
+        }
+
+        [Fact]
+        public void ViewMenuReopensAClosedPane()
+        {
+            InMainWindow(main =>
+            {
+                PropertyForm closed = MainForm.propertyForm;
+                ClosePane(main, PropertyPane);
+                Assert.Null(Docker(main).GetFormInfo(PropertyPane));
+
+                Menu(main, "propertyViewToolStripMenuItem").PerformClick();
+                Assert.NotNull(Docker(main).GetFormInfo(PropertyPane));
+                Assert.NotSame(closed, MainForm.propertyForm);
+                Assert.True(MainForm.propertyForm.Visible);
+            });
+        }
+
+        /// <summary>
+        /// Opens the main window as a first start does (no saved layout), runs the test, and puts
+        /// back the panes' static references that other forms use.
+        /// </summary>
+        private static void InMainWindow(Action<MainForm> test)
+        {
+            DispatchForm dispatch = MainForm.dispatchForm;
+            MapForm map = MainForm.mapForm;
+            PropertyForm property = MainForm.propertyForm;
+            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "dock_layout.txt"));
+            try
+            {
+                using (MainForm main = new MainForm())
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    test(main);
+                }
+            }
+            finally
+            {
+                MainForm.dispatchForm = dispatch;
+                MainForm.mapForm = map;
+                MainForm.propertyForm = property;
+            }
+        }
+
+        private static DockContainer Docker(MainForm main)
+        {
+            return ReportTests.Field<DockContainer>(main, "_docker");
+        }
+
+        private static ToolStripMenuItem Menu(MainForm main, string name)
+        {
+            return ReportTests.Field<ToolStripMenuItem>(main, name);
+        }
+
+        /// <summary>Clicks the close button on the pane's caption.</summary>
+        private static void ClosePane(MainForm main, Guid id)
+        {
+            DockableFormInfo info = Docker(main).GetFormInfo(id);
+            Control pane = (Control)typeof(DockableFormInfo).GetProperty("Pane", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(info);
+            pane.Controls.OfType<Label>().Single().Controls.OfType<Button>().Single().PerformClick();
+        }
+    }
+}
