@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using GALRALIX.Presentation;
 using Xunit;
+using static GALRALIX.Tests.TestSupport;
 
 namespace GALRALIX.Tests
 {
@@ -44,11 +45,10 @@ namespace GALRALIX.Tests
                 var pane = new PropertyForm();
                 pane.Show();
                 Application.DoEvents();
-                DataGridView grid = Get<DataGridView>(pane, "propetiesGrid");
+                DataGridView grid = Field<DataGridView>(pane, "propetiesGrid");
                 DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["AlertName"].Value.ToString() == alert);
                 grid.CurrentCell = row.Cells[1];
-                pane.GetType().GetMethod("propetiesGrid_CellClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(pane, new object[] { grid, new DataGridViewCellEventArgs(1, row.Index) });
+                Call(pane, "propetiesGrid_CellClick", grid, new DataGridViewCellEventArgs(1, row.Index));
 
                 // The toolbar's e-mail button opens the dialog modally; a timer clicks its Send
                 // button, and closes a message box (and then the dialog) if one comes up.
@@ -70,12 +70,12 @@ namespace GALRALIX.Tests
                         else if (open is ArrivalAlertForm)
                         {
                             clicked = true;
-                            open.BeginInvoke(new Action(Get<Button>(open, "btnSend").PerformClick));
+                            open.BeginInvoke(new Action(Field<Button>(open, "btnSend").PerformClick));
                         }
                     }
                 };
                 timer.Start();
-                Get<ToolStripButton>(pane, "toolSendEmail").PerformClick();
+                Field<ToolStripButton>(pane, "toolSendEmail").PerformClick();
                 timer.Stop();
                 pane.Close();
 
@@ -123,11 +123,6 @@ namespace GALRALIX.Tests
                     Thread.Sleep(100);
                 }
             }
-        }
-
-        private static T Get<T>(Form form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
     }
 }

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GALRALIX.Database;
 using GALRALIX.Presentation;
 using Xunit;
+using static GALRALIX.Tests.TestSupport;
 
 namespace GALRALIX.Tests
 {
@@ -32,7 +32,7 @@ namespace GALRALIX.Tests
         public void NewOrderWithTwoStopsAndRateIsSavedAndReadBack()
         {
             CreateOrderForm form = Open("", false, "");
-            string orderno = Get<TextBox>(form, "ordernum_txt").Text;
+            string orderno = Field<TextBox>(form, "ordernum_txt").Text;
             FillOrder(form);
 
             Assert.Null(Save(form));
@@ -65,7 +65,7 @@ namespace GALRALIX.Tests
             FillOrder(form);
             string orderno = "DUP" + Guid.NewGuid().ToString("N").Substring(0, 6);
             Assert.NotEqual(0, AccessBD.InsertOrder(orderno, 1, DateTime.Now, new List<string>()));
-            Get<TextBox>(form, "ordernum_txt").Text = orderno;
+            Field<TextBox>(form, "ordernum_txt").Text = orderno;
 
             Assert.Equal("An order with this order number already exists.", Save(form));
             Assert.NotEqual(DialogResult.OK, form.DialogResult);
@@ -76,18 +76,18 @@ namespace GALRALIX.Tests
         public void EditedOrderKeepsItsNumberAndUpdatesAndDeletesStops()
         {
             CreateOrderForm form = Open("", false, "");
-            string orderno = Get<TextBox>(form, "ordernum_txt").Text;
+            string orderno = Field<TextBox>(form, "ordernum_txt").Text;
             FillOrder(form);
             Save(form);
             string orderid = AccessBD.SelectByOrderNumber(orderno).Tables[0].Rows[0]["orderid"].ToString();
 
             CreateOrderForm edit = Open(orderid, false, "");
-            Assert.Equal("PO-7", Get<TextBox>(edit, "customerpo_txt").Text);
-            Get<TextBox>(edit, "customerpo_txt").Text = "PO-8";
-            DataGridView stops = Get<DataGridView>(edit, "stopsGrid");
+            Assert.Equal("PO-7", Field<TextBox>(edit, "customerpo_txt").Text);
+            Field<TextBox>(edit, "customerpo_txt").Text = "PO-8";
+            DataGridView stops = Field<DataGridView>(edit, "stopsGrid");
             stops.Rows[0].Cells["stopcomment"].Value = "ring twice";
             DataGridViewRowCancelEventArgs deleting = new DataGridViewRowCancelEventArgs(stops.Rows[1]);
-            edit.GetType().GetMethod("stopsGrid_UserDeletingRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(edit, new object[] { stops, deleting });
+            Call(edit, "stopsGrid_UserDeletingRow", stops, deleting);
             stops.Rows.RemoveAt(1);
 
             Assert.Null(Save(edit));
@@ -107,7 +107,7 @@ namespace GALRALIX.Tests
             string trip = "Trip" + Guid.NewGuid().ToString("N").Substring(0, 6);
             Assert.True(AccessBD.InsertTrip("", trip, "", 1, "", DateTime.Now));
             CreateOrderForm form = Open("", true, trip);
-            string orderno = Get<TextBox>(form, "ordernum_txt").Text;
+            string orderno = Field<TextBox>(form, "ordernum_txt").Text;
             FillOrder(form);
 
             Assert.Null(Save(form));
@@ -130,50 +130,27 @@ namespace GALRALIX.Tests
         // GST and one special-rate line.
         private void FillOrder(CreateOrderForm form)
         {
-            DataGridView master = Get<DataGridView>(form, "masterGrid");
+            DataGridView master = Field<DataGridView>(form, "masterGrid");
             master.Rows[0].Cells["SHIPPER"].Value = _shipper;
             master.Rows[0].Cells["CONSIGNEE"].Value = _consignee;
             master.Rows[0].Cells["BILLSHIPPER"].Value = true;
-            Get<TextBox>(form, "customerpo_txt").Text = "PO-7";
+            Field<TextBox>(form, "customerpo_txt").Text = "PO-7";
 
-            DataGridView stops = Get<DataGridView>(form, "stopsGrid");
+            DataGridView stops = Field<DataGridView>(form, "stopsGrid");
             stops.Rows.Add(null, "1", "Pick Up", _shipper, new DateTime(2026, 12, 15, 8, 0, 0), null, "", "Blue", "Dry", "S1", "4", "", "");
             stops.Rows.Add(null, "2", "Drop Off", _consignee, null, new DateTime(2026, 12, 15, 17, 0, 0), "", "", "", "", "", "", "");
 
-            Get<ComboBox>(form, "ratemethod_cmb").Text = "Distance";
-            Get<TextBox>(form, "rate_txt").Text = "2";
-            Get<TextBox>(form, "distance_txt").Text = "100";
-            Get<TextBox>(form, "gst_txt").Text = "10";
-            Get<DataGridView>(form, "specialGrid").Rows.Add("Waiting", "2", "30");
+            Field<ComboBox>(form, "ratemethod_cmb").Text = "Distance";
+            Field<TextBox>(form, "rate_txt").Text = "2";
+            Field<TextBox>(form, "distance_txt").Text = "100";
+            Field<TextBox>(form, "gst_txt").Text = "10";
+            Field<DataGridView>(form, "specialGrid").Rows.Add("Waiting", "2", "30");
         }
 
         /// <summary>Clicks Save; returns the text of the message box it shows (closed at once), or null.</summary>
         private static string Save(CreateOrderForm form)
         {
-            string message = null;
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (text != null)
-                    {
-                        message = (string)text.GetValue(open);
-                        open.Close();
-                    }
-                }
-            };
-            timer.Start();
-            Get<Button>(form, "savebtn").PerformClick();
-            timer.Stop();
-            timer.Dispose();
-            return message;
-        }
-
-        private static T Get<T>(Form form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            return Dialogs.MessageShownBy(Field<Button>(form, "savebtn").PerformClick);
         }
     }
 }

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GALRALIX.Database;
 using GALRALIX.Presentation;
 using Xunit;
+using static GALRALIX.Tests.TestSupport;
 
 namespace GALRALIX.Tests
 {
@@ -56,13 +56,13 @@ namespace GALRALIX.Tests
         [Fact]
         public void ReasonFromNotesDlgReachesTheCancelledOrder()
         {
-            string orderno = "N" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string orderno = Unique("N");
             int orderid = AccessBD.InsertOrder(orderno, 1, DateTime.Now, new List<string> { "Shipper" });
 
             using (DispatchForm dispatch = new DispatchForm())
             {
                 dispatch.Show();
-                DataGridView grid = Private<DataGridView>(dispatch, "dispGridView");
+                DataGridView grid = Field<DataGridView>(dispatch, "dispGridView");
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["ON"].Value == orderno).Cells["ON"];
 
                 Dialogs.WhenShown<NotesDlg>(f => true, f =>
@@ -70,25 +70,12 @@ namespace GALRALIX.Tests
                     Dialogs.Find<TextBox>(f, "reasonText").Text = "Customer called it off";
                     Dialogs.Find<Button>(f, "okbtn").PerformClick();
                 });
-                Private<ToolStripMenuItem>(dispatch, "toolCancel").PerformClick();
+                Field<ToolStripMenuItem>(dispatch, "toolCancel").PerformClick();
             }
 
             DataRow order = AccessBD.SelectOrdersDataByOrdrID(orderid.ToString(), out bool hasStops).Tables[0].Rows[0];
             Assert.Equal(DataTypes.ORDER_STATUS.CANCEL, order["orderstatus"]);
             Assert.Equal("Customer called it off", order[DataTypes.ORDER_TABLE.CANCL_REASON]);
-        }
-
-        private static T Private<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static int NewOrder(DateTime created, string status)
-        {
-            int orderid = AccessBD.InsertOrder("F" + Guid.NewGuid().ToString("N").Substring(0, 8), 1, created, new List<string>());
-            AccessBD.InsertAnEmptyStop(orderid, "1", "Pick Up");
-            AccessBD.UpdateOrdrStatus(orderid, status);
-            return orderid;
         }
     }
 }

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GALRALIX.Database;
 using GALRALIX.Presentation;
 using Xunit;
+using static GALRALIX.Tests.TestSupport;
 
 namespace GALRALIX.Tests
 {
@@ -31,10 +31,10 @@ namespace GALRALIX.Tests
             using (DispatchForm form = Open())
             {
                 int row = Row(form, orderno);
-                Assert.Equal("Shipper", Grid(form, "dispGridView").Rows[row].Cells["Shipper"].Value);
+                Assert.Equal("Shipper", Field<DataGridView>(form, "dispGridView").Rows[row].Cells["Shipper"].Value);
 
                 Call(form, "dispGridView_CellClick", null, new DataGridViewCellEventArgs(0, row));
-                DataGridView stops = Grid(form, "stopsGridView");
+                DataGridView stops = Field<DataGridView>(form, "stopsGridView");
                 Assert.True(stops.Visible);
                 Assert.Equal(new object[] { "Acme", "Beta" }, stops.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Site_cmb"].Value));
             }
@@ -49,11 +49,11 @@ namespace GALRALIX.Tests
 
             using (DispatchForm form = Open())
             {
-                DataGridView grid = Grid(form, "dispGridView");
+                DataGridView grid = Field<DataGridView>(form, "dispGridView");
                 grid.CurrentCell = grid.Rows[Row(form, orderno)].Cells["ON"];
                 Call(form, "contextMenuOrders_Opening", null, new System.ComponentModel.CancelEventArgs());
-                Assert.True(Item(form, "toolEnRoute").Enabled);
-                Assert.False(Item(form, "toolAssign").Enabled);
+                Assert.True(Field<ToolStripMenuItem>(form, "toolEnRoute").Enabled);
+                Assert.False(Field<ToolStripMenuItem>(form, "toolAssign").Enabled);
 
                 Call(form, "toolEnRoute_Click", null, EventArgs.Empty);
 
@@ -82,7 +82,7 @@ namespace GALRALIX.Tests
                 Assert.Equal(-1, Row(form, cancelled));
                 Assert.NotEqual(-1, Row(form, today));
 
-                ((ComboBox)Field(form, "view_cmb")).SelectedIndex = 1;
+                Field<ComboBox>(form, "view_cmb").SelectedIndex = 1;
                 Assert.NotEqual(-1, Row(form, completed));
                 Assert.NotEqual(-1, Row(form, cancelled));
             }
@@ -100,33 +100,8 @@ namespace GALRALIX.Tests
         /// <summary>The grid row of the order with this number, or -1.</summary>
         private static int Row(DispatchForm form, string orderno)
         {
-            DataGridViewRow row = Grid(form, "dispGridView").Rows.Cast<DataGridViewRow>().FirstOrDefault(r => (string)r.Cells["ON"].Value == orderno);
+            DataGridViewRow row = Field<DataGridView>(form, "dispGridView").Rows.Cast<DataGridViewRow>().FirstOrDefault(r => (string)r.Cells["ON"].Value == orderno);
             return row == null ? -1 : row.Index;
-        }
-
-        private static object Field(DispatchForm form, string name)
-        {
-            return typeof(DispatchForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static DataGridView Grid(DispatchForm form, string name)
-        {
-            return (DataGridView)Field(form, name);
-        }
-
-        private static ToolStripMenuItem Item(DispatchForm form, string name)
-        {
-            return (ToolStripMenuItem)Field(form, name);
-        }
-
-        private static void Call(DispatchForm form, string handler, object sender, EventArgs e)
-        {
-            typeof(DispatchForm).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { sender, e });
-        }
-
-        private static string Unique(string prefix)
-        {
-            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
         }
     }
 }

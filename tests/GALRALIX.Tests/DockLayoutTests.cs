@@ -4,9 +4,9 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Crom.Controls.Docking;
-using GALRALIX.MAP;
 using GALRALIX.Presentation;
 using Xunit;
+using static GALRALIX.Tests.TestSupport;
 
 namespace GALRALIX.Tests
 {
@@ -35,7 +35,7 @@ namespace GALRALIX.Tests
                 Assert.True(told);
 
                 Menu(main, "_menuFileSave").PerformClick();
-                string path = ReportTests.Field<DockStateSerializer>(main, "_serializer").SavePath;
+                string path = Field<DockStateSerializer>(main, "_serializer").SavePath;
                 string saved = File.ReadAllText(path);
                 ClosePane(main, DispatchPane);
                 Assert.Null(Docker(main).GetFormInfo(DispatchPane));
@@ -64,41 +64,9 @@ namespace GALRALIX.Tests
             });
         }
 
-        /// <summary>
-        /// Opens the main window as a first start does (no saved layout), runs the test, and puts
-        /// back the panes' static references that other forms use.
-        /// </summary>
-        private static void InMainWindow(Action<MainForm> test)
-        {
-            DispatchForm dispatch = MainForm.dispatchForm;
-            MapForm map = MainForm.mapForm;
-            PropertyForm property = MainForm.propertyForm;
-            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "dock_layout.txt"));
-            try
-            {
-                using (MainForm main = new MainForm())
-                {
-                    main.Show();
-                    Application.DoEvents();
-                    test(main);
-                }
-            }
-            finally
-            {
-                MainForm.dispatchForm = dispatch;
-                MainForm.mapForm = map;
-                MainForm.propertyForm = property;
-            }
-        }
-
         private static DockContainer Docker(MainForm main)
         {
-            return ReportTests.Field<DockContainer>(main, "_docker");
-        }
-
-        private static ToolStripMenuItem Menu(MainForm main, string name)
-        {
-            return ReportTests.Field<ToolStripMenuItem>(main, name);
+            return Field<DockContainer>(main, "_docker");
         }
 
         /// <summary>Clicks the close button on the pane's caption.</summary>

@@ -1,11 +1,11 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GALRALIX.Database;
 using GALRALIX.Presentation;
 using Xunit;
+using static GALRALIX.Tests.TestSupport;
 
 namespace GALRALIX.Tests
 {
@@ -29,10 +29,10 @@ namespace GALRALIX.Tests
         {
             string name = Unique("Carrier");
             CompanyForm form = Open(new CompanyForm(null));
-            Get<TextBox>(form, "namebox").Text = name;
-            Get<ComboBox>(form, "typecmb").Text = "C";
-            Get<TextBox>(form, "citybox").Text = "Montreal";
-            Get<TextBox>(form, "timezonebox").Text = "EST";
+            Field<TextBox>(form, "namebox").Text = name;
+            Field<ComboBox>(form, "typecmb").Text = "C";
+            Field<TextBox>(form, "citybox").Text = "Montreal";
+            Field<TextBox>(form, "timezonebox").Text = "EST";
 
             Assert.Equal("The company was added successfully.", Save(form));
             Assert.Equal(DialogResult.OK, form.DialogResult);
@@ -48,18 +48,18 @@ namespace GALRALIX.Tests
         {
             string user = Unique("dan");
             DriverForm form = Open(new DriverForm(null));
-            Get<TextBox>(form, "usernamebox").Text = user.ToUpper();
-            Get<TextBox>(form, "password1box").Text = "secret";
-            Get<TextBox>(form, "password2box").Text = "secret";
-            Get<TextBox>(form, "citybox").Text = "Laval";
-            Get<DateTimePicker>(form, "dobpicker").Value = new DateTime(1980, 5, 17);
-            Get<TextBox>(form, "mileratebox").Text = "1.25";
-            Get<TextBox>(form, "glcodebox").Text = "GL-9";
+            Field<TextBox>(form, "usernamebox").Text = user.ToUpper();
+            Field<TextBox>(form, "password1box").Text = "secret";
+            Field<TextBox>(form, "password2box").Text = "secret";
+            Field<TextBox>(form, "citybox").Text = "Laval";
+            Field<DateTimePicker>(form, "dobpicker").Value = new DateTime(1980, 5, 17);
+            Field<TextBox>(form, "mileratebox").Text = "1.25";
+            Field<TextBox>(form, "glcodebox").Text = "GL-9";
             Assert.Equal("The driver was added successfully.", Save(form));
 
             DriverForm edit = Open(new DriverForm(Row(AccessBD.SelectDriverData("driver", null), "username", user)));
-            Assert.Equal("Laval", Get<TextBox>(edit, "citybox").Text);
-            Get<TextBox>(edit, "citybox").Text = "Quebec";
+            Assert.Equal("Laval", Field<TextBox>(edit, "citybox").Text);
+            Field<TextBox>(edit, "citybox").Text = "Quebec";
             Assert.Equal("The driver was updated successfully.", Save(edit));
             Assert.Equal(DialogResult.OK, edit.DialogResult);
 
@@ -75,12 +75,12 @@ namespace GALRALIX.Tests
         public void NewTruckOfTheRegisteredCompanyIsListedWithoutDriver()
         {
             _server.Sql("delete from ClientComanyInfo");
-            Assert.True(RegisterAndCheck());
+            Assert.True(Dialogs.RegisterAndCheck());
             string name = Unique("T");
             TruckForm form = Open(new TruckForm(null));
-            Get<TextBox>(form, "namebox").Text = name;
-            Get<TextBox>(form, "vinbox").Text = "1XKAD49X";
-            Get<TextBox>(form, "countrybox").Text = "Canada";
+            Field<TextBox>(form, "namebox").Text = name;
+            Field<TextBox>(form, "vinbox").Text = "1XKAD49X";
+            Field<TextBox>(form, "countrybox").Text = "Canada";
 
             Assert.Equal("The truck was added successfully.", Save(form));
             Assert.Equal(DialogResult.OK, form.DialogResult);
@@ -97,12 +97,12 @@ namespace GALRALIX.Tests
         {
             string name = Unique("TR");
             TrailerForm form = Open(new TrailerForm(null));
-            Get<TextBox>(form, "namebox").Text = name;
+            Field<TextBox>(form, "namebox").Text = name;
             Assert.Equal("The trailer was added successfully.", Save(form));
 
             TrailerForm edit = Open(new TrailerForm(Row(AccessBD.SelectPropertyData("trailer", null), "name", name)));
-            Get<CheckBox>(edit, "activeChBox").Checked = false;
-            Get<TextBox>(edit, "platebox").Text = "QC-7";
+            Field<CheckBox>(edit, "activeChBox").Checked = false;
+            Field<TextBox>(edit, "platebox").Text = "QC-7";
             Assert.Equal("The trailer was updated successfully.", Save(edit));
             Assert.Equal(DialogResult.OK, edit.DialogResult);
 
@@ -117,16 +117,11 @@ namespace GALRALIX.Tests
         {
             string vin = Unique("VIN");
             TruckForm form = Open(new TruckForm(null));
-            Get<TextBox>(form, "vinbox").Text = vin;
+            Field<TextBox>(form, "vinbox").Text = vin;
 
             Assert.Equal("Please enter a truck name.", Save(form));
             Assert.NotEqual(DialogResult.OK, form.DialogResult);
             Assert.Empty(AccessBD.SelectPropertyData("truck", null).Tables[0].Select("VIN = '" + vin + "'"));
-        }
-
-        private static string Unique(string prefix)
-        {
-            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
         }
 
         private static DataRow Row(DataSet ds, string column, string value)
@@ -144,48 +139,7 @@ namespace GALRALIX.Tests
         /// <summary>Clicks Save; returns the text of the message box it shows (closed at once), or null.</summary>
         private static string Save(Form form)
         {
-            string message = null;
-            WhenShown(f => f.GetType().Name == "MessageBoxForm", f =>
-            {
-                message = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                f.Close();
-            });
-            Get<Button>(form, "savebtn").PerformClick();
-            return message;
-        }
-
-        /// <summary>This machine's licence check, registering through RegistrationSetupForm's own button.</summary>
-        private static bool RegisterAndCheck()
-        {
-            WhenShown(f => f is RegistrationSetupForm, f =>
-            {
-                f.Controls.Find("company_name_text", true)[0].Text = "Acme Freight";
-                f.Controls.Find("contact_txt", true)[0].Text = "Ann";
-                f.Controls.Find("phone_text", true)[0].Text = "555-0100";
-                f.Controls.Find("email_text", true)[0].Text = "ann@example.com";
-                ((Button)f.Controls.Find("register_btn", true)[0]).PerformClick();
-            });
-            return Licensing.Check();
-        }
-
-        /// <summary>Acts on the first visible form that matches, from a timer that runs inside its modal loop.</summary>
-        private static void WhenShown(Func<Form, bool> match, Action<Form> act)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
-                if (form == null)
-                    return;
-                timer.Dispose();
-                act(form);
-            };
-            timer.Start();
-        }
-
-        private static T Get<T>(Form form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            return Dialogs.MessageShownBy(Field<Button>(form, "savebtn").PerformClick);
         }
     }
 }

@@ -9,6 +9,7 @@ using GALRALIX.Presentation;
 using GMap.NET;
 using GMap.NET.WindowsForms;
 using Xunit;
+using static GALRALIX.Tests.TestSupport;
 
 namespace GALRALIX.Tests
 {
@@ -28,7 +29,7 @@ namespace GALRALIX.Tests
         [Fact]
         public void OrderDistanceSumsTheDevicesLegsAndTheLegToTheCompletionPoint()
         {
-            int orderid = AccessBD.InsertOrder(ReportTests.Unique("A"), 1, DateTime.Now, new List<string>());
+            int orderid = AccessBD.InsertOrder(Unique("A"), 1, DateTime.Now, new List<string>());
             _server.Sql(string.Format("insert into orderPosition values ({0}, '2026-01-02 09:00:00', 0, 1), ({0}, '2026-01-02 08:00:00', 0, 0), ({0}, '2026-01-02 10:00:00', 0, 2)", orderid));
             DataSet positions = AccessBD.SelectOrdersLongitudeLatitude(orderid);
 
@@ -42,7 +43,7 @@ namespace GALRALIX.Tests
         [Fact]
         public void LocatingATruckPutsItsMarkerWhereItsLastPositionIs()
         {
-            string name = ReportTests.Unique("T");
+            string name = Unique("T");
             AccessBD.InsertTruck(1, "000", 1, new List<string> { name });
             int truckid = (int)AccessBD.SelectPropertyData("truck", null).Tables[0].Select("name = '" + name + "'").Single()["truckid"];
             _server.Sql(string.Format("insert into truckPosition values ({0}, '2026-01-02 08:00:00', 49.1, -123.5, 40), ({0}, '2026-01-02 09:30:00', 49.25, -123.1, 61.5)", truckid));
@@ -57,16 +58,15 @@ namespace GALRALIX.Tests
                     map.Show();
                     properties.Show();
                     Application.DoEvents();
-                    ReportTests.Field<ComboBox>(properties, "propertiesComboBox").SelectedIndex = 5;
+                    Field<ComboBox>(properties, "propertiesComboBox").SelectedIndex = 5;
                     properties.RefreshPropertyForm();
-                    DataGridView grid = ReportTests.Field<DataGridView>(properties, "propetiesGrid");
+                    DataGridView grid = Field<DataGridView>(properties, "propetiesGrid");
                     DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["name"].Value.ToString() == name);
                     grid.CurrentCell = row.Cells["name"];
-                    typeof(PropertyForm).GetMethod("propetiesGrid_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                        .Invoke(properties, new object[] { grid, new DataGridViewCellEventArgs(row.Cells["name"].ColumnIndex, row.Index) });
-                    ReportTests.Field<ToolStripButton>(properties, "toolTruckLocateonMap").PerformClick();
+                    Call(properties, "propetiesGrid_CellClick", grid, new DataGridViewCellEventArgs(row.Cells["name"].ColumnIndex, row.Index));
+                    Field<ToolStripButton>(properties, "toolTruckLocateonMap").PerformClick();
 
-                    GMapControl control = ReportTests.Field<GMapControl>(map, "MainMap");
+                    GMapControl control = Field<GMapControl>(map, "MainMap");
                     GMapMarker[] markers = control.Overlays.Single(o => o.Id == "TRUCK").Markers.ToArray();
                     Assert.NotEmpty(markers);
                     Assert.All(markers, m => Assert.Equal(new PointLatLng(49.25, -123.1), m.Position));

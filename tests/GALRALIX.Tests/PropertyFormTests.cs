@@ -10,6 +10,7 @@ using GALRALIX.Presentation;
 using GMap.NET;
 using GMap.NET.WindowsForms;
 using Xunit;
+using static GALRALIX.Tests.TestSupport;
 
 namespace GALRALIX.Tests
 {
@@ -30,17 +31,17 @@ namespace GALRALIX.Tests
         [Fact]
         public void AcknowledgedAlertMovesToTheAcknowledgedFilter()
         {
-            string name = ReportTests.Unique("Arrived ");
+            string name = Unique("Arrived ");
             _server.Sql("insert into alerts (alertname, site, ordernumber, stopnumber, driverid, truckid, timestamp, acknowledge, alertAddress) " +
                 "values ('" + name + "', 'Depot', 'A1', '1', 'dan', 'T1', '2026-01-02 08:00:00', 0, 'Laval')");
 
             using (PropertyForm pane = Pane(0))
             {
                 Pick(pane, "AlertName", name);
-                ReportTests.Field<ToolStripMenuItem>(pane, "toolStripMenuAck").PerformClick();
+                Field<ToolStripMenuItem>(pane, "toolStripMenuAck").PerformClick();
                 Assert.DoesNotContain(name, Column(pane, "AlertName"));
 
-                ReportTests.Field<ToolStripComboBox>(pane, "filter_cmb").SelectedIndex = 1;
+                Field<ToolStripComboBox>(pane, "filter_cmb").SelectedIndex = 1;
                 Assert.Contains(name, Column(pane, "AlertName"));
             }
         }
@@ -48,21 +49,21 @@ namespace GALRALIX.Tests
         [Fact]
         public void AlertDialogIsChosenByTheCurrentRow()
         {
-            string site = ReportTests.Unique("Depot");
+            string site = Unique("Depot");
             Assert.True(AccessBD.InsertCompany(1, new List<string> { site, "", "", "C", "", "", "", "1 Quay St", "Montreal", "", "Canada" }));
-            string complete = ReportTests.Unique("Complete ");
+            string complete = Unique("Complete ");
             _server.Sql("insert into alerts (alertname, site, ordernumber, stopnumber, driverid, truckid, timestamp, acknowledge, alertAddress) values " +
-                "('" + ReportTests.Unique("Arrived ") + "', '" + site + "', 'A1', '1', 'dan', 'T1', '1990-01-01 08:00:00', 0, 'Laval'), " +
+                "('" + Unique("Arrived ") + "', '" + site + "', 'A1', '1', 'dan', 'T1', '1990-01-01 08:00:00', 0, 'Laval'), " +
                 "('" + complete + "', '" + site + "', 'A1', '1', 'dan', 'T1', '1990-01-01 09:00:00', 0, 'Laval')");
 
             using (PropertyForm pane = Pane(0))
             {
                 // A keyboard move: the current row changes without a click on it.
-                DataGridView grid = ReportTests.Field<DataGridView>(pane, "propetiesGrid");
+                DataGridView grid = Field<DataGridView>(pane, "propetiesGrid");
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["AlertName"].Value == complete).Cells["AlertName"];
                 Form opened = null;
                 Dialogs.WhenShown<Form>(f => f.Modal && (f is ArrivalAlertForm || f is CompleteAlertForm), f => { opened = f; f.Close(); });
-                ReportTests.Field<ToolStripButton>(pane, "toolSendEmail").PerformClick();
+                Field<ToolStripButton>(pane, "toolSendEmail").PerformClick();
                 Assert.IsType<CompleteAlertForm>(opened);
             }
         }
@@ -70,26 +71,26 @@ namespace GALRALIX.Tests
         [Fact]
         public void TripDialogPutsTheTickedOrderIntoTheTripAndNoOther()
         {
-            string trip = ReportTests.Unique("TRIP");
+            string trip = Unique("TRIP");
             Assert.True(AccessBD.InsertTrip("", trip, "", 1, "", DateTime.Now));
             int tripid = (int)AccessBD.SelectPropertyData("trip", null).Tables[0].Select("tripname = '" + trip + "'").Single()["tripid"];
-            int other = AccessBD.InsertOrder(ReportTests.Unique("O"), 1, DateTime.Now, new List<string>());
+            int other = AccessBD.InsertOrder(Unique("O"), 1, DateTime.Now, new List<string>());
             // Already on the trip, with an id whose text holds the other order's id.
             int onTrip = other * 1000 + 1;
-            _server.Sql(string.Format("insert into [order] (orderid, orderno, orderstatus, IsActive) values ({0}, '{1}', '000', 1)", onTrip, ReportTests.Unique("O")));
+            _server.Sql(string.Format("insert into [order] (orderid, orderno, orderstatus, IsActive) values ({0}, '{1}', '000', 1)", onTrip, Unique("O")));
             AccessBD.AssignOrdersToTrip(onTrip, tripid);
             AccessBD.UpdatetOderTripName(onTrip.ToString(), trip);
-            int ticked = AccessBD.InsertOrder(ReportTests.Unique("O"), 1, DateTime.Now, new List<string>());
+            int ticked = AccessBD.InsertOrder(Unique("O"), 1, DateTime.Now, new List<string>());
 
             using (PropertyForm pane = Pane(1))
             {
                 Pick(pane, "TripName", trip);
                 Dialogs.WhenShown<AssignOrderToTripDlg>(f => f.Modal, f =>
                 {
-                    DataGridView orders = ReportTests.Field<DataGridView>(f, "dispGridView");
+                    DataGridView orders = Field<DataGridView>(f, "dispGridView");
                     int row = orders.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["orderid"].Value == ticked.ToString()).Index;
                     Call(f, "dispGridView_CellClick", orders, new DataGridViewCellEventArgs(0, row));
-                    ReportTests.Field<Button>(f, "OK_btn").PerformClick();
+                    Field<Button>(f, "OK_btn").PerformClick();
                 });
                 Call(pane, "contextTripAssignOrder_Click", null, EventArgs.Empty);
             }
@@ -100,9 +101,9 @@ namespace GALRALIX.Tests
         [Fact]
         public void SuspendFromTheTripsOrderMenuRecordsTheReason()
         {
-            string trip = ReportTests.Unique("TRIP");
+            string trip = Unique("TRIP");
             Assert.True(AccessBD.InsertTrip("", trip, "", 1, "", DateTime.Now));
-            int orderid = AccessBD.InsertOrder(ReportTests.Unique("O"), 1, DateTime.Now, new List<string>());
+            int orderid = AccessBD.InsertOrder(Unique("O"), 1, DateTime.Now, new List<string>());
             AccessBD.UpdatetOderTripName(orderid.ToString(), trip);
             AccessBD.UpdateOrdrStatus(orderid, "002");
 
@@ -120,8 +121,8 @@ namespace GALRALIX.Tests
                         Dialogs.Find<TextBox>(n, "reasonText").Text = "Held at the border";
                         Dialogs.Find<Button>(n, "okbtn").PerformClick();
                     });
-                    ReportTests.Field<ToolStripMenuItem>(f, "toolSuspend").PerformClick();
-                    ReportTests.Field<Button>(f, "OK_btn").PerformClick();
+                    Field<ToolStripMenuItem>(f, "toolSuspend").PerformClick();
+                    Field<Button>(f, "OK_btn").PerformClick();
                 });
                 Call(pane, "propetiesGrid_CellDoubleClick", null, new DataGridViewCellEventArgs(1, row.Index));
             }
@@ -135,7 +136,7 @@ namespace GALRALIX.Tests
         [Fact]
         public void CompanyEditedFromItsDoubleClickIsListedWithTheNewCity()
         {
-            string name = ReportTests.Unique("Carrier");
+            string name = Unique("Carrier");
             Assert.True(AccessBD.InsertCompany(1, new List<string> { name, "", "", "C", "", "", "", "1 Quay St", "Montreal", "", "Canada" }));
 
             using (PropertyForm pane = Pane(2))
@@ -143,10 +144,10 @@ namespace GALRALIX.Tests
                 DataGridViewRow row = Pick(pane, "CompanyName", name);
                 Dialogs.WhenShown<CompanyForm>(f => f.Modal, f =>
                 {
-                    Assert.Equal(name, ReportTests.Field<TextBox>(f, "namebox").Text);
-                    ReportTests.Field<TextBox>(f, "citybox").Text = "Laval";
+                    Assert.Equal(name, Field<TextBox>(f, "namebox").Text);
+                    Field<TextBox>(f, "citybox").Text = "Laval";
                     CloseMessage();
-                    ReportTests.Field<Button>(f, "savebtn").PerformClick();
+                    Field<Button>(f, "savebtn").PerformClick();
                 });
                 Call(pane, "propetiesGrid_CellDoubleClick", null, new DataGridViewCellEventArgs(1, row.Index));
 
@@ -157,9 +158,9 @@ namespace GALRALIX.Tests
         [Fact]
         public void DriversAssignedOrdersShowTheOrderAssignedToHim()
         {
-            string driver = ReportTests.Unique("dan");
-            int driverid = ReportTests.NewDriver(driver);
-            string orderno = ReportTests.Unique("O");
+            string driver = Unique("dan");
+            int driverid = NewDriver(driver);
+            string orderno = Unique("O");
             int orderid = AccessBD.InsertOrder(orderno, 1, DateTime.Now, new List<string> { "Shipper" });
             AccessBD.InsertStops(orderid, new List<string> { "1", "Pick Up", "000", "Depot" });
             AccessBD.AssignOrderToDriver(orderid, driverid);
@@ -170,13 +171,13 @@ namespace GALRALIX.Tests
                 object[] shown = null, stops = null;
                 Dialogs.WhenShown<AssignedOrdersDlg>(f => f.Modal, f =>
                 {
-                    DataGridView orders = ReportTests.Field<DataGridView>(f, "ordersGridView");
+                    DataGridView orders = Field<DataGridView>(f, "ordersGridView");
                     shown = orders.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ON"].Value).ToArray();
                     Call(f, "ordersGridView_CellContentClick", orders, new DataGridViewCellEventArgs(0, 0));
-                    stops = ReportTests.Field<DataGridView>(f, "stopsGridView").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Site"].Value).ToArray();
+                    stops = Field<DataGridView>(f, "stopsGridView").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Site"].Value).ToArray();
                     f.Close();
                 });
-                ReportTests.Field<ToolStripButton>(pane, "toolDriverOrders").PerformClick();
+                Field<ToolStripButton>(pane, "toolDriverOrders").PerformClick();
                 Assert.Equal(new object[] { orderno }, shown);
                 Assert.Equal(new object[] { "Depot" }, stops);
             }
@@ -185,27 +186,27 @@ namespace GALRALIX.Tests
         [Fact]
         public void CrewIsMadeFromTheCrewsViewWhileAnInactiveDriverExists()
         {
-            string idle = ReportTests.Unique("idle");
+            string idle = Unique("idle");
             Assert.True(AccessBD.InsertDriver(0, 0, DateTime.Now, new List<string> { idle, "secret" }, new List<string>()));
-            string first = ReportTests.Unique("amy"), second = ReportTests.Unique("bob"), crew = ReportTests.Unique("crew");
-            ReportTests.NewDriver(first);
-            ReportTests.NewDriver(second);
+            string first = Unique("amy"), second = Unique("bob"), crew = Unique("crew");
+            NewDriver(first);
+            NewDriver(second);
 
             using (PropertyForm pane = Pane(4))
             {
                 Dialogs.WhenShown<CrewForm>(f => f.Modal, f =>
                 {
-                    DataGridView drivers = ReportTests.Field<DataGridView>(f, "assignDrvGrid");
+                    DataGridView drivers = Field<DataGridView>(f, "assignDrvGrid");
                     Assert.DoesNotContain(idle, drivers.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
                     foreach (DataGridViewRow r in drivers.Rows)
                         r.Cells[0].Value = (string)r.Cells[1].Value == first || (string)r.Cells[1].Value == second;
-                    ReportTests.Field<TextBox>(f, "crewnamebox").Text = crew;
-                    ReportTests.Field<TextBox>(f, "passwordbox1").Text = "secret";
-                    ReportTests.Field<TextBox>(f, "passwordbox2").Text = "secret";
+                    Field<TextBox>(f, "crewnamebox").Text = crew;
+                    Field<TextBox>(f, "passwordbox1").Text = "secret";
+                    Field<TextBox>(f, "passwordbox2").Text = "secret";
                     CloseMessage();
-                    ReportTests.Field<Button>(f, "savebtn").PerformClick();
+                    Field<Button>(f, "savebtn").PerformClick();
                 });
-                ReportTests.Field<ToolStripButton>(pane, "toolNewCrew").PerformClick();
+                Field<ToolStripButton>(pane, "toolNewCrew").PerformClick();
 
                 DataGridViewRow row = Find(pane, "Name", crew);
                 Assert.Equal(new object[] { first, second }, new[] { row.Cells["FirstDriver"].Value, row.Cells["SecondtDriver"].Value });
@@ -215,24 +216,24 @@ namespace GALRALIX.Tests
         [Fact]
         public void DriverAssignedFromTheTrucksViewMarksTheTruckAssigned()
         {
-            string truck = ReportTests.Unique("T");
+            string truck = Unique("T");
             Assert.True(AccessBD.InsertTruck(1, "000", 1, new List<string> { truck }));
-            string idle = ReportTests.Unique("idle"), driver = ReportTests.Unique("dan");
+            string idle = Unique("idle"), driver = Unique("dan");
             Assert.True(AccessBD.InsertDriver(0, 0, DateTime.Now, new List<string> { idle, "secret" }, new List<string>()));
-            ReportTests.NewDriver(driver);
+            NewDriver(driver);
 
             using (PropertyForm pane = Pane(5))
             {
                 Pick(pane, "Name", truck);
                 Dialogs.WhenShown<AssignDriverDlg>(f => f.Modal, f =>
                 {
-                    DataGridView drivers = ReportTests.Field<DataGridView>(f, "assignDrvGrid");
+                    DataGridView drivers = Field<DataGridView>(f, "assignDrvGrid");
                     Assert.DoesNotContain(idle, drivers.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
                     drivers.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == driver).Cells[0].Value = true;
                     CloseMessage();
-                    ReportTests.Field<Button>(f, "OK_btn").PerformClick();
+                    Field<Button>(f, "OK_btn").PerformClick();
                 });
-                ReportTests.Field<ToolStripButton>(pane, "toolTruckAssignDriver").PerformClick();
+                Field<ToolStripButton>(pane, "toolTruckAssignDriver").PerformClick();
 
                 Assert.Equal(driver, Find(pane, "Name", truck).Cells["Driver"].Value);
             }
@@ -243,18 +244,8 @@ namespace GALRALIX.Tests
         public void SharedTruckIsLocatedAtItsLastPosition()
         {
             if (Licensing._companyid == null)
-            {
-                Dialogs.WhenShown<RegistrationSetupForm>(f => f.Modal, f =>
-                {
-                    Dialogs.Find<TextBox>(f, "company_name_text").Text = "Acme Freight";
-                    Dialogs.Find<TextBox>(f, "contact_txt").Text = "Ann";
-                    Dialogs.Find<TextBox>(f, "phone_text").Text = "555-0100";
-                    Dialogs.Find<TextBox>(f, "email_text").Text = "ann@example.com";
-                    Dialogs.Find<Button>(f, "register_btn").PerformClick();
-                });
-                Assert.True(Licensing.Check());
-            }
-            string vehicle = ReportTests.Unique("B");
+                Assert.True(Dialogs.RegisterAndCheck());
+            string vehicle = Unique("B");
             _server.Sql(string.Format("insert into sharedVehicles values (null, 4242, {0}, 77, '{1}', 'Beta Freight', 'Bob', '555-0200', 'bob@example.com'); " +
                 "insert into sharedVehiclePosition values (4242, 77, '2026-01-02 08:00:00', 45.1, -73.1), (4242, 77, '2026-01-02 09:00:00', 45.5, -73.6)", Licensing._companyid, vehicle));
 
@@ -267,9 +258,9 @@ namespace GALRALIX.Tests
                 {
                     map.Show();
                     Pick(pane, "Name", vehicle);
-                    ReportTests.Field<ToolStripButton>(pane, "toolShareLocateonmap").PerformClick();
+                    Field<ToolStripButton>(pane, "toolShareLocateonmap").PerformClick();
 
-                    GMapMarker[] markers = ReportTests.Field<GMapControl>(map, "MainMap").Overlays.First(o => o.Id == "TRUCK").Markers.ToArray();
+                    GMapMarker[] markers = Field<GMapControl>(map, "MainMap").Overlays.First(o => o.Id == "TRUCK").Markers.ToArray();
                     Assert.NotEmpty(markers);
                     Assert.All(markers, m => Assert.Equal(new PointLatLng(45.5, -73.6), m.Position));
                     Assert.All(markers, m => Assert.Equal(vehicle, m.ToolTipText));
@@ -284,7 +275,7 @@ namespace GALRALIX.Tests
         [Fact]
         public void TrailerIsAssignedToATruckWhileAnInactiveTruckExists()
         {
-            string trailer = ReportTests.Unique("R"), truck = ReportTests.Unique("T"), idle = ReportTests.Unique("T");
+            string trailer = Unique("R"), truck = Unique("T"), idle = Unique("T");
             Assert.True(AccessBD.InsertTrailer(1, new List<string> { trailer }));
             Assert.True(AccessBD.InsertTruck(1, "000", 1, new List<string> { truck }));
             Assert.True(AccessBD.InsertTruck(0, "000", 1, new List<string> { idle }));
@@ -294,13 +285,13 @@ namespace GALRALIX.Tests
                 Pick(pane, "Name", trailer);
                 Dialogs.WhenShown<AssignTrailerDlg>(f => f.Modal, f =>
                 {
-                    DataGridView trucks = ReportTests.Field<DataGridView>(f, "assignTruckGrid");
+                    DataGridView trucks = Field<DataGridView>(f, "assignTruckGrid");
                     Assert.DoesNotContain(idle, trucks.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
                     trucks.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == truck).Cells[0].Value = true;
                     CloseMessage();
-                    ReportTests.Field<Button>(f, "OK_btn").PerformClick();
+                    Field<Button>(f, "OK_btn").PerformClick();
                 });
-                ReportTests.Field<ToolStripButton>(pane, "toolAssignTrailer").PerformClick();
+                Field<ToolStripButton>(pane, "toolAssignTrailer").PerformClick();
 
                 Assert.Equal(truck, Find(pane, "Name", trailer).Cells["Truck"].Value);
             }
@@ -312,7 +303,7 @@ namespace GALRALIX.Tests
             PropertyForm pane = new PropertyForm();
             pane.Show();
             Application.DoEvents();
-            ComboBox views = ReportTests.Field<ComboBox>(pane, "propertiesComboBox");
+            ComboBox views = Field<ComboBox>(pane, "propertiesComboBox");
             views.SelectedIndex = view;
             Call(pane, "propertiesComboBox_SelectedIndexChanged", views, EventArgs.Empty);
             return pane;
@@ -329,17 +320,12 @@ namespace GALRALIX.Tests
 
         private static DataGridViewRow Find(PropertyForm pane, string column, string value)
         {
-            return ReportTests.Field<DataGridView>(pane, "propetiesGrid").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[column].Value == value);
+            return Field<DataGridView>(pane, "propetiesGrid").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[column].Value == value);
         }
 
         private static IEnumerable<object> Column(PropertyForm pane, string column)
         {
-            return ReportTests.Field<DataGridView>(pane, "propetiesGrid").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value).ToList();
-        }
-
-        private static void Call(object owner, string handler, object sender, EventArgs e)
-        {
-            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new[] { sender, e });
+            return Field<DataGridView>(pane, "propetiesGrid").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value).ToList();
         }
 
         /// <summary>Closes the next message box, such as a dialog's "saved" message.</summary>

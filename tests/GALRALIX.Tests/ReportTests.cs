@@ -4,12 +4,12 @@ using System.Data;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using GALRALIX.Database;
 using GALRALIX.Reports;
 using Xunit;
+using static GALRALIX.Tests.TestSupport;
 
 namespace GALRALIX.Tests
 {
@@ -62,8 +62,7 @@ namespace GALRALIX.Tests
 
                 // Expand: the clicked order's stops, and only those.
                 int index = orders.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[2].Value.ToString() == OrderNo(measured)).Index;
-                typeof(DriverReport).GetMethod("ordersGridView_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(report, new object[] { orders, new DataGridViewCellEventArgs(0, index) });
+                Call(report, "ordersGridView_CellContentClick", orders, new DataGridViewCellEventArgs(0, index));
                 DataGridView stops = Field<DataGridView>(report, "stopsGridView");
                 Assert.True(stops.Visible);
                 Assert.Equal(new[] { "1", "2" }, stops.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value.ToString()));
@@ -161,27 +160,6 @@ namespace GALRALIX.Tests
         {
             bool hasStops;
             return AccessBD.SelectOrdersDataByOrdrID(orderid.ToString(), out hasStops).Tables[0].Rows[0]["orderno"].ToString();
-        }
-
-        internal static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        internal static string Unique(string prefix)
-        {
-            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
-
-        private static List<string> UserList(string username)
-        {
-            return new List<string> { username, "secret", "Dan", "Driver", "1 Main St", "Vancouver", "BC", "Canada", "V5K", "", "555-0100", "", "", "dan@example.com", "" };
-        }
-
-        internal static int NewDriver(string username)
-        {
-            Assert.True(AccessBD.InsertDriver(1, 0, DateTime.Now, UserList(username), new List<string> { "123", "1.25", "30", "DL-1", "1", "GL" }));
-            return (int)AccessBD.GetUserID(username, "").Tables[0].Rows[0]["userid"];
         }
     }
 }

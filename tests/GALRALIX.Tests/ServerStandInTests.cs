@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using GALRALIX.Database;
 using Xunit;
+using static GALRALIX.Tests.TestSupport;
 
 namespace GALRALIX.Tests
 {
@@ -213,35 +214,6 @@ namespace GALRALIX.Tests
             Assert.True(AccessBD.UpdateAlertACKFlag((int)row["alertid"], 1));
             Assert.Empty(AccessBD.SelectAlerts(0).Tables[0].Select("alertname = '" + alert + "'"));
             Assert.Single(AccessBD.SelectAlerts(1).Tables[0].Select("alertname = '" + alert + "'"));
-        }
-
-        private static string Unique(string prefix)
-        {
-            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
-
-        private static List<string> UserList(string username)
-        {
-            return new List<string> { username, "secret", "Dan", "Driver", "1 Main St", "Vancouver", "BC", "Canada", "V5K", "", "555-0100", "", "", "dan@example.com", "" };
-        }
-
-        private static List<string> DriverList()
-        {
-            return new List<string> { "123", "1.25", "30", "DL-1", "1", "GL" };
-        }
-
-        private static int NewDriver(string username)
-        {
-            Assert.True(AccessBD.InsertDriver(1, 0, DateTime.Now, UserList(username), DriverList()));
-            return (int)AccessBD.GetUserID(username, "").Tables[0].Rows[0]["userid"];
-        }
-
-        private static int NewOrder(DateTime created, string status)
-        {
-            int orderid = AccessBD.InsertOrder(Unique("F"), 1, created, new List<string>());
-            AccessBD.InsertAnEmptyStop(orderid, "1", "Pick Up");
-            AccessBD.UpdateOrdrStatus(orderid, status);
-            return orderid;
         }
 
         private static DataRow TruckRow(string name)
