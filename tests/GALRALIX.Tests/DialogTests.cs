@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using GALRALIX.Database;
 using GALRALIX.Presentation;
@@ -10,7 +11,7 @@ using static GALRALIX.Tests.TestSupport;
 
 namespace GALRALIX.Tests
 {
-    /// <summary>OrderFilter and NotesDlg, through their own buttons against the server stand-in.</summary>
+    /// <summary>OrderFilter, NotesDlg and the About box, through their own buttons against the server stand-in.</summary>
     [Collection(ServerCollection.Name)]
     public class DialogTests
     {
@@ -50,6 +51,20 @@ namespace GALRALIX.Tests
                 int[] orders = filter._orderDS.Tables[0].Rows.Cast<DataRow>().Select(r => (int)r["orderid"]).ToArray();
                 Assert.Equal(new[] { assigned, complete }, orders.OrderBy(id => id));
                 Assert.Equal(new[] { assigned, complete }, filter._orderDS.Tables[1].Rows.Cast<DataRow>().Select(r => (int)r["orderid"]).OrderBy(id => id));
+            }
+        }
+
+        [Fact]
+        public void AboutBoxShowsTheProductVersionCopyrightAndDescriptionOfTheAssembly()
+        {
+            Assembly assembly = typeof(AboutBox1).Assembly;
+            using (AboutBox1 about = new AboutBox1())
+            {
+                about.Show();
+                Assert.Equal(assembly.GetCustomAttribute<AssemblyProductAttribute>().Product, Dialogs.Find<Label>(about, "labelProductName").Text);
+                Assert.Equal("Version " + assembly.GetName().Version, Dialogs.Find<Label>(about, "labelVersion").Text);
+                Assert.Equal(assembly.GetCustomAttribute<AssemblyCopyrightAttribute>().Copyright, Dialogs.Find<Label>(about, "labelCopyright").Text);
+                Assert.Equal(assembly.GetCustomAttribute<AssemblyDescriptionAttribute>().Description, Dialogs.Find<TextBox>(about, "textBoxDescription").Text);
             }
         }
 

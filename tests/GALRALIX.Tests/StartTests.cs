@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 using GALRALIX.Database;
+using GALRALIX.Plugin;
+using GALRALIX.Plugin.DSMCFService;
 using GALRALIX.Presentation;
 using Xunit;
 using static GALRALIX.Tests.TestSupport;
@@ -10,7 +13,8 @@ namespace GALRALIX.Tests
 {
     /// <summary>
     /// The start of the program: this machine's licence check (registration through
-    /// RegistrationSetupForm, expiry) and the login, through the forms' own buttons.
+    /// RegistrationSetupForm, expiry), the login and its server connection, through the forms'
+    /// own buttons.
     /// </summary>
     [Collection(ServerCollection.Name)]
     public class StartTests
@@ -66,6 +70,58 @@ namespace GALRALIX.Tests
 
             Assert.NotEqual(DialogResult.OK, LogIn(user, "wrong", out bool failedShown));
             Assert.True(failedShown);
+        }
+
+        [Fact]
+        public void EmptyRequiredFieldShowsItsMessageAndRegistersNothing()
+        {
+            _server.Sql("delete from ClientComanyInfo");
+            string message = null;
+            Dialogs.WhenShown<RegistrationSetupForm>(f => true, f =>
+            {
+                Dialogs.Find<TextBox>(f, "company_name_text").Text = "Acme Freight";
+                Dialogs.Find<TextBox>(f, "contact_txt").Text = "Ann";
+                Dialogs.Find<TextBox>(f, "email_text").Text = "ann@example.com";
+                message = Dialogs.MessageShownBy(Dialogs.Find<Button>(f, "register_btn").PerformClick);
+                Dialogs.Find<Button>(f, "cancel_btn").PerformClick();
+            });
+
+            Assert.False(Licensing.Check());
+            Assert.Equal("Please enter the phone number.", message);
+            Assert.Equal(0, AccessBD.GetHostNames().Tables[0].Rows.Count);
+        }
+
+        [Fact]
+        public void ConnectAfterChangeChecksTheServiceAndWritesItsAddressForTheClient()
+        {
+            string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "connection_string.txt");
+            byte[] saved = File.ReadAllBytes(file);
+            WebService1 client = AccessBD.mClient;
+            string url = client.Url;
+            try
+            {
+                File.WriteAllText(file, "http://127.0.0.1:9/Old/DSWebService.asmx");
+                using (LoginForm login = new LoginForm())
+                {
+                    login.Show();
+                    Dialogs.Find<Button>(login, "changecon_btn").PerformClick();
+                    Dialogs.Find<TextBox>(login, "server_txt").Text = new Uri(_server.Url).Authority;
+                    Dialogs.Find<TextBox>(login, "service_txt").Text = "NoService";
+                    Assert.NotNull(Dialogs.MessageShownBy(Dialogs.Find<Button>(login, "connect_btn").PerformClick));
+                    Assert.Equal("http://127.0.0.1:9/Old/DSWebService.asmx", File.ReadAllText(file));
+
+                    Dialogs.Find<TextBox>(login, "service_txt").Text = "DSMCFService";
+                    Dialogs.Find<Button>(login, "connect_btn").PerformClick();
+                }
+                Assert.Equal(_server.Url, File.ReadAllText(file));
+                Assert.Equal(_server.Url, ClientConnect.GetDSMCFService().Url);
+            }
+            finally
+            {
+                File.WriteAllBytes(file, saved);
+                AccessBD.mClient = client;
+                client.Url = url;
+            }
         }
 
         private static DialogResult LogIn(string user, string password, out bool failedShown)

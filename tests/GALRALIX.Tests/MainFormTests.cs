@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using GALRALIX.Database;
+using GALRALIX.Presentation;
+using Xunit;
+using static GALRALIX.Tests.TestSupport;
+
+namespace GALRALIX.Tests
+{
+    /// <summary>
+    /// The main window's Edit and Update menus: Create Trip (job 6), Update Statistics and Analytics
+    /// (job 9) and Update Missing Addresses (job 10), through MainForm's own menu items.
+    /// </summary>
+    [Collection(ServerCollection.Name)]
+    public class MainFormTests
+    {
+        private readonly ServerFixture _server;
+
+        public MainFormTests(ServerFixture server)
+        {
+            _server = server;
+        }
+
+        [Fact]
+        public void CreateTripFromTheEditMenuListsTheTrip()
+        {
+            string trip = Unique("TRIP"), carrier = Unique("Carrier");
+            _server.Sql("insert into company (name, type, IsActive) values ('" + carrier + "', 'C', 1)");
+            string message = null;
+            InMainWindow(main =>
+            {
+                Dialogs.WhenShown<CreateTripForm>(f => f.Modal, f =>
+                {
+                    Dialogs.Find<TextBox>(f, "tripName_txt").Text = trip;
+                    Dialogs.Find<TextBox>(f, "tripcomment_txt").Text = "Night run";
+                    Dialogs.Find<ComboBox>(f, "carrier_cmb").SelectedItem = carrier;
+                    message = Dialogs.MessageShownBy(Dialogs.Find<Button>(f, "finish_btn").PerformClick);
+                });
+                Menu(main, "createTripToolStripMenuItem").PerformClick();
+            });
+
+            Assert.Equal("The trip was added successfully.", message);
+            DataRow row = AccessBD.SelectPropertyData("trip", null).Tables[0].Select("tripname = '" + trip + "'").Single();
+            Assert.Equal("Night run", row["tripcomment"]);
+            Assert.Equal(carrier, row["carrier"]);
+        }
+
+        [Fact]
+        public void UpdateStatisticsStoresDistanceAndDurationOfACompletedOrderFromItsDevicePositions()
+        {
+            // (0,0) at 08:00 -> (0,1) -> completed at (0,2) at 10:00, 1 degree of longitude on the equator each leg.
+            int orderid = AccessBD.InsertOrder(Unique("A"), 1, DateTime.Now, new List<string>());
+            _server.Sql(string.Format("insert into orderPosition values ({0}, '2026-01-02 08:00:00', 0, 0), ({0}, '2026-01-02 09:00:00', 0, 1); " +
+                "update [order] set orderEndLongLat = '0;2' where orderid = {0}", orderid));
+            AccessBD.CompleteAnOrder(orderid, new DateTime(2026, 1, 2, 10, 0, 0), "005");
+
+            InMainWindow(main => Menu(main, "updateDistancesToolStripMenuItem").PerformClick());
+
+            DataRow order = AccessBD.SelectOrdersData("order", "stop").Tables[0].Select("orderid = " + orderid).Single();
+            Assert.Equal(2 * 60 * 1.1515 * 1.609344, (double)order["distance_from_device"], 3);
+            Assert.Equal("02:00:00", order["job_duration"]);
+        }
+
+        [Fact]
+        public void UpdateMissingAddressesStoresTheMapsAddressOfACompletedOrdersEndPosition()
+        {
+            string address = null;
+            int orderid = 0;
+            InMainWindow(main =>
+            {
+                // Completed after the dispatch pane's first listing, so only the menu can fill it.
+                orderid = AccessBD.InsertOrder(Unique("A"), 1, DateTime.Now, new List<string>());
+                AccessBD.CompleteAnOrder(orderid, DateTime.Now, "005");
+                _server.Sql("update [order] set orderEndLongLat = '-73.6;45.5' where orderid = " + orderid);
+
+                Menu(main, "updateAddressesMenuItem").PerformClick();
+                address = MainForm.mapForm.getAddressFromLatLong("-73.6", "45.5");
+            });
+
+            DataRow order = AccessBD.SelectOrdersData("order", "stop").Tables[0].Select("orderid = " + orderid).Single();
+            Assert.NotEqual("", address);
+            Assert.Equal(address, order["deliveryAddress"]);
+        }
+    }
+}
