@@ -81,6 +81,17 @@ namespace GALRALIX.Tests
             // forms' CultureInfo); the program itself is not affected. Put the client one back.
             typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null,
                 Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
+
+            // Every test begins behind this machine's licence check, registered as a new user would.
+            Register();
+        }
+
+        /// <summary>Removes this machine's registration and registers it again through RegistrationSetupForm.</summary>
+        public void Register()
+        {
+            Sql("delete from ClientComanyInfo");
+            if (!Dialogs.RegisterAndCheck())
+                throw new InvalidOperationException("This machine could not be registered.");
         }
 
         /// <summary>Runs SQLite SQL on the stand-in's database (Debian's sqlite3).</summary>

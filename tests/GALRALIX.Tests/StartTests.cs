@@ -58,8 +58,15 @@ namespace GALRALIX.Tests
                 messageShown = true;
                 f.Close();
             });
-            Assert.False(Licensing.Check());
-            Assert.True(messageShown);
+            try
+            {
+                Assert.False(Licensing.Check());
+                Assert.True(messageShown);
+            }
+            finally
+            {
+                _server.Register();
+            }
         }
 
         [Fact]
@@ -86,9 +93,16 @@ namespace GALRALIX.Tests
                 Dialogs.Find<Button>(f, "cancel_btn").PerformClick();
             });
 
-            Assert.False(Licensing.Check());
-            Assert.Equal("Please enter the phone number.", message);
-            Assert.Equal(0, AccessBD.GetHostNames().Tables[0].Rows.Count);
+            try
+            {
+                Assert.False(Licensing.Check());
+                Assert.Equal("Please enter the phone number.", message);
+                Assert.Equal(0, AccessBD.GetHostNames().Tables[0].Rows.Count);
+            }
+            finally
+            {
+                _server.Register();
+            }
         }
 
         [Fact]
