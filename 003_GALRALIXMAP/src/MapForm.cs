@@ -327,11 +327,11 @@ namespace GALRALIX.MAP
                     routeMarker.ToolTipMode = otherMode;
                     routeMarker.ToolTip.Fill = ToolTipBackColor;
                     routeMarker.ToolTipText = itemName;
-                    ordOverlay.Markers.Add(routeMarker);
-                    MainMap.Overlays.Add(ordOverlay);
+                    routeMarkerarkerOverlay.Markers.Add(routeMarker);
+                    MainMap.Overlays.Add(routeMarkerarkerOverlay);
 
                     if (zoom)
-                        zoomAndCenterMarkers("ROUTE");
+                        zoomAndCenterMarkers("RTMARKER");
                     break;
                 default:
                     GMapOverlay markers = new GMapOverlay("markers");

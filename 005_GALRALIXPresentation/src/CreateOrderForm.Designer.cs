@@ -568,7 +568,6 @@ namespace GALRALIX.Presentation
             this.stopsGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.stopsGrid.TabIndex = 0;
             this.stopsGrid.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.stopsGrid_UserAddedRow);
-            this.stopsGrid.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(this.stopsGrid_UserDeletingRow);
             // 
             // specialGrid
             // 

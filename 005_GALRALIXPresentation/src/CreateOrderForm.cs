@@ -26,7 +26,7 @@ namespace GALRALIX.Presentation
         private DataRow mOrderRow;      // the loaded order (edit), its columns are sent back unchanged unless shown
         private bool mHasRate;
         private List<OrderMasterBindClass> mMaster = new List<OrderMasterBindClass>();
-        private List<int> mDeletedStops = new List<int>();
+        private List<DataRow> mLoadedStops = new List<DataRow>();
         private Dictionary<string, Control> mOrderBoxes;
         private Dictionary<string, Control> mRateBoxes;
 
@@ -163,6 +163,7 @@ namespace GALRALIX.Presentation
                     {
                         DataGridViewRow gridRow = stopsGrid.Rows[stopsGrid.Rows.Add()];
                         gridRow.Tag = row;
+                        mLoadedStops.Add(row);
                         foreach (DataGridViewColumn col in stopsGrid.Columns)
                         {
                             object value = row[col.Name];
@@ -215,7 +216,8 @@ namespace GALRALIX.Presentation
 
         /// <summary>
         /// The fields of a DataTypes table struct in declaration order, leaving out the given
-        /// columns (the row's id and the values passed as separate arguments).
+        /// columns (the row's id and the values passed as separate arguments). A column with no value
+        /// is sent as null, so it stays NULL.
         /// </summary>
         private static List<string> FieldList(Type table, Dictionary<string, string> values, params string[] leaveOut)
         {
@@ -224,7 +226,7 @@ namespace GALRALIX.Presentation
             {
                 string column = (string)field.GetValue(null);
                 if (Array.IndexOf(leaveOut, column) < 0)
-                    list.Add(values.ContainsKey(column) ? values[column] : "");
+                    list.Add(values.ContainsKey(column) ? values[column] : null);
             }
             return list;
         }
@@ -235,7 +237,7 @@ namespace GALRALIX.Presentation
             if (row != null)
             {
                 foreach (DataColumn col in row.Table.Columns)
-                    values[col.ColumnName] = ToText(row[col]);
+                    values[col.ColumnName] = row[col] == DBNull.Value ? null : ToText(row[col]);
             }
             return values;
         }
@@ -268,12 +270,6 @@ namespace GALRALIX.Presentation
                 row.Cells[reqpudate.Index].Value = mMaster[0].REQPUTIME;
                 row.Cells[reqdeldate.Index].Value = mMaster[0].REQDELIVERYTIME;
             }
-        }
-
-        private void stopsGrid_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
-        {
-            if (e.Row.Tag != null)
-                mDeletedStops.Add(Convert.ToInt32(((DataRow)e.Row.Tag)["stopid"]));
         }
 
         private void grid_DataError(object sender, DataGridViewDataErrorEventArgs e)
@@ -361,10 +357,12 @@ namespace GALRALIX.Presentation
                 return;
             }
 
-            // Its stops
+            // Its stops: a loaded stop whose row is no longer in the grid, whatever removed it, is deleted.
             bool saved = true;
-            foreach (int stopid in mDeletedStops)
-                saved &= AccessBD.DeleteStops(stopid);
+            foreach (DataGridViewRow gridRow in stopsGrid.Rows)
+                mLoadedStops.Remove(gridRow.Tag as DataRow);
+            foreach (DataRow stopRow in mLoadedStops)
+                saved &= AccessBD.DeleteStops(Convert.ToInt32(stopRow["stopid"]));
             List<string> stopsAddressList = new List<string>();
             foreach (DataGridViewRow gridRow in stopsGrid.Rows)
             {

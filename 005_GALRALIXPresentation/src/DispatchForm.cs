@@ -133,7 +133,9 @@ namespace GALRALIX.Presentation
             {
                 string status = dr["orderstatus"].ToString();
                 string endLongLat = dr["orderEndLongLat"].ToString();
-                if (status == "005" && dr["deliveryAddress"].ToString() == "" && endLongLat != "")
+                string delivery = dr["deliveryAddress"].ToString();
+                // The map's "no GPS" text is no address either, as in CompleteAlertForm.
+                if (status == "005" && (delivery == "" || delivery == "Cannot show address, no GPS data available!") && endLongLat != "")
                 {
                     // "long;lat", passed in that order as PropertyForm passes alert positions.
                     string[] longLat = endLongLat.Split(';');

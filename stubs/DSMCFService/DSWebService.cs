@@ -237,8 +237,11 @@ public class DSWebService
     public string GetTrailerGPSLocation(string trailerid)
         => Position("truckPosition where truckid = (select truckid from trailerassigned where trailerid = @id)", false, ("@id", trailerid));
 
+    // An order with no position is "", which MapForm.ShowOrderOnMap reads as no position.
     [OperationContract]
-    public string GetOrderGPSLocation(string orderid) => Position("orderPosition where orderid = @id", false, ("@id", orderid));
+    public string GetOrderGPSLocation(string orderid)
+        => Db.Table("select 1 from orderPosition where orderid = @id", ("@id", orderid)).Tables[0].Rows.Count == 0 ? ""
+            : Position("orderPosition where orderid = @id", false, ("@id", orderid));
 
     [OperationContract]
     public string GetSharedTruckGPSLocation(string truckid, int origCompId)

@@ -86,8 +86,7 @@ namespace GALRALIX.Tests
             Field<TextBox>(edit, "customerpo_txt").Text = "PO-8";
             DataGridView stops = Field<DataGridView>(edit, "stopsGrid");
             stops.Rows[0].Cells["stopcomment"].Value = "ring twice";
-            DataGridViewRowCancelEventArgs deleting = new DataGridViewRowCancelEventArgs(stops.Rows[1]);
-            Call(edit, "stopsGrid_UserDeletingRow", stops, deleting);
+            // As Mono's Delete key does: the row goes without a UserDeletingRow event.
             stops.Rows.RemoveAt(1);
 
             Assert.Null(Save(edit));

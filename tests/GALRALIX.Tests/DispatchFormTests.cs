@@ -88,6 +88,25 @@ namespace GALRALIX.Tests
             }
         }
 
+        [Fact]
+        public void LocatingAnOrderWithNoPositionWarnsAndPutsNoMarker()
+        {
+            string orderno = Unique("L");
+            AccessBD.InsertOrder(orderno, 1, DateTime.Now, new List<string> { "Shipper" });
+
+            InMainWindow(main =>
+            {
+                DispatchForm form = MainForm.dispatchForm;
+                DataGridView grid = Field<DataGridView>(form, "dispGridView");
+                grid.CurrentCell = grid.Rows[Row(form, orderno)].Cells["ON"];
+                string message = Dialogs.MessageShownBy(() => Call(form, "toolLocateOrder_Click", null, EventArgs.Empty));
+
+                Assert.Equal("This location cannot be shown on the map.", message);
+                Assert.DoesNotContain(Field<GMap.NET.WindowsForms.GMapControl>(MainForm.mapForm, "MainMap").Overlays.SelectMany(o => o.Markers),
+                    m => m.ToolTipText == orderno);
+            });
+        }
+
         private static DispatchForm Open()
         {
             // The program always has its map pane; the list reads missing addresses through it.

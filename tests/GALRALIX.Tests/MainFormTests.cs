@@ -65,6 +65,27 @@ namespace GALRALIX.Tests
         }
 
         [Fact]
+        public void UpdateStatisticsStoresNoDistanceAndDurationForAnOrderCompletedWithNoEndPoint()
+        {
+            int orderid = 0;
+            InMainWindow(main =>
+            {
+                CreateOrderForm form = new CreateOrderForm("", false, "");
+                form.Show();
+                string orderno = Field<TextBox>(form, "ordernum_txt").Text;
+                Dialogs.MessageShownBy(Field<Button>(form, "savebtn").PerformClick);
+                orderid = Convert.ToInt32(AccessBD.SelectByOrderNumber(orderno).Tables[0].Rows[0]["orderid"]);
+                AccessBD.CompleteAnOrder(orderid, DateTime.Now, "005");
+
+                Menu(main, "updateDistancesToolStripMenuItem").PerformClick();
+            });
+
+            DataRow order = AccessBD.SelectOrdersData("order", "stop").Tables[0].Select("orderid = " + orderid).Single();
+            Assert.Equal(0.0, Convert.ToDouble(order["distance_from_device"]));
+            Assert.Equal("00:00:00", order["job_duration"]);
+        }
+
+        [Fact]
         public void UpdateMissingAddressesStoresTheMapsAddressOfACompletedOrdersEndPosition()
         {
             string address = null;
