@@ -239,9 +239,7 @@ public class DSWebService
 
     // An order with no position is "", which MapForm.ShowOrderOnMap reads as no position.
     [OperationContract]
-    public string GetOrderGPSLocation(string orderid)
-        => Db.Table("select 1 from orderPosition where orderid = @id", ("@id", orderid)).Tables[0].Rows.Count == 0 ? ""
-            : Position("orderPosition where orderid = @id", false, ("@id", orderid));
+    public string GetOrderGPSLocation(string orderid) => PositionOr("", "orderPosition where orderid = @id", false, ("@id", orderid));
 
     [OperationContract]
     public string GetSharedTruckGPSLocation(string truckid, int origCompId)
@@ -482,10 +480,14 @@ public class DSWebService
     static string Text(string sql, params (string, object)[] args) => Convert.ToString(Db.Scalar(sql, args), CultureInfo.InvariantCulture);
 
     static string Position(string fromWhere, bool speedAndTime, params (string, object)[] args)
+        => PositionOr("0;0", fromWhere, speedAndTime, args);
+
+    // The newest position that fromWhere selects, or none when there is none.
+    static string PositionOr(string none, string fromWhere, bool speedAndTime, params (string, object)[] args)
     {
         DataTable t = Db.Table("select * from " + fromWhere + " order by Timestamp desc limit 1", args).Tables[0];
         if (t.Rows.Count == 0)
-            return "0;0";
+            return none;
         DataRow r = t.Rows[0];
         string position = string.Format(CultureInfo.InvariantCulture, "{0};{1}", r["Latitude"], r["Longitude"]);
         return speedAndTime ? string.Format(CultureInfo.InvariantCulture, "{0};{1};{2:yyyy-MM-dd HH:mm:ss}", position, r["speed"], r["Timestamp"]) : position;
