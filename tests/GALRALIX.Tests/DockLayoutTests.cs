@@ -64,9 +64,37 @@ namespace GALRALIX.Tests
             });
         }
 
+        [Fact]
+        public void PanesAlreadyInPlaceAreLaidOutAgain()
+        {
+            InMainWindow(main =>
+            {
+                // The default layout: an area with Dispatch over Map, and the Property pane at its right.
+                Control.ControlCollection docker = Docker(main).Controls;
+                Control area = (Control)Layout(docker, "GetPendingItem");
+                Layout(docker, "DockItem", area);
+                Assert.Same(area, Layout(docker, "GetPendingItem"));
+
+                Control.ControlCollection panes = area.Controls;
+                Control left = (Control)Layout(panes, "GetLeftPanel");
+                Control right = (Control)Layout(panes, "GetCenterPanel");
+                Layout(panes, "LayoutSideBySide", left, right);
+                Assert.Same(right, Layout(panes, "GetCenterPanel"));
+                Layout(panes, "LayoutStacked", left, right);
+                Assert.Same(right, Layout(panes, "GetBottomPanel"));
+                Assert.Equal(3, panes.Count);
+            });
+        }
+
         private static DockContainer Docker(MainForm main)
         {
             return Field<DockContainer>(main, "_docker");
+        }
+
+        /// <summary>Calls a public method of a docking area's child list (LockedControlCollection).</summary>
+        private static object Layout(Control.ControlCollection layout, string method, params object[] args)
+        {
+            return layout.GetType().GetMethod(method).Invoke(layout, args);
         }
 
         /// <summary>Clicks the close button on the pane's caption.</summary>

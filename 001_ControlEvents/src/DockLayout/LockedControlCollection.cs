@@ -232,13 +232,14 @@ namespace DockLayout
             // The item must be a Control, or this cast throws.
             Control control = (Control)item;
 
-            control.Parent = null;
-            control.Dock = DockStyle.Fill;
-
             // Resetting raises ChildChanged with the old item. Setting the new item then raises it
-            // again, this time with null as the previous item.
+            // again, this time with null as the previous item. Emptied before the parent is
+            // cleared, which for a child of this owner would go through the locked Remove.
             ResetPanels();
             RemoveAllControls();
+
+            control.Parent = null;
+            control.Dock = DockStyle.Fill;
 
             base.Add(control);
 
@@ -247,13 +248,14 @@ namespace DockLayout
 
         public void LayoutSideBySide(Control left, Control right)
         {
+            // Emptied first, as in DockItem.
+            RemoveAllControls();
+
             left.Parent = null;
             right.Parent = null;
 
             left.Dock = DockStyle.Left;
             right.Dock = DockStyle.Fill;
-
-            RemoveAllControls();
 
             Splitter splitter = GetSplitter();
             splitter.Dock = DockStyle.Left;
@@ -282,13 +284,14 @@ namespace DockLayout
 
         public void LayoutStacked(Control top, Control bottom)
         {
+            // Emptied first, as in DockItem.
+            RemoveAllControls();
+
             top.Parent = null;
             bottom.Parent = null;
 
             top.Dock = DockStyle.Top;
             bottom.Dock = DockStyle.Fill;
-
-            RemoveAllControls();
 
             Splitter splitter = GetSplitter();
             splitter.Dock = DockStyle.Top;
