@@ -12,7 +12,7 @@ namespace GALRALIX.Tests
 {
     /// <summary>
     /// The main window's dock layout (job 4): File Save/Load and the View menu, through MainForm's
-    /// own menu items and the panes' close buttons.
+    /// own menu items and the panes' close buttons; and the docking part's child lists beneath it.
     /// </summary>
     [Collection(ServerCollection.Name)]
     public class DockLayoutTests
@@ -84,6 +84,27 @@ namespace GALRALIX.Tests
                 Assert.Same(right, Layout(panes, "GetBottomPanel"));
                 Assert.Equal(3, panes.Count);
             });
+        }
+
+        [Fact]
+        public void RangeChangesTellTheNewFirstControlOnce()
+        {
+            Type type = typeof(DockContainer).Assembly.GetType("ObservableControls.NotifyingControlCollection");
+            using (Control owner = new Control())
+            {
+                Control.ControlCollection list = (Control.ControlCollection)Activator.CreateInstance(type, owner);
+                int told = 0;
+                EventHandler<EventArgs> count = (sender, e) => told++;
+                MethodInfo subscribe = type.GetMethod("AddChangedHandler");
+                subscribe.Invoke(list, new object[] { Delegate.CreateDelegate(subscribe.GetParameters()[0].ParameterType, count.Target, count.Method) });
+
+                list.AddRange(new[] { new Control { Name = "a" }, new Control { Name = "b" } });
+                Assert.Equal(1, told);
+                list.RemoveByKey("a");
+                Assert.Equal(2, told);
+                list.Clear();
+                Assert.Equal(3, told);
+            }
         }
 
         private static DockContainer Docker(MainForm main)

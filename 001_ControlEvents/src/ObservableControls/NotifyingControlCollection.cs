@@ -58,19 +58,15 @@ namespace ObservableControls
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void AddRange(Control[] controls)
         {
-            Control previousFirst = FirstControl;
+            // The base adds each control through Add, which raises the change.
             base.AddRange(controls);
-            if ((object)FirstControl != (object)previousFirst)
-                RaiseFirstControlChanged(previousFirst, FirstControl);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void Clear()
         {
-            Control previousFirst = FirstControl;
+            // The base removes each control through Remove, which raises the change.
             base.Clear();
-            if ((object)FirstControl != (object)previousFirst)
-                RaiseFirstControlChanged(previousFirst, FirstControl);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -85,10 +81,8 @@ namespace ObservableControls
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void RemoveByKey(string key)
         {
-            Control previousFirst = FirstControl;
+            // The base removes the control through Remove, which raises the change.
             base.RemoveByKey(key);
-            if ((object)FirstControl != (object)previousFirst)
-                RaiseFirstControlChanged(previousFirst, FirstControl);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
