@@ -8,7 +8,7 @@ namespace LogoForms
 
     internal class LogoPanel : Control
     {
-        private bool _LogoVisible;
+        private bool _LogoVisible = true;
         private PictureBox pic;
 
         public LogoPanel()
