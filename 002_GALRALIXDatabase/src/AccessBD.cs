@@ -249,6 +249,7 @@ namespace GALRALIX.Database
             catch (Exception ex)
             {
                 log.Error("Select Orders Data By OrdrID ", ex);
+                return null;
             }
 
             if (ds.Tables[0].Rows.Count == 0)
@@ -261,6 +262,7 @@ namespace GALRALIX.Database
                 catch (Exception ex)
                 {
                     log.Error("Select Orders Data By OrdrID without stops ", ex);
+                    return null;
                 }
                 hasStops = false;
             }
@@ -1854,7 +1856,7 @@ namespace GALRALIX.Database
             catch (Exception ex)
             {
                 log.Error("Select Orders per Orders status and Order Date  ", ex);
-
+                return null;
             }
 
             newDS = new DataSet();
@@ -1995,14 +1997,32 @@ namespace GALRALIX.Database
 
         public static bool UpdateOrderSpecialRates(DataSet orderRateDS,int orderid)
         {
+            // The service has no transaction: the order's rates are read first, to be put back if the insert fails.
+            DataSet oldRateDS = orderRateDS.Clone();
+            bool deleted = false;
             try
             {
+                foreach (DataRow row in SelectOrderSpecialRates(orderid).Tables[0].Rows)
+                    oldRateDS.Tables[0].Rows.Add(orderid, row["pay_description"], row["pay_qty"], row["pay_rate"]);
                 mClient.DeleteSpecialOrderRates(orderid);
+                deleted = true;
                 mClient.InsertSpecialOrderRates(orderRateDS);
             }
             catch (Exception ex)
             {
                 log.Error("Update Order special rate ", ex);
+                if (deleted)
+                {
+                    try
+                    {
+                        mClient.DeleteSpecialOrderRates(orderid);
+                        mClient.InsertSpecialOrderRates(oldRateDS);
+                    }
+                    catch (Exception restoreEx)
+                    {
+                        log.Error("Restore Order special rate ", restoreEx);
+                    }
+                }
                 return false;
             }
 

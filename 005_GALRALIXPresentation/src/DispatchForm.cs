@@ -171,9 +171,11 @@ namespace GALRALIX.Presentation
                     ended = dr["compl_timestamp"];
                 else if (dr["orderstatus"].ToString() == "007")
                 {
-                    // The order list has no cancel time; the whole order row has.
+                    // The order list has no cancel time; the whole order row has (none when it cannot be read).
                     bool hasStops;
-                    ended = AccessBD.SelectOrdersDataByOrdrID(dr["orderid"].ToString(), out hasStops).Tables[0].Rows[0]["cancl_timestamp"];
+                    DataSet order = AccessBD.SelectOrdersDataByOrdrID(dr["orderid"].ToString(), out hasStops);
+                    if (order != null)
+                        ended = order.Tables[0].Rows[0]["cancl_timestamp"];
                 }
 
                 if (ended != DBNull.Value && Convert.ToDateTime(ended).Date < DateTime.Today)

@@ -117,6 +117,38 @@ namespace GALRALIX.Tests
             Assert.Equal(2, AccessBD.SelectOrdersDataByOrdrID(order["orderid"].ToString(), out hasStops).Tables[0].Rows.Count);
         }
 
+        [Fact]
+        public void EditedOrderKeepsItsSpecialRatesWhenTheServerRefusesTheNewOnes()
+        {
+            int orderid = AccessBD.InsertOrder(Unique("A"), 1, DateTime.Now, new List<string> { _shipper, _consignee, _shipper });
+            _server.Sql("insert into rate (order_id, pay_description, pay_qty, pay_rate) values (" + orderid + ", 'Waiting', 2, 30)");
+
+            CreateOrderForm edit = Open(orderid.ToString(), false, "");
+            DataGridView special = Field<DataGridView>(edit, "specialGrid");
+            special.Rows[0].Cells["pay_description"].Value = "Loading";
+            special.Rows.Add("Refused", "1", "10");
+            _server.Sql("create trigger refuse_rate before insert on rate when new.pay_description = 'Refused' begin select raise(abort, 'refused'); end");
+            try
+            {
+                Assert.Equal("The order could not be saved.", Save(edit));
+            }
+            finally
+            {
+                _server.Sql("drop trigger refuse_rate");
+            }
+            Assert.Equal("Waiting", AccessBD.SelectOrderSpecialRates(orderid).Tables[0].Rows.Cast<DataRow>().Single()["pay_description"]);
+        }
+
+        [Fact]
+        public void OrderByIdIsNoneWhenTheServiceFails()
+        {
+            string orderid = AccessBD.InsertOrder(Unique("A"), 1, DateTime.Now, new List<string>()).ToString();
+            DataSet order = new DataSet();
+            bool hasStops;
+            WhileServiceFails(() => order = AccessBD.SelectOrdersDataByOrdrID(orderid, out hasStops));
+            Assert.Null(order);
+        }
+
         private static CreateOrderForm Open(string orderid, bool flag, string tripname)
         {
             CreateOrderForm form = new CreateOrderForm(orderid, flag, tripname);

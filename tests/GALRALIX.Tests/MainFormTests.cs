@@ -86,6 +86,21 @@ namespace GALRALIX.Tests
         }
 
         [Fact]
+        public void FilterByStatusAndDateWhileTheServiceFailsGivesNoOrders()
+        {
+            using (OrderFilter filter = new OrderFilter())
+            {
+                filter.Show();
+                Dialogs.Find<CheckBox>(filter, "assignedChk").Checked = true;
+                Dialogs.Find<CheckBox>(filter, "dateChk").Checked = true;
+                WhileServiceFails(Dialogs.Find<Button>(filter, "okbtn").PerformClick);
+
+                Assert.Equal(DialogResult.OK, filter.DialogResult);
+                Assert.Null(filter._orderDS);
+            }
+        }
+
+        [Fact]
         public void UpdateMissingAddressesStoresTheMapsAddressOfACompletedOrdersEndPosition()
         {
             string address = null;

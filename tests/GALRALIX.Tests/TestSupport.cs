@@ -61,6 +61,21 @@ namespace GALRALIX.Tests
             return Field<ToolStripMenuItem>(main, name);
         }
 
+        /// <summary>Runs the action while AccessBD's client points at an address where no service answers.</summary>
+        public static void WhileServiceFails(Action action)
+        {
+            string url = AccessBD.mClient.Url;
+            AccessBD.mClient.Url = "http://127.0.0.1:9/DSMCFService/DSWebService.asmx";
+            try
+            {
+                action();
+            }
+            finally
+            {
+                AccessBD.mClient.Url = url;
+            }
+        }
+
         /// <summary>
         /// Opens the main window as a first start does (no saved layout), runs the test, and puts
         /// back the panes' static references that other forms use.
