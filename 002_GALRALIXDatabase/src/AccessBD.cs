@@ -1627,7 +1627,7 @@ namespace GALRALIX.Database
                     }
                 }
 
-                view.RowFilter = strExpression;
+                view.RowFilter = strExpression.Length > 0 ? strExpression : "false";
                 newDS.Tables.Add(view.Table.DefaultView.ToTable());
             }
             catch (Exception ex)
@@ -1698,7 +1698,7 @@ namespace GALRALIX.Database
                     }
                 }
 
-                view.RowFilter = strExpression;
+                view.RowFilter = strExpression.Length > 0 ? strExpression : "false";
                 newDS.Tables.Add(view.Table.DefaultView.ToTable());
             }
             catch (Exception ex)
@@ -1788,7 +1788,7 @@ namespace GALRALIX.Database
                 }
 
 
-                view.RowFilter = strExpression;
+                view.RowFilter = strExpression.Length > 0 ? strExpression : "false";
 
                 newDS.Tables.Add(view.Table.DefaultView.ToTable());
             }
@@ -1885,7 +1885,7 @@ namespace GALRALIX.Database
                 }
 
 
-                view.RowFilter = strExpression;
+                view.RowFilter = strExpression.Length > 0 ? strExpression : "false";
 
                 newDS.Tables.Add(view.Table.DefaultView.ToTable());
             }
