@@ -88,12 +88,12 @@ namespace GALRALIX.Presentation
             string _url = string.Format("http://{0}/{1}/DSWebService.asmx", _server, _service);
             string _message = string.Empty;
             
-            HttpWebRequest _request = (HttpWebRequest)WebRequest.Create(_url);
-            _request.Credentials = CredentialCache.DefaultCredentials;
-            _request.Method = "GET";
-
             try
             {
+                HttpWebRequest _request = (HttpWebRequest)WebRequest.Create(_url);
+                _request.Credentials = CredentialCache.DefaultCredentials;
+                _request.Method = "GET";
+
                 using (HttpWebResponse response = (HttpWebResponse)_request.GetResponse())
                 {
                     WriteURLinFile(_url);
@@ -104,7 +104,7 @@ namespace GALRALIX.Presentation
                     changecon_btn.Enabled = true;
                 }
             }
-            catch (WebException exp)
+            catch (Exception exp) when (exp is WebException || exp is UriFormatException)
             {
                 _message = _message + (_message.Length > 0 ? "\n" : "") + exp.Message;
                 MessageBox.Show(_message, "Status", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
@@ -125,9 +125,10 @@ namespace GALRALIX.Presentation
             string _appdata = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString();
             using (FileStream fs = File.Create(_appdata + "\\" + "connection_string" + ".txt"))
             {
-                for (int i = 0; i <= url.Length-1; i++)
+                byte[] _bytes = System.Text.Encoding.UTF8.GetBytes(url);
+                for (int i = 0; i <= _bytes.Length-1; i++)
                 {
-                    fs.WriteByte((byte)url[i]);
+                    fs.WriteByte(_bytes[i]);
                 }
             }
         }

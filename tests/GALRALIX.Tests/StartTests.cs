@@ -119,6 +119,8 @@ namespace GALRALIX.Tests
                 {
                     login.Show();
                     Dialogs.Find<Button>(login, "changecon_btn").PerformClick();
+                    Dialogs.Find<TextBox>(login, "server_txt").Text = "";
+                    Assert.NotNull(Dialogs.MessageShownBy(Dialogs.Find<Button>(login, "connect_btn").PerformClick));
                     Dialogs.Find<TextBox>(login, "server_txt").Text = new Uri(_server.Url).Authority;
                     Dialogs.Find<TextBox>(login, "service_txt").Text = "NoService";
                     Assert.NotNull(Dialogs.MessageShownBy(Dialogs.Find<Button>(login, "connect_btn").PerformClick));
