@@ -142,13 +142,15 @@ namespace GALRALIX.Presentation
                 msg.Priority = MailPriority.High;
 
                 SmtpClient client = new SmtpClient(ConfigurationManager.AppSettings["SmtpHost"], Convert.ToInt32(ConfigurationManager.AppSettings["SmtpPort"]));
-                client.Credentials = new NetworkCredential("alert.account@mail.example", "<SMTP_PASSWORD>"); ;
+                client.Credentials = new NetworkCredential(ConfigurationManager.AppSettings["ArrivalAlertSmtpUser"], ConfigurationManager.AppSettings["ArrivalAlertSmtpPassword"]); ;
                 client.Host = ConfigurationManager.AppSettings["SmtpHost"];
                 client.EnableSsl = Convert.ToBoolean(ConfigurationManager.AppSettings["SmtpEnableSsl"]);
 
                 // Send is synchronous, so the dialog is unresponsive until the server answers or
                 // the send times out.
-                client.Send(msg);
+                using (msg)
+                using (client)
+                    client.Send(msg);
                 // The dialog closes only after a successful send. On any exception it stays open
                 // so the user can correct the recipients and retry.
                 Close();

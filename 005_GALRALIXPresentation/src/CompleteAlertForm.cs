@@ -119,11 +119,13 @@ namespace GALRALIX.Presentation
                 message.Priority = MailPriority.High;
 
                 SmtpClient clientSmtp = new SmtpClient(ConfigurationManager.AppSettings["SmtpHost"], Convert.ToInt32(ConfigurationManager.AppSettings["SmtpPort"]));
-                clientSmtp.Credentials = new NetworkCredential("smtp.user@mail.example", "<smtp-password>");
+                clientSmtp.Credentials = new NetworkCredential(ConfigurationManager.AppSettings["CompleteAlertSmtpUser"], ConfigurationManager.AppSettings["CompleteAlertSmtpPassword"]);
                 clientSmtp.Host = ConfigurationManager.AppSettings["SmtpHost"];
                 clientSmtp.EnableSsl = Convert.ToBoolean(ConfigurationManager.AppSettings["SmtpEnableSsl"]);
 
-                clientSmtp.Send(message);
+                using (message)
+                using (clientSmtp)
+                    clientSmtp.Send(message);
                 
                 // The dialog closes only after a successful send. On failure it stays open, so the
                 // user can correct the recipients and retry.
