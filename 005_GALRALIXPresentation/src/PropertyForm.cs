@@ -515,6 +515,7 @@ namespace GALRALIX.Presentation
 
                     ClearGridTable();
                     SetupColumnHeaders();
+                    if (mPropDS == null) return;
 
                     indexOfData = 0;
                     foreach (DataRow dr in mPropDS.Tables[0].Rows)
@@ -558,6 +559,7 @@ namespace GALRALIX.Presentation
 
                     ClearGridTable();
                     SetupColumnHeaders();
+                    if (mPropDS == null) return;
 
                     indexOfData = 0;
                     foreach (DataRow dr in mPropDS.Tables[0].Rows)
@@ -599,6 +601,7 @@ namespace GALRALIX.Presentation
 
                     ClearGridTable();
                     SetupColumnHeaders();
+                    if (mPropDS == null) return;
 
                     indexOfData = 0;
                     foreach (DataRow dr in mPropDS.Tables[0].Rows)
@@ -640,6 +643,7 @@ namespace GALRALIX.Presentation
 
                     ClearGridTable();
                     SetupColumnHeaders();
+                    if (mPropDS == null) return;
 
                     indexOfData = 0;
                     foreach (DataRow dr in mPropDS.Tables[0].Rows)
@@ -682,6 +686,7 @@ namespace GALRALIX.Presentation
 
                     ClearGridTable();
                     SetupColumnHeaders();
+                    if (mPropDS == null) return;
 
                     // indexOfData is not reset in this case. It is still 0 from its declaration at
                     // the top of the method, because only one case runs per call.
@@ -747,6 +752,7 @@ namespace GALRALIX.Presentation
 
                     ClearGridTable();
                     SetupColumnHeaders();
+                    if (mPropDS == null) return;
                     
                     // indexOfData is still 0 here, for the same reason as in the trucks case.
                     foreach (DataRow dr in mPropDS.Tables[0].Rows)
@@ -788,6 +794,7 @@ namespace GALRALIX.Presentation
 
                     ClearGridTable();
                     SetupColumnHeaders();
+                    if (mPropDS == null) return;
 
                     indexOfData = 0;
                     foreach (DataRow dr in mPropDS.Tables[0].Rows)
@@ -837,7 +844,7 @@ namespace GALRALIX.Presentation
                 try
                 {
                     propetiesGrid.FirstDisplayedScrollingRowIndex = mSelectedID;
-                    propetiesGrid.Rows[0].Selected = true;
+                    propetiesGrid.Rows[mSelectedID].Selected = true;
                 }
                 catch (Exception ex)
                 {
@@ -2421,6 +2428,8 @@ namespace GALRALIX.Presentation
                         reassignToTruckMenu.Enabled = false;
                         locateOnTheMapTrailerMenu.Enabled = false;
                     }
+                    else
+                        locateOnTheMapTrailerMenu.Enabled = true;
                 }
             }
         }        

@@ -69,6 +69,22 @@ namespace GALRALIX.Tests
         }
 
         [Fact]
+        public void AlertsReloadedByTheTimerKeepTheClickedRowSelected()
+        {
+            string name = Unique("Arrived ");
+            _server.Sql("insert into alerts (alertname, site, ordernumber, stopnumber, driverid, truckid, timestamp, acknowledge, alertAddress) values " +
+                "('" + Unique("Arrived ") + "', 'Depot', 'A1', '1', 'dan', 'T1', '1980-01-01 08:00:00', 0, 'Laval'), " +
+                "('" + name + "', 'Depot', 'A1', '1', 'dan', 'T1', '1980-01-01 09:00:00', 0, 'Laval')");
+
+            using (PropertyForm pane = Pane(0))
+            {
+                Pick(pane, "AlertName", name);
+                Call(pane, "AlertTimer_Tick", null, EventArgs.Empty);
+                Assert.Equal(new object[] { name }, Field<DataGridView>(pane, "propetiesGrid").SelectedRows.Cast<DataGridViewRow>().Select(r => r.Cells["AlertName"].Value));
+            }
+        }
+
+        [Fact]
         public void TripDialogPutsTheTickedOrderIntoTheTripAndNoOther()
         {
             string trip = Unique("TRIP");
