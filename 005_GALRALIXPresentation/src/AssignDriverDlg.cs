@@ -149,6 +149,8 @@ namespace GALRALIX.Presentation
                     log.Error("Error in AssignDriverDlg crew  assign", ex);
                 }
 
+                // A failed query gives null: the dialog then lists no drivers or crews.
+                if (driver == null || crew == null) return;
                 // Merge appends the crew rows to the driver table, matching columns by name, so
                 // one grid lists both; columns only the crew table has are added.
                 driver.Tables[0].Merge(crew.Tables[0]);

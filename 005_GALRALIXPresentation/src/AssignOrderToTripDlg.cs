@@ -249,7 +249,7 @@ namespace GALRALIX.Presentation
                             dispGridView.Rows[j].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.Suspend;
                             break;
                         case "987":
-                            dispGridView.Rows[j].Cells[1].Value = GALRALIX.Presentation.Properties.Resources.incomplete;
+                            dispGridView.Rows[j].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.incomplete;
                             break;
 
                     }
@@ -425,8 +425,10 @@ namespace GALRALIX.Presentation
             dispGridView.CellMouseEnter += (s, e) =>
             {
                 // Kept so the context-menu handlers know which row the pointer was over. RowIndex
-                // is -1 for header cells.
-                mouseLocation = e;
+                // is -1 for header cells. While the menu is open the row it was opened on stays,
+                // whatever rows the pointer crosses on its way to the menu.
+                if (!contextMenuTrips.Visible)
+                    mouseLocation = e;
             };
         }
 
@@ -564,9 +566,9 @@ namespace GALRALIX.Presentation
 
         private void RefreshForm()
         {
-            // Get the trip data
+            // Get the trip data, or the unassigned order data, as Load does for this mode
             try
-            { mDS = GALRALIX.Database.AccessBD.SelectOrdersDatabyTripName("order", "stop", _tripname); }
+            { mDS = _justAssignedOrders ? GALRALIX.Database.AccessBD.SelectOrdersDatabyTripName("order", "stop", _tripname) : GALRALIX.Database.AccessBD.SelectOrdersData("order", "stop"); }
             catch (Exception ex)
             { log.Error(ex); }
 
@@ -578,10 +580,14 @@ namespace GALRALIX.Presentation
             dispGridView.AutoGenerateColumns = false;
                         
             // The count is read once because Rows.Count shrinks on each pass. Removing index 0
-            // that many times empties the grid.
+            // that many times empties the grid. In the unassigned-order view the ticked ids are
+            // kept, because OK applies the ticks.
+            List<string> ticked = new List<string>();
             int totalrow = dispGridView.Rows.Count;
             for (int i = 0; i < totalrow; i++)
             {
+                if (!_justAssignedOrders && Convert.ToBoolean(dispGridView.Rows[0].Cells[0].Value))
+                    ticked.Add(dispGridView.Rows[0].Cells["orderid"].Value.ToString());
                 dispGridView.Rows.RemoveAt(0);
             }
             int count = 0;
@@ -589,8 +595,8 @@ namespace GALRALIX.Presentation
             {
                 foreach (DataRow dr in mDS.Tables[0].Rows)
                 {
-                    // Every row starts unticked after a refresh.
-                    dispGridView.Rows.Add(false,
+                    // In the trip's own view every row starts unticked after a refresh.
+                    dispGridView.Rows.Add(ticked.Contains(dr["orderid"].ToString()),
                         GALRALIX.Presentation.Properties.Resources.expand, 
                         null,
                         dr["orderno"].ToString(), 
@@ -643,7 +649,7 @@ namespace GALRALIX.Presentation
                             dispGridView.Rows[count].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.Suspend;
                             break;
                         case "987":
-                            dispGridView.Rows[count].Cells[1].Value = GALRALIX.Presentation.Properties.Resources.incomplete;
+                            dispGridView.Rows[count].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.incomplete;
                             break;
 
                     }
@@ -810,9 +816,9 @@ namespace GALRALIX.Presentation
 
         private void toolAssign_Click(object sender, EventArgs e)
         {
-            // Menu actions use the row the mouse last entered (mouseLocation), not CurrentRow.
-            // UpdateContextAndToosMenuItems uses CurrentRow to enable the items. The two agree
-            // only when the right click lands on the entered row.
+            // Menu actions use the row the mouse was on when the menu opened (mouseLocation),
+            // not CurrentRow. UpdateContextAndToosMenuItems uses CurrentRow to enable the items.
+            // The two agree only when the right click lands on the entered row.
             string orderid = mDS.Tables[0].Rows[mouseLocation.RowIndex]["orderid"].ToString();
             AssignDriverDlg dlg = new AssignDriverDlg(orderid, null, null);
             if (dlg.ShowDialog(this) == DialogResult.OK)

@@ -79,6 +79,8 @@ namespace GALRALIX.Presentation
             {
                 log.Error("Error Getting Trucks Data",ex);
             }
+            // A failed query gives null: the dialog then lists no trucks.
+            if (assignTruckDataSet == null) return;
 
             // Rows whose IsActive is "0" are dropped, so only active trucks are offered.
             for (int j = 0; j < assignTruckDataSet.Tables[0].Rows.Count; j++)

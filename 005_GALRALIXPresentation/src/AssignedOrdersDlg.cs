@@ -19,10 +19,10 @@ namespace GALRALIX.Presentation
         #region variables
 
         /// <summary>
-        /// Shared by every instance of this dialog rather than kept per row. "expand.png" means the
-        /// stops grid is hidden; any other value means it is showing.
+        /// Kept per dialog rather than per row. "expand.png" means the stops grid is hidden; any
+        /// other value means it is showing.
         /// </summary>
-        private static string ImageName = "expand.png";
+        private string ImageName = "expand.png";
         private DataSet mSelOrdDS = new DataSet();
         private static readonly ILog log = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
         ResourceManager _rm;
@@ -176,7 +176,7 @@ namespace GALRALIX.Presentation
 
                 if (e.ColumnIndex == 0)
                 {
-                    // The check reads the shared flag, not the clicked row. While stops are
+                    // The check reads the dialog's flag, not the clicked row. While stops are
                     // showing, clicking any row's icon takes the hide branch.
                     if (ImageName == "expand.png")
                     {
@@ -255,6 +255,7 @@ namespace GALRALIX.Presentation
                 else
                 {
                     // A click on any other cell of a data row hides the stops grid.
+                    ImageName = "expand.png";
                     stopsGridView.Visible = false;
                 }
             }
@@ -447,23 +448,27 @@ namespace GALRALIX.Presentation
             // 
             this.created_datetime.HeaderText = "CREATED DATE/TIME";
             this.created_datetime.Name = "created_datetime";
+            this.created_datetime.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.created_datetime.Width = 150;
             // 
             // complete_date_time
             // 
             this.complete_date_time.HeaderText = "COMPLETE DATE/TIME";
             this.complete_date_time.Name = "complete_date_time";
+            this.complete_date_time.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.complete_date_time.Width = 150;
             // 
             // signedby
             // 
             this.signedby.HeaderText = "SIGNED BY";
             this.signedby.Name = "signedby";
+            this.signedby.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // deliveryAddress
             // 
             this.deliveryAddress.HeaderText = "COMPL ADDRESS";
             this.deliveryAddress.Name = "deliveryAddress";
+            this.deliveryAddress.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.deliveryAddress.Width = 250;
             // 
             // comment

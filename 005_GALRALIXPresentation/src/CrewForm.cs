@@ -79,6 +79,8 @@ namespace GALRALIX.Presentation
             {
                 log.Error("Error", ex);
             }
+            // A failed query gives null: the form then lists no drivers.
+            if (dsDrivers == null) return;
             int count = 0;
             while (count < dsDrivers.Tables[0].Rows.Count)
             {

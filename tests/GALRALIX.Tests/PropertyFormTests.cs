@@ -90,6 +90,8 @@ namespace GALRALIX.Tests
                     DataGridView orders = Field<DataGridView>(f, "dispGridView");
                     int row = orders.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["orderid"].Value == ticked.ToString()).Index;
                     Call(f, "dispGridView_CellClick", orders, new DataGridViewCellEventArgs(0, row));
+                    // A refresh (F5) before OK keeps the list and its ticks.
+                    Field<ToolStripMenuItem>(f, "toolRefresh").PerformClick();
                     Field<Button>(f, "OK_btn").PerformClick();
                 });
                 Call(pane, "contextTripAssignOrder_Click", null, EventArgs.Empty);
@@ -131,6 +133,47 @@ namespace GALRALIX.Tests
             Assert.Equal(DataTypes.ORDER_STATUS.SUSPEND, order["orderstatus"]);
             Assert.Equal("Held at the border", order[DataTypes.ORDER_TABLE.SUSP_REASON]);
             Assert.Equal("", order[DataTypes.ORDER_TABLE.CANCL_REASON].ToString());
+        }
+
+        [Fact]
+        public void TripOrderMenuActsOnTheRowItWasOpenedOn()
+        {
+            string trip = Unique("TRIP");
+            Assert.True(AccessBD.InsertTrip("", trip, "", 1, "", DateTime.Now));
+            int[] ids = new int[2];
+            for (int i = 0; i < 2; i++)
+            {
+                ids[i] = AccessBD.InsertOrder(Unique("O"), 1, DateTime.Now, new List<string>());
+                AccessBD.UpdatetOderTripName(ids[i].ToString(), trip);
+                AccessBD.UpdateOrdrStatus(ids[i], DataTypes.ORDER_STATUS.ASSIGNED);
+            }
+
+            using (DispatchForm dispatch = new DispatchForm())
+            using (PropertyForm pane = Pane(1))
+            {
+                dispatch.Show();
+                DataGridViewRow row = Pick(pane, "TripName", trip);
+                Dialogs.WhenShown<AssignOrderToTripDlg>(f => f.Modal, f =>
+                {
+                    DataGridView orders = Field<DataGridView>(f, "dispGridView");
+                    int[] rows = ids.Select(id => orders.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["orderid"].Value == id.ToString()).Index).ToArray();
+                    MethodInfo enter = typeof(DataGridView).GetMethod("OnCellMouseEnter", BindingFlags.NonPublic | BindingFlags.Instance);
+                    // A right click on the first order, which makes its row current; on its way to
+                    // the menu the pointer crosses the second order's row.
+                    enter.Invoke(orders, new object[] { new DataGridViewCellEventArgs(3, rows[0]) });
+                    orders.CurrentCell = orders.Rows[rows[0]].Cells[3];
+                    Call(f, "dispGridView_CellMouseDown", orders, new DataGridViewCellMouseEventArgs(3, rows[0], 1, 1, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)));
+                    Assert.True(Field<ContextMenuStrip>(f, "contextMenuTrips").Visible);
+                    enter.Invoke(orders, new object[] { new DataGridViewCellEventArgs(3, rows[1]) });
+                    Field<ToolStripMenuItem>(f, "toolEnRoute").PerformClick();
+                    Field<ContextMenuStrip>(f, "contextMenuTrips").Close();
+                    Field<Button>(f, "OK_btn").PerformClick();
+                });
+                Call(pane, "propetiesGrid_CellDoubleClick", null, new DataGridViewCellEventArgs(1, row.Index));
+            }
+
+            Assert.Equal(new[] { DataTypes.ORDER_STATUS.ENROUTE, DataTypes.ORDER_STATUS.ASSIGNED },
+                ids.Select(id => AccessBD.SelectOrdersDataByOrdrID(id.ToString(), out bool hasStops).Tables[0].Rows[0]["orderstatus"]));
         }
 
         [Fact]
@@ -184,6 +227,40 @@ namespace GALRALIX.Tests
         }
 
         [Fact]
+        public void DriversOrderOpensItsOwnStopsAfterAHeaderClick()
+        {
+            string driver = Unique("dan");
+            int driverid = NewDriver(driver);
+            // The later-created order comes first from the server.
+            foreach (int day in new[] { 2, 1 })
+            {
+                string orderno = Unique("O");
+                int orderid = AccessBD.InsertOrder(orderno, 1, new DateTime(2026, 1, day), new List<string>());
+                AccessBD.InsertStops(orderid, new List<string> { "1", "Pick Up", "000", orderno });
+                AccessBD.AssignOrderToDriver(orderid, driverid);
+            }
+
+            object order = null, site = null;
+            using (PropertyForm pane = Pane(3))
+            {
+                Pick(pane, "Name", driver);
+                Dialogs.WhenShown<AssignedOrdersDlg>(f => f.Modal, f =>
+                {
+                    DataGridView orders = Field<DataGridView>(f, "ordersGridView");
+                    typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(orders, new object[] {
+                        new DataGridViewCellMouseEventArgs(orders.Columns["created_datetime"].Index, -1, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                    Call(f, "ordersGridView_CellContentClick", orders, new DataGridViewCellEventArgs(0, 0));
+                    order = orders.Rows[0].Cells["ON"].Value;
+                    site = Field<DataGridView>(f, "stopsGridView").Rows.Cast<DataGridViewRow>().Single().Cells["Site"].Value;
+                    f.Close();
+                });
+                Field<ToolStripButton>(pane, "toolDriverOrders").PerformClick();
+            }
+            Assert.NotNull(order);
+            Assert.Equal(order, site);
+        }
+
+        [Fact]
         public void CrewIsMadeFromTheCrewsViewWhileAnInactiveDriverExists()
         {
             string idle = Unique("idle");
@@ -218,8 +295,12 @@ namespace GALRALIX.Tests
         {
             string truck = Unique("T");
             Assert.True(AccessBD.InsertTruck(1, "000", 1, new List<string> { truck }));
-            string idle = Unique("idle"), driver = Unique("dan");
-            Assert.True(AccessBD.InsertDriver(0, 0, DateTime.Now, new List<string> { idle, "secret" }, new List<string>()));
+            string[] idle = { Unique("idle"), Unique("idle"), Unique("crew"), Unique("crew") };
+            string driver = Unique("dan");
+            foreach (string name in idle.Take(2))
+                Assert.True(AccessBD.InsertDriver(0, 0, DateTime.Now, new List<string> { name, "secret" }, new List<string>()));
+            foreach (string name in idle.Skip(2))
+                Assert.True(AccessBD.InsertCrew(new List<string> { name, "secret" }, new List<string>(), DateTime.Now, 0, 1));
             NewDriver(driver);
 
             using (PropertyForm pane = Pane(5))
@@ -228,7 +309,7 @@ namespace GALRALIX.Tests
                 Dialogs.WhenShown<AssignDriverDlg>(f => f.Modal, f =>
                 {
                     DataGridView drivers = Field<DataGridView>(f, "assignDrvGrid");
-                    Assert.DoesNotContain(idle, drivers.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
+                    Assert.Empty(drivers.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value).Intersect(idle));
                     drivers.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == driver).Cells[0].Value = true;
                     CloseMessage();
                     Field<Button>(f, "OK_btn").PerformClick();
@@ -294,6 +375,41 @@ namespace GALRALIX.Tests
                 Field<ToolStripButton>(pane, "toolAssignTrailer").PerformClick();
 
                 Assert.Equal(truck, Find(pane, "Name", trailer).Cells["Truck"].Value);
+            }
+        }
+
+        [Fact]
+        public void AssignDialogsOpenWithNoRowsWhileTheServerIsDown()
+        {
+            string trailer = Unique("R"), truck = Unique("T");
+            Assert.True(AccessBD.InsertTrailer(1, new List<string> { trailer }));
+            Assert.True(AccessBD.InsertTruck(1, "000", 1, new List<string> { truck }));
+
+            Assert.Equal(0, RowsWhileTheServerIsDown<AssignTrailerDlg>(7, trailer, "toolAssignTrailer", "assignTruckGrid"));
+            Assert.Equal(0, RowsWhileTheServerIsDown<CrewForm>(4, null, "toolNewCrew", "assignDrvGrid"));
+            Assert.Equal(0, RowsWhileTheServerIsDown<AssignDriverDlg>(5, truck, "toolTruckAssignDriver", "assignDrvGrid"));
+        }
+
+        /// <summary>The rows of the dialog that the view's button opens once the server has gone.</summary>
+        private static int RowsWhileTheServerIsDown<T>(int view, string name, string button, string grid) where T : Form
+        {
+            string url = AccessBD.mClient.Url;
+            using (PropertyForm pane = Pane(view))
+            {
+                if (name != null)
+                    Pick(pane, "Name", name);
+                int rows = -1;
+                Dialogs.WhenShown<T>(f => f.Modal, f => { rows = Field<DataGridView>(f, grid).Rows.Count; f.Close(); });
+                AccessBD.mClient.Url = "http://127.0.0.1:9/DSMCFService/DSWebService.asmx";
+                try
+                {
+                    Field<ToolStripButton>(pane, button).PerformClick();
+                }
+                finally
+                {
+                    AccessBD.mClient.Url = url;
+                }
+                return rows;
             }
         }
 
