@@ -409,22 +409,13 @@ namespace GALRALIX.Tests
         /// <summary>The rows of the dialog that the view's button opens once the server has gone.</summary>
         private static int RowsWhileTheServerIsDown<T>(int view, string name, string button, string grid) where T : Form
         {
-            string url = AccessBD.mClient.Url;
             using (PropertyForm pane = Pane(view))
             {
                 if (name != null)
                     Pick(pane, "Name", name);
                 int rows = -1;
                 Dialogs.WhenShown<T>(f => f.Modal, f => { rows = Field<DataGridView>(f, grid).Rows.Count; f.Close(); });
-                AccessBD.mClient.Url = "http://127.0.0.1:9/DSMCFService/DSWebService.asmx";
-                try
-                {
-                    Field<ToolStripButton>(pane, button).PerformClick();
-                }
-                finally
-                {
-                    AccessBD.mClient.Url = url;
-                }
+                WhileServiceFails(Field<ToolStripButton>(pane, button).PerformClick);
                 return rows;
             }
         }
