@@ -644,8 +644,8 @@ namespace GALRALIX.MAP
                                 min);
                             ShowRoute(new PointLatLng(Convert.ToDouble(startLatitudeLastStop), Convert.ToDouble(startLongitudeLastStop)), 2, strContentTime);
                             zoomAndCenterMarkers("TRUCK");
-                            stopMarkerCreated = true;
                         }
+                        stopMarkerCreated = true;
                     }
                 }
             }
@@ -675,7 +675,7 @@ namespace GALRALIX.MAP
             MainMap.Overlays.Add(routeMarkerarkerOverlay);
         }
        
-        private PointLatLng convertAddresstoPoint(string address)
+        private PointLatLng? convertAddresstoPoint(string address)
         {            
             GeoCoderStatusCode status = GeoCoderStatusCode.Unknow;
             PointLatLng? point = GMapProviders.GoogleMap.GetPoint(address, out status);
@@ -691,13 +691,17 @@ namespace GALRALIX.MAP
                 log.Error(LogInfo);
             }
 
-            return point.Value;
+            return point;
         }
 
-        private double mapRouteDistance(PointLatLng startpoint, PointLatLng endpoint)
+        private double mapRouteDistance(PointLatLng? startpoint, PointLatLng? endpoint)
         {            
             GDirections direction;
-            DirectionsStatusCode status = GMapProviders.GoogleMap.GetDirections(out direction, startpoint, endpoint, false, false, false, false, false);            
+            if (!startpoint.HasValue || !endpoint.HasValue)
+                return 0;
+            DirectionsStatusCode status = GMapProviders.GoogleMap.GetDirections(out direction, startpoint.Value, endpoint.Value, false, false, false, false, false);            
+            if (status != DirectionsStatusCode.OK)
+                return 0;
             GMapRoute r = new GMapRoute(direction.Route, "My route");
             return Convert.ToDouble(r.Distance);
         }
@@ -752,13 +756,13 @@ namespace GALRALIX.MAP
                 {
                     complatDbl = Convert.ToDouble(complLat);
                     complongDbl = Convert.ToDouble(complLong);
+                    totalDistance = totalDistance + distance(Lattit2, Longit2,
+                        complatDbl, complongDbl, 'K');
                 }
                 catch (Exception ex)
                 {
                     log.Error("Long and lat string is empty cannot covert string to double ", ex);
                 }
-                totalDistance = totalDistance + distance(Lattit2, Longit2,
-                    complatDbl, complongDbl, 'K');
             }
             return totalDistance;
         }
@@ -1185,7 +1189,7 @@ namespace GALRALIX.MAP
             if (stopsAddressList.Count > 0 && stopsAddressList[0] == ", , , , ")
                 return 0;
 
-            PointLatLng startpoint, endpoynt;
+            PointLatLng? startpoint, endpoynt;
             startpoint = convertAddresstoPoint(startaddress);
             endpoynt = convertAddresstoPoint(endaddress);
             string LogInfo = "";
@@ -1193,7 +1197,7 @@ namespace GALRALIX.MAP
             double distance = 0;
             if (stopsAddressList.Count > 0)
             {
-                PointLatLng pointstart;
+                PointLatLng? pointstart;
                 pointstart = convertAddresstoPoint(stopsAddressList[0]);
                 totalDistance = mapRouteDistance(startpoint, pointstart);
                 LogInfo = string.Format("Orderid '{0}' start address'{1}' to first stop address '{2}' distance is '{3}'", orderid, startaddress, 
@@ -1201,7 +1205,7 @@ namespace GALRALIX.MAP
                 log.Info(LogInfo);
                 for (int i = 0; i < stopsAddressList.Count - 1; i++)
                 {
-                    PointLatLng pointFrom, pointTo;
+                    PointLatLng? pointFrom, pointTo;
                     pointFrom = convertAddresstoPoint(stopsAddressList[i]);
                     pointTo = convertAddresstoPoint(stopsAddressList[i + 1]);
                     distance = mapRouteDistance(pointFrom, pointTo);
@@ -1210,7 +1214,7 @@ namespace GALRALIX.MAP
                         stopsAddressList[i], stopsAddressList[i + 1], distance.ToString());
                     log.Info(LogInfo);
                 }
-                PointLatLng pointfrom;
+                PointLatLng? pointfrom;
                 pointfrom = convertAddresstoPoint(stopsAddressList[stopsAddressList.Count - 1]);
                 distance = mapRouteDistance(pointfrom, endpoynt);
                 totalDistance = totalDistance + distance;

@@ -52,16 +52,19 @@ namespace GALRALIX.Tests
         public void UpdateStatisticsStoresDistanceAndDurationOfACompletedOrderFromItsDevicePositions()
         {
             // (0,0) at 08:00 -> (0,1) -> completed at (0,2) at 10:00, 1 degree of longitude on the equator each leg.
-            int orderid = AccessBD.InsertOrder(Unique("A"), 1, DateTime.Now, new List<string>());
-            _server.Sql(string.Format("insert into orderPosition values ({0}, '2026-01-02 08:00:00', 0, 0), ({0}, '2026-01-02 09:00:00', 0, 1); " +
-                "update [order] set orderEndLongLat = '0;2' where orderid = {0}", orderid));
-            AccessBD.CompleteAnOrder(orderid, new DateTime(2026, 1, 2, 10, 0, 0), "005");
+            DataRow order = UpdateStatisticsOfACompletedOrder(0, "0;2");
 
-            InMainWindow(main => Menu(main, "updateDistancesToolStripMenuItem").PerformClick());
-
-            DataRow order = AccessBD.SelectOrdersData("order", "stop").Tables[0].Select("orderid = " + orderid).Single();
             Assert.Equal(2 * 60 * 1.1515 * 1.609344, (double)order["distance_from_device"], 3);
             Assert.Equal("02:00:00", order["job_duration"]);
+        }
+
+        [Fact]
+        public void UpdateStatisticsAddsNoLegToACompletionPointThatCannotBeRead()
+        {
+            // (0,10) -> (0,11), 1 degree on the equator; the end position came empty.
+            DataRow order = UpdateStatisticsOfACompletedOrder(10, "");
+
+            Assert.Equal(60 * 1.1515 * 1.609344, (double)order["distance_from_device"], 3);
         }
 
         [Fact]
@@ -119,6 +122,22 @@ namespace GALRALIX.Tests
             DataRow order = AccessBD.SelectOrdersData("order", "stop").Tables[0].Select("orderid = " + orderid).Single();
             Assert.NotEqual("", address);
             Assert.Equal(address, order["deliveryAddress"]);
+        }
+
+        /// <summary>
+        /// An order at (0, longitude) at 08:00 and (0, longitude + 1) at 09:00, completed at 10:00 with
+        /// the given end position; its row after Update Statistics.
+        /// </summary>
+        private DataRow UpdateStatisticsOfACompletedOrder(int longitude, string endLongLat)
+        {
+            int orderid = AccessBD.InsertOrder(Unique("A"), 1, DateTime.Now, new List<string>());
+            _server.Sql(string.Format("insert into orderPosition values ({0}, '2026-01-02 08:00:00', 0, {1}), ({0}, '2026-01-02 09:00:00', 0, {2}); " +
+                "update [order] set orderEndLongLat = '{3}' where orderid = {0}", orderid, longitude, longitude + 1, endLongLat));
+            AccessBD.CompleteAnOrder(orderid, new DateTime(2026, 1, 2, 10, 0, 0), "005");
+
+            InMainWindow(main => Menu(main, "updateDistancesToolStripMenuItem").PerformClick());
+
+            return AccessBD.SelectOrdersData("order", "stop").Tables[0].Select("orderid = " + orderid).Single();
         }
     }
 }
