@@ -426,7 +426,7 @@ namespace GALRALIX.MAP
         private void mapDriverRoute(string driverid, DataSet driverLocations)
         {
             //make markers for the start and end location of the device
-            for (int i = 0; i < driverLocations.Tables[0].Rows.Count - 1; i++)
+            for (int i = 0; i < driverLocations.Tables[0].Rows.Count; i++)
             {
                 string strLongitude = driverLocations.Tables[0].Rows[i]["Longitude"].ToString();
                 string strLatitude = driverLocations.Tables[0].Rows[i]["Latitude"].ToString();
@@ -813,7 +813,6 @@ namespace GALRALIX.MAP
                     if (show)
                     {
                         ClearOverlays();
-                        makeMarkerLatLng(pointlatlong, 0, companyName, showMsg);
 
                         ShowCompanies = true;
                         ShowDrivers = false;
@@ -871,7 +870,6 @@ namespace GALRALIX.MAP
                     if (show)
                     {
                         ClearOverlays();
-                        makeMarkerLatLng(point, 1, driverName, showMsg);
 
                         ShowDrivers = true;
                         ShowCompanies = false;
@@ -918,7 +916,6 @@ namespace GALRALIX.MAP
                     if (show)
                     {
                         ClearOverlays();
-                        makeMarkerLatLng(point, 2, crewName, showMsg);
 
                         ShowCrews = true;
                         ShowDrivers = false;
@@ -984,7 +981,6 @@ namespace GALRALIX.MAP
                     if (show)
                     {
                         ClearOverlays();
-                        makeMarkerLatLng(point, 3, truckName, showMsg);
 
                         ShowTrucks = true;
                         ShowDrivers = false;
@@ -1030,7 +1026,6 @@ namespace GALRALIX.MAP
                     if (show)
                     {
                         ClearOverlays();
-                        makeMarkerLatLng(point, 3, truckName, showMsg);
 
                         ShowTrucks = true;
                         ShowDrivers = false;
@@ -1076,7 +1071,6 @@ namespace GALRALIX.MAP
                     if (show)
                     {
                         ClearOverlays();
-                        makeMarkerLatLng(point, 4, trailerName, showMsg);
 
                         ShowTrailers = true;
                         ShowDrivers = false;
