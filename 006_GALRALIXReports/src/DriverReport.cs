@@ -97,7 +97,7 @@ namespace GALRALIX.Reports
             billto.HeaderText = _rm.GetString("billto");
             consiegnee_txt.HeaderText = _rm.GetString("cosignee");
             cosignee.HeaderText = _rm.GetString("cosignee");
-            this.Text = _rm.GetString("assignedOrdersDlg_Title");
+            this.Text = _rm.GetString("driver_report_title");
             complete_date_time.HeaderText = _rm.GetString("completedatetime");
             created_datetime.HeaderText = _rm.GetString("createddatetime");
             signedby.HeaderText = _rm.GetString("signedby");
@@ -134,6 +134,7 @@ namespace GALRALIX.Reports
             {
                 log.Error("Error", ex);
             }
+            if (mDdriverDS == null) return;
             foreach (DataRow row in mDdriverDS.Tables[0].Rows)
             {
                 // Any IsActive text containing "1" counts as active.
@@ -192,9 +193,13 @@ namespace GALRALIX.Reports
         {
             Graphics myGraphics = this.CreateGraphics();
             Size s = this.Size;
+            if (memoryImage != null)
+                memoryImage.Dispose();
             memoryImage = new Bitmap(s.Width, s.Height, myGraphics);
             Graphics memoryGraphics = Graphics.FromImage(memoryImage);
             memoryGraphics.CopyFromScreen(this.Location.X, this.Location.Y, 0, 0, s);
+            memoryGraphics.Dispose();
+            myGraphics.Dispose();
         }
 
         private void RefreshForm()
@@ -224,7 +229,11 @@ namespace GALRALIX.Reports
             {
                 log.Error(ex);
             }
-            if (mOrderDS == null) return;
+            if (mOrderDS == null || mOrderDS.Tables.Count == 0)
+            {
+                this.Cursor = Cursors.Default;
+                return;
+            }
             
             //calculate distance and duration
             UpdateDistanceAndDuration(mOrderDS);
@@ -407,7 +416,8 @@ namespace GALRALIX.Reports
         /// Sums the legs between consecutive GPS points, then adds the leg from the last point to
         /// the completion position. With points A, B, C the total is AB + BC + C→end. With one
         /// point it is only A→end. With no rows it is 0, and the start time stays "". The start
-        /// time is always the first row's Timestamp.
+        /// time is always the first row's Timestamp. An end position whose two parts don't both
+        /// read as numbers adds no completion leg.
         /// </summary>
         public double TotalOrderDistanceFromDevice(DataSet longLatDS, string complLat, string complLong, out string startstartDateTime)
         {
@@ -462,12 +472,12 @@ namespace GALRALIX.Reports
                 {
                     iCompLat = Convert.ToDouble(complLat);
                     iComLon = Convert.ToDouble(complLong);
+                    totDist += TotDistance(lat2, lon2, iCompLat, iComLon, 'K');
                 }
                 catch (Exception exp)
                 {
                     log.Error("Long and lat string is empty cannot covert string to double ", exp);
                 }
-                totDist += TotDistance(lat2, lon2, iCompLat, iComLon, 'K');
             }
             return totDist;
         }
@@ -656,6 +666,7 @@ namespace GALRALIX.Reports
             }
             else
             {
+                ImageName = "expand.png";
                 stopsGridView.Visible = false;
             }
 
