@@ -117,6 +117,7 @@ namespace GALRALIX.Reports
             {
                 log.Error("Error",ex);
             }
+            if (mCrewDS == null) return;
 
             foreach (DataRow row in mCrewDS.Tables[0].Rows)
             {
@@ -168,6 +169,7 @@ namespace GALRALIX.Reports
             mSelIndex = crewcomboBox.SelectedIndex >= 0 ? mCrewRowIndexes[crewcomboBox.SelectedIndex] : -1;
             driverComboBox.Items.Clear();
             driverComboBox.Text = "";
+            mDriverId = "";
             driverComboBox.Items.Add(mCrewDS.Tables[0].Rows[mSelIndex][DRIVR1].ToString());
             driverComboBox.Items.Add(mCrewDS.Tables[0].Rows[mSelIndex][DRIVR2].ToString());
             // The third driver is optional and is listed only when present. Combo positions 0–2
@@ -192,9 +194,13 @@ namespace GALRALIX.Reports
         {
             Graphics myGraphics = this.CreateGraphics();
             Size s = this.Size;
+            if (memoryImage != null)
+                memoryImage.Dispose();
             memoryImage = new Bitmap(s.Width, s.Height, myGraphics);
             Graphics memoryGraphics = Graphics.FromImage(memoryImage);
             memoryGraphics.CopyFromScreen(this.Location.X, this.Location.Y, 0, 0, s);
+            memoryGraphics.Dispose();
+            myGraphics.Dispose();
         }
 
         private void fromDate_ValueChanged(object sender, EventArgs e)
@@ -223,6 +229,7 @@ namespace GALRALIX.Reports
             // duplicate columns.
             ClearGridTable();
             SetiupColumnHeaders();
+            sumtextBox.Text = "";
 
             string crewId = mCrewDS.Tables[0].Rows[mSelIndex][CREWID_COL].ToString();
             DataSet orderset = new DataSet();
@@ -241,7 +248,7 @@ namespace GALRALIX.Reports
             double driverRate = 0;
             double sum = 0;
             
-            if (orderset.Tables[0].Rows.Count == 0)
+            if (orderset.Tables.Count == 0 || orderset.Tables[0].Rows.Count == 0)
                 return;
             try
             {
@@ -304,8 +311,8 @@ namespace GALRALIX.Reports
             crewStopsReportGrid.Columns.Add("TYPE", "TYPE");
             crewStopsReportGrid.Columns.Add("STATUS", "STATUS");
             crewStopsReportGrid.Columns.Add("SITE", "SITE");
-            crewStopsReportGrid.Columns.Add("CITY", "CITY");
-            crewStopsReportGrid.Columns.Add("ADDRESS", "ADDRESS");
+            crewStopsReportGrid.Columns.Add("SHIPPER", "SHIPPER");
+            crewStopsReportGrid.Columns.Add("CONSEGNEE", "CONSEGNEE");
             crewStopsReportGrid.Columns.Add("CHARGE", "CHARGE");
         }
         private void ClearGridTable()
