@@ -33,31 +33,22 @@ namespace GALRALIX.Tests
             int driverid = NewDriver(driver);
             // Measured from the device's positions: (0,0) -> (0,1) -> completed at (0,2), 1 degree
             // of longitude on the equator each leg.
-            int measured = CompletedOrder(driverid, DateTime.Today.AddDays(-1).AddHours(10));
-            _server.Sql(string.Format("insert into orderPosition values ({0}, '{1:yyyy-MM-dd} 08:00:00', 0, 0), ({0}, '{1:yyyy-MM-dd} 09:00:00', 0, 1); " +
-                "update [order] set orderEndLongLat = '0;2' where orderid = {0}", measured, DateTime.Today.AddDays(-1)));
+            int measured = MeasuredOrder(driverid, "0;2");
             AccessBD.InsertAnEmptyStop(measured, "1", "Pick Up");
             AccessBD.InsertAnEmptyStop(measured, "2", "Drop Off");
             int stored = CompletedOrder(driverid, DateTime.Today.AddHours(1));
             AccessBD.UpdateOrderDistanceAndTimeDiff(stored, 50, "01:00:00");
             CompletedOrder(driverid, DateTime.Today.AddDays(-10));
 
-            using (var report = new DriverReport())
+            using (var report = OpenDriverReport(driver))
             {
-                report.Show();
-                Application.DoEvents();
-                ComboBox drivers = Field<ComboBox>(report, "drivercomboBox");
-                drivers.SelectedIndex = drivers.Items.IndexOf(driver);
-                Field<DateTimePicker>(report, "fromDate").Value = DateTime.Today.AddDays(-3);
-                Field<DateTimePicker>(report, "toDate").Value = DateTime.Today;
                 Field<Button>(report, "runbtn").PerformClick();
 
                 DataGridView orders = Field<DataGridView>(report, "ordersGridView");
                 Assert.Equal(new[] { OrderNo(measured), OrderNo(stored) }.OrderBy(n => n), orders.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value.ToString()).OrderBy(n => n));
-                double leg = 60 * 1.1515 * 1.609344;
-                Assert.Equal(50 + 2 * leg, Convert.ToDouble(Field<TextBox>(report, "textTotalDistance").Text), 3);
+                Assert.Equal(50 + 2 * Leg, Convert.ToDouble(Field<TextBox>(report, "textTotalDistance").Text), 3);
                 DataRow row = AccessBD.SelectDriverOrdersForReport(driverid.ToString(), DateTime.Today.AddDays(-3), DateTime.Today.AddDays(1)).Tables[0].Select("orderid = " + measured).Single();
-                Assert.Equal(2 * leg, (double)row["distance_from_device"], 3);
+                Assert.Equal(2 * Leg, (double)row["distance_from_device"], 3);
                 Assert.Equal("02:00:00", row["job_duration"]);
 
                 // Expand: the clicked order's stops, and only those.
@@ -70,32 +61,94 @@ namespace GALRALIX.Tests
         }
 
         [Fact]
+        public void DriverReportAddsNoCompletionLegToAnEndPositionOfOnePart()
+        {
+            string driver = Unique("dan");
+            MeasuredOrder(NewDriver(driver), "2");
+
+            using (var report = OpenDriverReport(driver))
+            {
+                Field<Button>(report, "runbtn").PerformClick();
+                // Only (0,0) -> (0,1): the end "2" has one part, so it adds no leg.
+                Assert.Equal(Leg, Convert.ToDouble(Field<TextBox>(report, "textTotalDistance").Text), 3);
+            }
+        }
+
+        [Fact]
+        public void DriverReportWithTheServerDownOpensWithoutDriversAndRunsToAnEmptyList()
+        {
+            string driver = Unique("dan");
+            CompletedOrder(NewDriver(driver), DateTime.Today.AddHours(1));
+            Assert.Equal(0, ListedWithTheServerDown<DriverReport>("drivercomboBox"));
+
+            using (var report = OpenDriverReport(driver))
+            {
+                Button run = Field<Button>(report, "runbtn");
+                run.PerformClick();
+                ServerDown(run.PerformClick);
+                Assert.Equal(0, Field<DataGridView>(report, "ordersGridView").Rows.Count);
+                Assert.Equal(Cursors.Default, report.Cursor);
+            }
+        }
+
+        [Fact]
         public void CrewReportChargesMileRateTimesDistancePlusItsOwnOrdersStops()
         {
-            int first = NewDriver(Unique("dan")), second = NewDriver(Unique("dan"));
             string crew = Unique("crew");
-            Assert.True(AccessBD.InsertCrew(UserList(crew), new List<string> { first.ToString(), "Dan One", second.ToString(), "Dan Two", "", "" }, DateTime.Now, 1, 1));
-            int crewid = (int)AccessBD.GetUserID(crew, "").Tables[0].Rows[0]["userid"];
+            int crewid = NewCrew(crew, NewDriver(Unique("dan")));
             int twoStops = CrewOrder(crewid, 100, 2);
             int oneStop = CrewOrder(crewid, 40, 1);
+            _server.Sql(string.Format("update stop set stopshipper = 'Acme', stopconsiegnee = 'Beta' where orderid in ({0}, {1})", twoStops, oneStop));
             int other = AccessBD.InsertOrder(Unique("A"), 1, DateTime.Now, new List<string> { "Other" });
             AccessBD.InsertAnEmptyStop(other, "1", "Pick Up");
 
-            using (var report = new CrewReport())
+            using (var report = RunCrewReport(crew))
             {
-                report.Show();
-                Application.DoEvents();
-                ComboBox crews = Field<ComboBox>(report, "crewcomboBox");
-                crews.SelectedIndex = crews.Items.IndexOf(crew);
-                Field<ComboBox>(report, "driverComboBox").SelectedIndex = 0;
-                Field<DateTimePicker>(report, "fromDate").Value = DateTime.Today.AddDays(-3);
-                Field<DateTimePicker>(report, "toDate").Value = DateTime.Today;
-                Field<Button>(report, "runbtn").PerformClick();
-
                 Assert.Equal(2, Field<DataGridView>(report, "crewReportGrid").Rows.Count);
-                Assert.Equal(3, Field<DataGridView>(report, "crewStopsReportGrid").Rows.Count);
+                DataGridView stops = Field<DataGridView>(report, "crewStopsReportGrid");
+                Assert.Equal(3, stops.Rows.Count);
+                // Each stop's shipper and consignee under those headers.
+                Assert.All(stops.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("Acme Beta", r.Cells["SHIPPER"].Value + " " + r.Cells["CONSEGNEE"].Value));
                 // Mile rate 1.25 x (100 + 40) + 3 stops x $20.
                 Assert.Equal("$235", Field<TextBox>(report, "sumtextBox").Text);
+            }
+        }
+
+        [Fact]
+        public void CrewReportRerunForAnotherCrewIsNotPricedWithThePreviousCrewsDriver()
+        {
+            string first = Unique("crew"), second = Unique("crew");
+            NewCrew(first, NewDriver(Unique("dan")));
+            int driver = NewDriver(Unique("dan"));
+            _server.Sql("update Driver set milerate = 2 where driverid = " + driver);
+            CrewOrder(NewCrew(second, driver), 40, 0);
+
+            using (var report = RunCrewReport(first))
+            {
+                // Picking a crew with both dates set reruns the report at once.
+                ComboBox crews = Field<ComboBox>(report, "crewcomboBox");
+                crews.SelectedIndex = crews.Items.IndexOf(second);
+                DataGridView orders = Field<DataGridView>(report, "crewReportGrid");
+                Assert.NotEqual("$50", orders.Rows[0].Cells[7].Value);
+
+                Field<ComboBox>(report, "driverComboBox").SelectedIndex = 0;
+                Field<Button>(report, "runbtn").PerformClick();
+                Assert.Equal("$80", orders.Rows[0].Cells[7].Value);
+            }
+        }
+
+        [Fact]
+        public void CrewReportWithTheServerDownOpensWithoutCrewsAndRunsToAnEmptyReport()
+        {
+            string crew = Unique("crew");
+            CrewOrder(NewCrew(crew, NewDriver(Unique("dan"))), 100, 1);
+            Assert.Equal(0, ListedWithTheServerDown<CrewReport>("crewcomboBox"));
+
+            using (var report = RunCrewReport(crew))
+            {
+                ServerDown(Field<Button>(report, "runbtn").PerformClick);
+                Assert.Equal(0, Field<DataGridView>(report, "crewReportGrid").Rows.Count);
+                Assert.Equal("", Field<TextBox>(report, "sumtextBox").Text);
             }
         }
 
@@ -135,6 +188,89 @@ namespace GALRALIX.Tests
             }
             Assert.NotNull(pdf);
             Assert.StartsWith("%PDF", File.ReadAllText(pdf).Substring(0, 4));
+        }
+
+        /// <summary>1 degree of longitude on the equator, in km, as the driver report measures it.</summary>
+        private const double Leg = 60 * 1.1515 * 1.609344;
+
+        /// <summary>The server unreachable while the action runs.</summary>
+        private static void ServerDown(Action action)
+        {
+            string url = AccessBD.mClient.Url;
+            AccessBD.mClient.Url = "http://127.0.0.1:9/DSMCFService/DSWebService.asmx";
+            try
+            {
+                action();
+            }
+            finally
+            {
+                AccessBD.mClient.Url = url;
+            }
+        }
+
+        /// <summary>
+        /// Opens the report as MainForm's Reports menu does, with the server down; returns how many
+        /// entries the combo lists.
+        /// </summary>
+        private static int ListedWithTheServerDown<T>(string combo) where T : Form, new()
+        {
+            int listed = -1;
+            using (T report = new T())
+            {
+                Dialogs.WhenShown<T>(f => f == report, f =>
+                {
+                    listed = Field<ComboBox>(f, combo).Items.Count;
+                    f.Close();
+                });
+                ServerDown(() => report.ShowDialog());
+            }
+            return listed;
+        }
+
+        /// <summary>The report shown, with the entry picked in the combo and the last three days chosen.</summary>
+        private static T OpenReport<T>(string combo, string entry) where T : Form, new()
+        {
+            var report = new T();
+            report.Show();
+            Application.DoEvents();
+            ComboBox box = Field<ComboBox>(report, combo);
+            box.SelectedIndex = box.Items.IndexOf(entry);
+            Field<DateTimePicker>(report, "fromDate").Value = DateTime.Today.AddDays(-3);
+            Field<DateTimePicker>(report, "toDate").Value = DateTime.Today;
+            return report;
+        }
+
+        private static DriverReport OpenDriverReport(string driver)
+        {
+            return OpenReport<DriverReport>("drivercomboBox", driver);
+        }
+
+        /// <summary>The crew report run for the crew, its first driver and the last three days.</summary>
+        private static CrewReport RunCrewReport(string crew)
+        {
+            CrewReport report = OpenReport<CrewReport>("crewcomboBox", crew);
+            Field<ComboBox>(report, "driverComboBox").SelectedIndex = 0;
+            Field<Button>(report, "runbtn").PerformClick();
+            return report;
+        }
+
+        private static int NewCrew(string crew, int driver)
+        {
+            int second = NewDriver(Unique("dan"));
+            Assert.True(AccessBD.InsertCrew(UserList(crew), new List<string> { driver.ToString(), "Dan One", second.ToString(), "Dan Two", "", "" }, DateTime.Now, 1, 1));
+            return (int)AccessBD.GetUserID(crew, "").Tables[0].Rows[0]["userid"];
+        }
+
+        /// <summary>
+        /// A completed order measured from the device's positions (0,0) and (0,1) and the given end
+        /// position ("lat;long").
+        /// </summary>
+        private int MeasuredOrder(int driverid, string end)
+        {
+            int orderid = CompletedOrder(driverid, DateTime.Today.AddDays(-1).AddHours(10));
+            _server.Sql(string.Format("insert into orderPosition values ({0}, '{1:yyyy-MM-dd} 08:00:00', 0, 0), ({0}, '{1:yyyy-MM-dd} 09:00:00', 0, 1); " +
+                "update [order] set orderEndLongLat = '{2}' where orderid = {0}", orderid, DateTime.Today.AddDays(-1), end));
+            return orderid;
         }
 
         private static int CompletedOrder(int driverid, DateTime completed)
