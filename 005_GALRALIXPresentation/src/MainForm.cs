@@ -629,10 +629,11 @@ namespace GALRALIX.Presentation
             string mypath = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData).ToString();
             using (FileStream fs = File.Create(mypath + "\\\\" + "connection_string.txt"))
             {
-                // One byte per character: each char is cast to byte, keeping only its low 8 bits.
-                for (int i = 0; i <= connectionStr.Length - 1; i++)
+                // The URL's UTF-8 bytes, as LoginForm writes it and ClientConnect reads it.
+                byte[] bytes = System.Text.Encoding.UTF8.GetBytes(connectionStr);
+                for (int i = 0; i <= bytes.Length - 1; i++)
                 {
-                    fs.WriteByte((byte)connectionStr[i]);
+                    fs.WriteByte(bytes[i]);
                 }
             }
         }

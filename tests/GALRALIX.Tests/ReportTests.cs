@@ -85,7 +85,7 @@ namespace GALRALIX.Tests
             {
                 Button run = Field<Button>(report, "runbtn");
                 run.PerformClick();
-                ServerDown(run.PerformClick);
+                WhileServiceFails(run.PerformClick);
                 Assert.Equal(0, Field<DataGridView>(report, "ordersGridView").Rows.Count);
                 Assert.Equal(Cursors.Default, report.Cursor);
             }
@@ -146,7 +146,7 @@ namespace GALRALIX.Tests
 
             using (var report = RunCrewReport(crew))
             {
-                ServerDown(Field<Button>(report, "runbtn").PerformClick);
+                WhileServiceFails(Field<Button>(report, "runbtn").PerformClick);
                 Assert.Equal(0, Field<DataGridView>(report, "crewReportGrid").Rows.Count);
                 Assert.Equal("", Field<TextBox>(report, "sumtextBox").Text);
             }
@@ -193,21 +193,6 @@ namespace GALRALIX.Tests
         /// <summary>1 degree of longitude on the equator, in km, as the driver report measures it.</summary>
         private const double Leg = 60 * 1.1515 * 1.609344;
 
-        /// <summary>The server unreachable while the action runs.</summary>
-        private static void ServerDown(Action action)
-        {
-            string url = AccessBD.mClient.Url;
-            AccessBD.mClient.Url = "http://127.0.0.1:9/DSMCFService/DSWebService.asmx";
-            try
-            {
-                action();
-            }
-            finally
-            {
-                AccessBD.mClient.Url = url;
-            }
-        }
-
         /// <summary>
         /// Opens the report as MainForm's Reports menu does, with the server down; returns how many
         /// entries the combo lists.
@@ -222,7 +207,7 @@ namespace GALRALIX.Tests
                     listed = Field<ComboBox>(f, combo).Items.Count;
                     f.Close();
                 });
-                ServerDown(() => report.ShowDialog());
+                WhileServiceFails(() => report.ShowDialog());
             }
             return listed;
         }
