@@ -14,8 +14,8 @@ namespace GALRALIX.Plugin
 
         public static WebService1 GetDSMCFService()
         {
-            string serverConfigAdress = "";
-            string appDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString();
+            string serverConfigAdress;
+            string appDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
             string clientConfigFilePath = appDataFolder + "\\\\connection_string.txt";
 
             // The text file in application data wins over the program's settings whenever it
@@ -23,7 +23,7 @@ namespace GALRALIX.Plugin
             if (File.Exists(clientConfigFilePath))
             {
 
-                serverConfigAdress = System.IO.File.ReadAllText(appDataFolder + "\\\\connection_string.txt");
+                serverConfigAdress = System.IO.File.ReadAllText(clientConfigFilePath);
                 log.Info(serverConfigAdress);
             }
             else
