@@ -271,25 +271,25 @@ namespace GALRALIX.Reports
                 // Status codes not listed here leave the status cell empty.
                 switch (orderstatus)
                 {
-                    case "002":        //crew
+                    case DataTypes.ORDER_STATUS.ASSIGNED:        //crew
                         ordersGridView.Rows[row].Cells[1].Value = Resources.crew;
                         break;
-                    case "003":        //enroute
+                    case DataTypes.ORDER_STATUS.ENROUTE:        //enroute
                         ordersGridView.Rows[row].Cells[1].Value = Resources.Enroute;
                         break;
-                    case "004":        //onsite
+                    case DataTypes.ORDER_STATUS.ONSITE:        //onsite
                         ordersGridView.Rows[row].Cells[1].Value = Resources.Onsite;
                         break;
-                    case "005":        //complete
+                    case DataTypes.ORDER_STATUS.COMPLETE:        //complete
                         ordersGridView.Rows[row].Cells[1].Value = Resources.complete;
                         break;
-                    case "007":        //canceled
+                    case DataTypes.ORDER_STATUS.CANCEL:        //canceled
                         ordersGridView.Rows[row].Cells[1].Value = Resources.Cancel;
                         break;
-                    case "008":        //on-hold
+                    case DataTypes.ORDER_STATUS.SUSPEND:        //on-hold
                         ordersGridView.Rows[row].Cells[1].Value = Resources.Suspend;
                         break;
-                    case "987":        //incomplete
+                    case DataTypes.ORDER_STATUS.INCOMPLETE:        //incomplete
                         ordersGridView.Rows[row].Cells[1].Value = Resources.incomplete;
                         break;
                 }
@@ -346,7 +346,7 @@ namespace GALRALIX.Reports
                     // orderid must be numeric, or Convert.ToInt32 throws and stops the whole pass.
                     intSstrOrNo = Convert.ToInt32(strOrNo);
                     //update order distance into orders table
-                    if (strOrStat == "005")
+                    if (strOrStat == DataTypes.ORDER_STATUS.COMPLETE)
                     {
                         //check if there is a value in distance cell
                         if (row["distance_from_device"] == DBNull.Value)
@@ -643,7 +643,7 @@ namespace GALRALIX.Reports
                         string status = row.Row["status"].ToString();
                         // Stop status "999" shows the Stop image. Other statuses leave the cell
                         // empty.
-                        if (status == "999")
+                        if (status == DataTypes.ORDER_STATUS.ONSTOP)
                         {
                             stopsGridView.Rows[detailsRow].Cells[0].Value = Resources.Stop;
                         }
