@@ -317,9 +317,9 @@ namespace GALRALIX.Reports
             // Cuts, without rounding, to at most two decimals: "12.3456" becomes "12.34". Only a
             // '.' separator is searched for, so a culture that prints a comma shows the full
             // value.
-            int res = totalDriverDist.IndexOf(".");
-            if(res > 0)
-                totalDriverDist = totalDriverDist.Substring(0, Math.Min(res + 3, totalDriverDist.Length));
+            int dotIndex = totalDriverDist.IndexOf(".");
+            if(dotIndex > 0)
+                totalDriverDist = totalDriverDist.Substring(0, Math.Min(dotIndex + 3, totalDriverDist.Length));
             textTotalDriverDist.Text = totalDriverDist;
             
             this.Cursor = Cursors.Default;
@@ -328,10 +328,10 @@ namespace GALRALIX.Reports
         public void UpdateDistanceAndDuration(DataSet ordersDs)
         {
             DataSet longLatDS = null;
-            string strOrStat = "";
-            string strOrNo = "";
-            int intSstrOrNo = 0;
-            double totMilie = 0;
+            string orderStatus = "";
+            string orderIdText = "";
+            int orderId = 0;
+            double orderDistance = 0;
             string duration = "";
             string startDateTimeString = "";
             string complDateTimeString = "";
@@ -341,24 +341,24 @@ namespace GALRALIX.Reports
                 TimeSpan diff;
                 foreach (DataRow row in ordersDs.Tables[0].Rows)
                 {
-                    strOrStat = row["orderstatus"].ToString();
-                    strOrNo = row["orderid"].ToString();
+                    orderStatus = row["orderstatus"].ToString();
+                    orderIdText = row["orderid"].ToString();
                     // orderid must be numeric, or Convert.ToInt32 throws and stops the whole pass.
-                    intSstrOrNo = Convert.ToInt32(strOrNo);
+                    orderId = Convert.ToInt32(orderIdText);
                     //update order distance into orders table
-                    if (strOrStat == DataTypes.ORDER_STATUS.COMPLETE)
+                    if (orderStatus == DataTypes.ORDER_STATUS.COMPLETE)
                     {
                         //check if there is a value in distance cell
                         if (row["distance_from_device"] == DBNull.Value)
                         {
-                            longLatDS = GALRALIX.Database.AccessBD.SelectOrdersLongitudeLatitude(intSstrOrNo);
+                            longLatDS = GALRALIX.Database.AccessBD.SelectOrdersLongitudeLatitude(orderId);
                             string orderEndLongLat = row["orderEndLongLat"].ToString();
                             if (row["orderEndLongLat"] == DBNull.Value)
                             {
                                 // A completed order with no end coordinates gets distance 0 and
                                 // duration "00:00:00". This also stops it from being picked up
                                 // again on the next run.
-                                GALRALIX.Database.AccessBD.UpdateOrderDistanceAndTimeDiff(intSstrOrNo, 0, "00:00:00");
+                                GALRALIX.Database.AccessBD.UpdateOrderDistanceAndTimeDiff(orderId, 0, "00:00:00");
                             }
                             else
                             {
@@ -367,23 +367,23 @@ namespace GALRALIX.Reports
                                 // orderEndLongLat holds latitude first, then longitude, separated
                                 // by ';'. Empty parts are dropped, so "45.1;;-75.2" still yields
                                 // two parts.
-                                string[] coordinates = { ";" };
-                                string[] temp;
+                                string[] separators = { ";" };
+                                string[] latLong;
                                 DateTime dStart = DateTime.Now;
                                 DateTime dCompl = DateTime.Now;
 
                                 try
                                 {
-                                    temp = orderEndLongLat.Split(coordinates, System.StringSplitOptions.RemoveEmptyEntries);
-                                    complLat = temp[0];
-                                    complLong = temp[1];
+                                    latLong = orderEndLongLat.Split(separators, System.StringSplitOptions.RemoveEmptyEntries);
+                                    complLat = latLong[0];
+                                    complLong = latLong[1];
                                 }
                                 catch (Exception exp)
                                 {
                                     log.Error("Long and lat string is empty, check in database ", exp);
                                 }
 
-                                totMilie = TotalOrderDistanceFromDevice(longLatDS, complLat, complLong, out startDateTimeString);
+                                orderDistance = TotalOrderDistanceFromDevice(longLatDS, complLat, complLong, out startDateTimeString);
 
                                 complDateTimeString = row["compl_timestamp"].ToString();
                                 // If either timestamp is empty, both dates keep their DateTime.Now
@@ -401,9 +401,9 @@ namespace GALRALIX.Reports
                                 // RefreshForm parses it back with TimeSpan.Parse.
                                 duration = diff.ToString();
                                 //updating order distance and duration in sql database
-                                GALRALIX.Database.AccessBD.UpdateOrderDistanceAndTimeDiff(intSstrOrNo, (float)totMilie, duration);
+                                GALRALIX.Database.AccessBD.UpdateOrderDistanceAndTimeDiff(orderId, (float)orderDistance, duration);
                                 string msg = string.Format("Updated distance and duratin for order {0} distance {1} duration {2}",
-                                                            intSstrOrNo.ToString(), totMilie.ToString(), duration);
+                                                            orderId.ToString(), orderDistance.ToString(), duration);
                                 log.Info(msg);
                             }
                         }
@@ -419,16 +419,16 @@ namespace GALRALIX.Reports
         /// time is always the first row's Timestamp. An end position whose two parts don't both
         /// read as numbers adds no completion leg.
         /// </summary>
-        public double TotalOrderDistanceFromDevice(DataSet longLatDS, string complLat, string complLong, out string startstartDateTime)
+        public double TotalOrderDistanceFromDevice(DataSet longLatDS, string complLat, string complLong, out string startDateTime)
         {
             double totDist = 0;
             double lat1 = 0;
             double lon1 = 0;
             double lat2 = 0;
             double lon2 = 0;
-            double iCompLat = 0;
-            double iComLon = 0;
-            startstartDateTime = "";
+            double endLat = 0;
+            double endLon = 0;
+            startDateTime = "";
             int rowIndex = 0;
             if (longLatDS == null)
                 return 0;
@@ -446,14 +446,14 @@ namespace GALRALIX.Reports
                     log.Error("Cannot calculate distance becouse some of coordinates are empty ", exp);
                 }
 
-                startstartDateTime = longLatDS.Tables[0].Rows[0]["Timestamp"].ToString();
+                startDateTime = longLatDS.Tables[0].Rows[0]["Timestamp"].ToString();
             }
 
             if (longLatDS.Tables[0].Rows.Count >= 2)
             {
                 while (true)
                 {
-                    startstartDateTime = longLatDS.Tables[0].Rows[0]["Timestamp"].ToString();
+                    startDateTime = longLatDS.Tables[0].Rows[0]["Timestamp"].ToString();
                     lat1 = Convert.ToDouble(longLatDS.Tables[0].Rows[rowIndex]["Latitude"].ToString());
                     lon1 = Convert.ToDouble(longLatDS.Tables[0].Rows[rowIndex]["Longitude"].ToString());
                     lat2 = Convert.ToDouble(longLatDS.Tables[0].Rows[rowIndex + 1]["Latitude"].ToString());
@@ -470,9 +470,9 @@ namespace GALRALIX.Reports
                 }
                 try
                 {
-                    iCompLat = Convert.ToDouble(complLat);
-                    iComLon = Convert.ToDouble(complLong);
-                    totDist += TotDistance(lat2, lon2, iCompLat, iComLon, 'K');
+                    endLat = Convert.ToDouble(complLat);
+                    endLon = Convert.ToDouble(complLong);
+                    totDist += TotDistance(lat2, lon2, endLat, endLon, 'K');
                 }
                 catch (Exception exp)
                 {
