@@ -151,13 +151,10 @@ namespace GALRALIX.Reports
         private void drivercomboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             mSelIndex = drivercomboBox.SelectedIndex;
-            string firstLastName = "";
-            
             string driverName = drivercomboBox.Text;
             try
             {
-                firstLastName = GALRALIX.Database.AccessBD.GetDriverFirstAndLastName(driverName);
-                nameLbl.Text = firstLastName;
+                nameLbl.Text = GALRALIX.Database.AccessBD.GetDriverFirstAndLastName(driverName);
             }
             catch (Exception ex)
             {
@@ -394,7 +391,7 @@ namespace GALRALIX.Reports
                                     dCompl = Convert.ToDateTime(complDateTimeString);
                                 }
                                 //calculate time difference
-                                diff = (dCompl).Subtract(dStart);
+                                diff = dCompl.Subtract(dStart);
 
                                 // TimeSpan text is "hh:mm:ss", with a day prefix past 24 hours.
                                 // For example, 1 h 35 min is "01:35:00" and 26 h is "1.02:00:00".
@@ -491,8 +488,7 @@ namespace GALRALIX.Reports
             // The user id must be numeric for Convert.ToInt32.
             int intDrvrId = Convert.ToInt32(driverID);
             longLatDS = GALRALIX.Database.AccessBD.SelectDriverLongLatForReport(intDrvrId, from, to);
-            double totDist = TotalDriverDistanceForSelectedPeriod(longLatDS);
-            return totDist;
+            return TotalDriverDistanceForSelectedPeriod(longLatDS);
         }
 
         private void runbtn_Click(object sender, EventArgs e)
@@ -619,14 +615,12 @@ namespace GALRALIX.Reports
                     ordersGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Resources.toggle;
                     var rect = ordersGridView.GetCellDisplayRectangle(1, e.RowIndex, true);
                     stopsGridView.Size = new Size(ordersGridView.Width, 100);
-                    var pnt = new Point(rect.X + 5 + 20, rect.Y + 25 + 210);
-                    stopsGridView.Location = pnt;
+                    stopsGridView.Location = new Point(rect.X + 5 + 20, rect.Y + 25 + 210);
                     stopsGridView.Visible = true;
                     // Grid rows were added in DataSet order and no sort is applied, so the grid
                     // row index also indexes Tables[0]. Its first column holds the order id.
-                    string orderid = (mOrderDS.Tables[0].Rows[e.RowIndex][0]).ToString();
-                    DataView stopsDV = new DataView();
-                    stopsDV = mOrderDS.Tables[1].DefaultView;
+                    string orderid = mOrderDS.Tables[0].Rows[e.RowIndex][0].ToString();
+                    DataView stopsDV = mOrderDS.Tables[1].DefaultView;
                     // The id is inserted without quotes, so it must be numeric. The filter is set
                     // on the table's shared DefaultView and stays until the next expand replaces
                     // it.
