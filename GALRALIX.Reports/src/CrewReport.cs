@@ -67,7 +67,7 @@ namespace GALRALIX.Reports
             System.Threading.Thread.CurrentThread.CurrentUICulture = ci; 
 
             // SET ALL LANGUAGE DEPENDENT STRINGS HERE
-            this.Text = _rm.GetString("crew_report_title");;
+            this.Text = _rm.GetString("crew_report_title");
             companyNameLbl.Text = _rm.GetString("report_companyNameLbl");
             addressLbl.Text = _rm.GetString("report_adr");
             cityLbl.Text = _rm.GetString("report_city");
@@ -209,7 +209,7 @@ namespace GALRALIX.Reports
 
             fromDateSelected = true;
             // Run is enabled only once a crew and both dates have been chosen.
-            if ((!(mSelIndex == -1)) & toDateSelected)
+            if ((mSelIndex != -1) & toDateSelected)
                 runbtn.Enabled = true;
 
         }
@@ -219,7 +219,7 @@ namespace GALRALIX.Reports
             toDate.Format = DateTimePickerFormat.Long;
 
             toDateSelected = true;
-            if ((!(mSelIndex == -1)) & fromDateSelected)
+            if ((mSelIndex != -1) & fromDateSelected)
                 runbtn.Enabled = true;
         }
 
@@ -254,8 +254,7 @@ namespace GALRALIX.Reports
             {
                 // The rate stays 0 if the lookup throws, and every order is then priced at $0.
                 driverRate = AccessBD.GetDriverMilRate(mDriverId);
-                string tempstr = String.Format("Driver id '{0}' has mile rate '{1}'", mDriverId, driverRate.ToString());
-                log.Info(tempstr);
+                log.Info(String.Format("Driver id '{0}' has mile rate '{1}'", mDriverId, driverRate.ToString()));
             }
             catch (Exception ex)
             {
@@ -270,8 +269,7 @@ namespace GALRALIX.Reports
                 if (mile.Length == 0)
                     mile = "0.0";
                 double dMile = Convert.ToDouble(mile);
-                string tempstr = String.Format("order id '{0}' has distance '{1}'", row["orderno"].ToString(), dMile.ToString());
-                log.Info(tempstr);
+                log.Info(String.Format("order id '{0}' has distance '{1}'", row["orderno"].ToString(), dMile.ToString()));
                 // Price is rate times miles. For example, a rate of 1.5 over 120 miles gives $180.
                 string priceStr = String.Format("${0}", (driverRate * dMile).ToString());
                 sum = sum + Convert.ToDouble((driverRate * dMile).ToString());
@@ -370,11 +368,9 @@ namespace GALRALIX.Reports
 
 
             driverName = driverComboBox.Text;
-            string name = "";
             try
             {
-                name = AccessBD.GetDriverFirstAndLastName(driverName);
-                nameLbl.Text = name;
+                nameLbl.Text = AccessBD.GetDriverFirstAndLastName(driverName);
             }
             catch (Exception ex)
             {
