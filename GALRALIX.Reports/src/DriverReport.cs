@@ -151,13 +151,10 @@ namespace GALRALIX.Reports
         private void drivercomboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             mSelIndex = drivercomboBox.SelectedIndex;
-            string firstLastName = "";
-            
             string driverName = drivercomboBox.Text;
             try
             {
-                firstLastName = GALRALIX.Database.AccessBD.GetDriverFirstAndLastName(driverName);
-                nameLbl.Text = firstLastName;
+                nameLbl.Text = GALRALIX.Database.AccessBD.GetDriverFirstAndLastName(driverName);
             }
             catch (Exception ex)
             {
@@ -271,25 +268,25 @@ namespace GALRALIX.Reports
                 // Status codes not listed here leave the status cell empty.
                 switch (orderstatus)
                 {
-                    case "002":        //crew
+                    case DataTypes.ORDER_STATUS.ASSIGNED:        //crew
                         ordersGridView.Rows[row].Cells[1].Value = Resources.crew;
                         break;
-                    case "003":        //enroute
+                    case DataTypes.ORDER_STATUS.ENROUTE:        //enroute
                         ordersGridView.Rows[row].Cells[1].Value = Resources.Enroute;
                         break;
-                    case "004":        //onsite
+                    case DataTypes.ORDER_STATUS.ONSITE:        //onsite
                         ordersGridView.Rows[row].Cells[1].Value = Resources.Onsite;
                         break;
-                    case "005":        //complete
+                    case DataTypes.ORDER_STATUS.COMPLETE:        //complete
                         ordersGridView.Rows[row].Cells[1].Value = Resources.complete;
                         break;
-                    case "007":        //canceled
+                    case DataTypes.ORDER_STATUS.CANCEL:        //canceled
                         ordersGridView.Rows[row].Cells[1].Value = Resources.Cancel;
                         break;
-                    case "008":        //on-hold
+                    case DataTypes.ORDER_STATUS.SUSPEND:        //on-hold
                         ordersGridView.Rows[row].Cells[1].Value = Resources.Suspend;
                         break;
-                    case "987":        //incomplete
+                    case DataTypes.ORDER_STATUS.INCOMPLETE:        //incomplete
                         ordersGridView.Rows[row].Cells[1].Value = Resources.incomplete;
                         break;
                 }
@@ -317,9 +314,9 @@ namespace GALRALIX.Reports
             // Cuts, without rounding, to at most two decimals: "12.3456" becomes "12.34". Only a
             // '.' separator is searched for, so a culture that prints a comma shows the full
             // value.
-            int res = totalDriverDist.IndexOf(".");
-            if(res > 0)
-                totalDriverDist = totalDriverDist.Substring(0, Math.Min(res + 3, totalDriverDist.Length));
+            int dotIndex = totalDriverDist.IndexOf(".");
+            if(dotIndex > 0)
+                totalDriverDist = totalDriverDist.Substring(0, Math.Min(dotIndex + 3, totalDriverDist.Length));
             textTotalDriverDist.Text = totalDriverDist;
             
             this.Cursor = Cursors.Default;
@@ -328,10 +325,10 @@ namespace GALRALIX.Reports
         public void UpdateDistanceAndDuration(DataSet ordersDs)
         {
             DataSet longLatDS = null;
-            string strOrStat = "";
-            string strOrNo = "";
-            int intSstrOrNo = 0;
-            double totMilie = 0;
+            string orderStatus = "";
+            string orderIdText = "";
+            int orderId = 0;
+            double orderDistance = 0;
             string duration = "";
             string startDateTimeString = "";
             string complDateTimeString = "";
@@ -341,24 +338,24 @@ namespace GALRALIX.Reports
                 TimeSpan diff;
                 foreach (DataRow row in ordersDs.Tables[0].Rows)
                 {
-                    strOrStat = row["orderstatus"].ToString();
-                    strOrNo = row["orderid"].ToString();
+                    orderStatus = row["orderstatus"].ToString();
+                    orderIdText = row["orderid"].ToString();
                     // orderid must be numeric, or Convert.ToInt32 throws and stops the whole pass.
-                    intSstrOrNo = Convert.ToInt32(strOrNo);
+                    orderId = Convert.ToInt32(orderIdText);
                     //update order distance into orders table
-                    if (strOrStat == "005")
+                    if (orderStatus == DataTypes.ORDER_STATUS.COMPLETE)
                     {
                         //check if there is a value in distance cell
                         if (row["distance_from_device"] == DBNull.Value)
                         {
-                            longLatDS = GALRALIX.Database.AccessBD.SelectOrdersLongitudeLatitude(intSstrOrNo);
+                            longLatDS = GALRALIX.Database.AccessBD.SelectOrdersLongitudeLatitude(orderId);
                             string orderEndLongLat = row["orderEndLongLat"].ToString();
                             if (row["orderEndLongLat"] == DBNull.Value)
                             {
                                 // A completed order with no end coordinates gets distance 0 and
                                 // duration "00:00:00". This also stops it from being picked up
                                 // again on the next run.
-                                GALRALIX.Database.AccessBD.UpdateOrderDistanceAndTimeDiff(intSstrOrNo, 0, "00:00:00");
+                                GALRALIX.Database.AccessBD.UpdateOrderDistanceAndTimeDiff(orderId, 0, "00:00:00");
                             }
                             else
                             {
@@ -367,23 +364,23 @@ namespace GALRALIX.Reports
                                 // orderEndLongLat holds latitude first, then longitude, separated
                                 // by ';'. Empty parts are dropped, so "45.1;;-75.2" still yields
                                 // two parts.
-                                string[] coordinates = { ";" };
-                                string[] temp;
+                                string[] separators = { ";" };
+                                string[] latLong;
                                 DateTime dStart = DateTime.Now;
                                 DateTime dCompl = DateTime.Now;
 
                                 try
                                 {
-                                    temp = orderEndLongLat.Split(coordinates, System.StringSplitOptions.RemoveEmptyEntries);
-                                    complLat = temp[0];
-                                    complLong = temp[1];
+                                    latLong = orderEndLongLat.Split(separators, System.StringSplitOptions.RemoveEmptyEntries);
+                                    complLat = latLong[0];
+                                    complLong = latLong[1];
                                 }
                                 catch (Exception exp)
                                 {
                                     log.Error("Long and lat string is empty, check in database ", exp);
                                 }
 
-                                totMilie = TotalOrderDistanceFromDevice(longLatDS, complLat, complLong, out startDateTimeString);
+                                orderDistance = TotalOrderDistanceFromDevice(longLatDS, complLat, complLong, out startDateTimeString);
 
                                 complDateTimeString = row["compl_timestamp"].ToString();
                                 // If either timestamp is empty, both dates keep their DateTime.Now
@@ -394,16 +391,16 @@ namespace GALRALIX.Reports
                                     dCompl = Convert.ToDateTime(complDateTimeString);
                                 }
                                 //calculate time difference
-                                diff = (dCompl).Subtract(dStart);
+                                diff = dCompl.Subtract(dStart);
 
                                 // TimeSpan text is "hh:mm:ss", with a day prefix past 24 hours.
                                 // For example, 1 h 35 min is "01:35:00" and 26 h is "1.02:00:00".
                                 // RefreshForm parses it back with TimeSpan.Parse.
                                 duration = diff.ToString();
                                 //updating order distance and duration in sql database
-                                GALRALIX.Database.AccessBD.UpdateOrderDistanceAndTimeDiff(intSstrOrNo, (float)totMilie, duration);
+                                GALRALIX.Database.AccessBD.UpdateOrderDistanceAndTimeDiff(orderId, (float)orderDistance, duration);
                                 string msg = string.Format("Updated distance and duratin for order {0} distance {1} duration {2}",
-                                                            intSstrOrNo.ToString(), totMilie.ToString(), duration);
+                                                            orderId.ToString(), orderDistance.ToString(), duration);
                                 log.Info(msg);
                             }
                         }
@@ -419,16 +416,16 @@ namespace GALRALIX.Reports
         /// time is always the first row's Timestamp. An end position whose two parts don't both
         /// read as numbers adds no completion leg.
         /// </summary>
-        public double TotalOrderDistanceFromDevice(DataSet longLatDS, string complLat, string complLong, out string startstartDateTime)
+        public double TotalOrderDistanceFromDevice(DataSet longLatDS, string complLat, string complLong, out string startDateTime)
         {
             double totDist = 0;
             double lat1 = 0;
             double lon1 = 0;
             double lat2 = 0;
             double lon2 = 0;
-            double iCompLat = 0;
-            double iComLon = 0;
-            startstartDateTime = "";
+            double endLat = 0;
+            double endLon = 0;
+            startDateTime = "";
             int rowIndex = 0;
             if (longLatDS == null)
                 return 0;
@@ -446,14 +443,14 @@ namespace GALRALIX.Reports
                     log.Error("Cannot calculate distance becouse some of coordinates are empty ", exp);
                 }
 
-                startstartDateTime = longLatDS.Tables[0].Rows[0]["Timestamp"].ToString();
+                startDateTime = longLatDS.Tables[0].Rows[0]["Timestamp"].ToString();
             }
 
             if (longLatDS.Tables[0].Rows.Count >= 2)
             {
                 while (true)
                 {
-                    startstartDateTime = longLatDS.Tables[0].Rows[0]["Timestamp"].ToString();
+                    startDateTime = longLatDS.Tables[0].Rows[0]["Timestamp"].ToString();
                     lat1 = Convert.ToDouble(longLatDS.Tables[0].Rows[rowIndex]["Latitude"].ToString());
                     lon1 = Convert.ToDouble(longLatDS.Tables[0].Rows[rowIndex]["Longitude"].ToString());
                     lat2 = Convert.ToDouble(longLatDS.Tables[0].Rows[rowIndex + 1]["Latitude"].ToString());
@@ -470,9 +467,9 @@ namespace GALRALIX.Reports
                 }
                 try
                 {
-                    iCompLat = Convert.ToDouble(complLat);
-                    iComLon = Convert.ToDouble(complLong);
-                    totDist += TotDistance(lat2, lon2, iCompLat, iComLon, 'K');
+                    endLat = Convert.ToDouble(complLat);
+                    endLon = Convert.ToDouble(complLong);
+                    totDist += TotDistance(lat2, lon2, endLat, endLon, 'K');
                 }
                 catch (Exception exp)
                 {
@@ -491,8 +488,7 @@ namespace GALRALIX.Reports
             // The user id must be numeric for Convert.ToInt32.
             int intDrvrId = Convert.ToInt32(driverID);
             longLatDS = GALRALIX.Database.AccessBD.SelectDriverLongLatForReport(intDrvrId, from, to);
-            double totDist = TotalDriverDistanceForSelectedPeriod(longLatDS);
-            return totDist;
+            return TotalDriverDistanceForSelectedPeriod(longLatDS);
         }
 
         private void runbtn_Click(object sender, EventArgs e)
@@ -619,14 +615,12 @@ namespace GALRALIX.Reports
                     ordersGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Resources.toggle;
                     var rect = ordersGridView.GetCellDisplayRectangle(1, e.RowIndex, true);
                     stopsGridView.Size = new Size(ordersGridView.Width, 100);
-                    var pnt = new Point(rect.X + 5 + 20, rect.Y + 25 + 210);
-                    stopsGridView.Location = pnt;
+                    stopsGridView.Location = new Point(rect.X + 5 + 20, rect.Y + 25 + 210);
                     stopsGridView.Visible = true;
                     // Grid rows were added in DataSet order and no sort is applied, so the grid
                     // row index also indexes Tables[0]. Its first column holds the order id.
-                    string orderid = (mOrderDS.Tables[0].Rows[e.RowIndex][0]).ToString();
-                    DataView stopsDV = new DataView();
-                    stopsDV = mOrderDS.Tables[1].DefaultView;
+                    string orderid = mOrderDS.Tables[0].Rows[e.RowIndex][0].ToString();
+                    DataView stopsDV = mOrderDS.Tables[1].DefaultView;
                     // The id is inserted without quotes, so it must be numeric. The filter is set
                     // on the table's shared DefaultView and stays until the next expand replaces
                     // it.
@@ -643,7 +637,7 @@ namespace GALRALIX.Reports
                         string status = row.Row["status"].ToString();
                         // Stop status "999" shows the Stop image. Other statuses leave the cell
                         // empty.
-                        if (status == "999")
+                        if (status == DataTypes.ORDER_STATUS.ONSTOP)
                         {
                             stopsGridView.Rows[detailsRow].Cells[0].Value = Resources.Stop;
                         }
