@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Data.SqlClient;
 using System.Data;
-using GALRALIX.Database;
 using System.Reflection;
 
 namespace GALRALIX.Database
