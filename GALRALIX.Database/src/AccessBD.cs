@@ -1130,10 +1130,10 @@ namespace GALRALIX.Database
 
         public static string GetDriverLocation(string driverid)
         {
-            string strQuery = null;
+            string location = null;
             try
             {
-                strQuery = mClient.GetDriverGPSLocation(driverid);
+                location = mClient.GetDriverGPSLocation(driverid);
 
             }
             catch (Exception ex)
@@ -1142,15 +1142,15 @@ namespace GALRALIX.Database
                 return null;
             }
 
-            return strQuery;
+            return location;
         }
 
         public static string GetCrewLocation(string crewid)
         {
-            string strQuery = null;
+            string location = null;
             try
             {
-                strQuery = mClient.GetCrewGPSLocation(crewid);
+                location = mClient.GetCrewGPSLocation(crewid);
             }
             catch (Exception ex)
             {
@@ -1158,15 +1158,15 @@ namespace GALRALIX.Database
                 return null;
             }
 
-            return strQuery;
+            return location;
         }
 
         public static string GetTruckLocation(string truckid)
         {
-            string strQuery = null;
+            string location = null;
             try
             {
-                strQuery = mClient.GetTruckGPSLocation(truckid);
+                location = mClient.GetTruckGPSLocation(truckid);
 
 
             }
@@ -1176,15 +1176,15 @@ namespace GALRALIX.Database
                 return null;
             }
 
-            return strQuery;
+            return location;
         }
 
         public static string GetTruckLocationWithSpeedAndTimestamp(string truckid)
         {
-            string strQuery = null;
+            string location = null;
             try
             {
-                strQuery = mClient.GetTruckGPSLocationSpeedAndTimestamp(truckid);
+                location = mClient.GetTruckGPSLocationSpeedAndTimestamp(truckid);
             }
             catch (Exception ex)
             {
@@ -1192,15 +1192,15 @@ namespace GALRALIX.Database
                 return null;
             }
 
-            return strQuery;
+            return location;
         }
 
         public static string GetTrailerLocation(string trailerid)
         {
-            string strQuery = null;
+            string location = null;
             try
             {
-                strQuery = mClient.GetTrailerGPSLocation(trailerid);
+                location = mClient.GetTrailerGPSLocation(trailerid);
 
             }
             catch (Exception ex)
@@ -1209,15 +1209,15 @@ namespace GALRALIX.Database
                 return null;
             }
 
-            return strQuery;
+            return location;
         }
 
         public static string GetOrderLocation(string orderid)
         {
-            string strQuery = null;
+            string location = null;
             try
             {
-                strQuery = mClient.GetOrderGPSLocation(orderid);
+                location = mClient.GetOrderGPSLocation(orderid);
             }
             catch (Exception ex)
             {
@@ -1225,7 +1225,7 @@ namespace GALRALIX.Database
                 return null;
             }
 
-            return strQuery;
+            return location;
         }
 
 
@@ -2465,10 +2465,10 @@ namespace GALRALIX.Database
 
         public static string GetSharedTruckLocation(string truckid, int origCompId)
         {
-            string strQuery = null;
+            string location = null;
             try
             {
-                strQuery = mClient.GetSharedTruckGPSLocation(truckid, origCompId);
+                location = mClient.GetSharedTruckGPSLocation(truckid, origCompId);
             }
             catch (Exception ex)
             {
@@ -2476,7 +2476,7 @@ namespace GALRALIX.Database
                 return null;
             }
 
-            return strQuery;
+            return location;
         }
 
 
