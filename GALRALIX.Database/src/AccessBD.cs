@@ -653,11 +653,8 @@ namespace GALRALIX.Database
         public static string GetMaxOrderNum()
         {
             string strQuery = "SELECT MAX(CONVERT(INT, CASE WHEN PatIndex('%[a-z]%', REVERSE(orderno)) > 0 THEN RIGHT(orderno, PatIndex('%[a-z]%', REVERSE(orderno)) - 1) ELSE NULL END)) AS maxmemom FROM [order]";
-            string maxOrderNumber = "";
 
-            maxOrderNumber = mClient.GetMaximumOrderNum(strQuery);
-
-            return maxOrderNumber;
+            return mClient.GetMaximumOrderNum(strQuery);
         }
 
 
@@ -1104,16 +1101,13 @@ namespace GALRALIX.Database
 
         public static string GetOrderStartAddress(string orderid)
         {
-            string address = mClient.GetOrderStartAddress(orderid);
-            
-            return address;
+            return mClient.GetOrderStartAddress(orderid);
 
         }
 
         public static string GetOrderEndAddress(string orderid)
         {
-            string address = mClient.GetOrderEndAddress(orderid);
-            return address;
+            return mClient.GetOrderEndAddress(orderid);
         }
 
         public static void AssignDriverLocation(string driverid, double lattitude, double longitude)
