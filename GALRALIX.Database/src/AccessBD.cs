@@ -60,7 +60,7 @@ namespace GALRALIX.Database
 
         public static DataSet SelectPropertyData(string tableName, string parameters)
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             string paraView = "";
             switch (tableName)
             {
@@ -94,7 +94,7 @@ namespace GALRALIX.Database
 
         public static DataSet SelectOrdersData(string ordersTableName, string stopsTableName)
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
 
 
             string sqlOrdersQuery = string.Format("select orderid, orderno, customerpo, tripname,  shipper, consignee, billto, putime, deltime, orderstatus, ordercomment, IsActive, create_timestamp, assignedName, compl_timestamp, orderEndLongLat, signedby, deliveryAddress, distance_from_device, job_duration  from [{0}]", ordersTableName);
@@ -237,7 +237,7 @@ namespace GALRALIX.Database
         }
         public static DataSet SelectOrdersDataByOrdrID(string sOrderid, out bool hasStops)
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             hasStops = true;
 
             String sqlStatement = "select * from dbo.[stop] as S, dbo.[order] as O where O.orderid = S.orderid AND O.orderid = @Orderid order by S.stopno";
@@ -272,7 +272,7 @@ namespace GALRALIX.Database
 
         public static DataSet SelectDriverData(string tableName, string parameters)
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             string strQuery = "SELECT username, password, firstname, lastname, address, city, state, country, zipcode, dob, cellnumber, homenumber, worknumber, primaryemail, secondemail,IsActive, sin, milerate, hourlyrate, driverlicense, class, glcode, userid FROM dbo.[User] AS U INNER JOIN dbo.[Driver] AS D ON U.userid = D.driverid";
 
             try
@@ -290,7 +290,7 @@ namespace GALRALIX.Database
 
         public static DataSet SelectCrewData(string tableName, string parameters)
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             string strQuery = "SELECT username, password,firstname,lastname, IsActive, IsCrew, userid, driver1_name, driver2_name, driver3_name, driver1_id, driver2_id, driver3_id FROM dbo.[User] AS U INNER JOIN dbo.[Crew] AS D ON U.userid = D.crewid";
 
             try
@@ -308,7 +308,7 @@ namespace GALRALIX.Database
 
         public static DataSet SelectSpecificDriverData(string tableName, string parameters)
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             string strQuery = "SELECT username,firstname,lastname,city,address, userid, IsActive FROM dbo.[User] AS U INNER JOIN dbo.[Driver] AS D ON U.userid = D.driverid";
 
             try
@@ -537,7 +537,7 @@ namespace GALRALIX.Database
         }
         public static DataSet SelectOrderRate(string orderid)
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             String sqlStatement = "SELECT ratemethod, rate, distance, weight, weighttype, length, width, height, temperature, temperaturetype, freightcharge, extracharge, fuelcharge, revenue, gst, pst, total FROM dbo.[orderrate] WHERE orderid = @Orderid";
 
             try
@@ -1579,7 +1579,7 @@ namespace GALRALIX.Database
 
         public static DataSet SelectAllActiveOrders()
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             DataSet newDS = new DataSet();
             string strOrderQuery = "select TOP 500 orderid, orderno, customerpo, tripname,  shipper, consignee, billto, putime, deltime, orderstatus, ordercomment, IsActive, create_timestamp, assignedName, compl_timestamp, orderEndLongLat, signedby, deliveryAddress " +
                                    "from dbo.[order] where IsActive = 1 ORDER BY dbo.[order].[orderid] DESC";
@@ -1656,7 +1656,7 @@ namespace GALRALIX.Database
 
         public static DataSet SelectAllInactiveOrders()
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             DataSet newDS = new DataSet();
 
             string strOrderQuery = "select TOP 500 orderid, orderno, customerpo, tripname,  shipper, consignee, billto, putime, deltime, orderstatus, ordercomment, IsActive, create_timestamp, assignedName, compl_timestamp, orderEndLongLat, signedby, deliveryAddress " +
@@ -1706,7 +1706,7 @@ namespace GALRALIX.Database
 
         public static DataSet FilterOrdersWithOrderStatus(List<string> statusList)
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             statusList = statusList.Select(EscapeSqlLiteral).ToList();
 
             string sqlOrdersQuery = "";
@@ -1802,7 +1802,7 @@ namespace GALRALIX.Database
 
         public static DataSet FilterOrdersWithOrderStatusAndOrderDate(List<string> statusList, DateTime startDate, DateTime endDate)
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             statusList = statusList.Select(EscapeSqlLiteral).ToList();
 
 
@@ -1892,7 +1892,7 @@ namespace GALRALIX.Database
 
         public static DataSet SelectColors()
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
 
             string sqlQuery = "select [color] from dbo.[colors]";
             try
@@ -1911,7 +1911,7 @@ namespace GALRALIX.Database
 
         public static DataSet SelectComodityType()
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
 
             string sqlQuery = "select * from dbo.[commodity_type]";
             try
