@@ -2317,10 +2317,10 @@ namespace GALRALIX.Database
         {
             StringBuilder queryIN = new StringBuilder();
 
-            foreach (string str in spltIDs)
+            foreach (string idText in spltIDs)
             {
                 long companyId;
-                if (str != null && long.TryParse(str.Trim(), out companyId))
+                if (idText != null && long.TryParse(idText.Trim(), out companyId))
                     queryIN.Append(companyId + ",");
             }
 
@@ -2379,17 +2379,17 @@ namespace GALRALIX.Database
         {
             string strQuery = "SELECT [vehicleName], [companyName], [contactName], [contactPhone], [contactEmail], [sharedVehicleId], [origComanyId]  FROM [dbo].[sharedVehicles] where sharedCompanyId = @SharedCompanyId";
 
-            DataSet dt = null;
+            DataSet sharedVehicles = null;
 
             try
             {
-                dt = mClient.GetSharedVehicles(strQuery, companyId);
+                sharedVehicles = mClient.GetSharedVehicles(strQuery, companyId);
             }
             catch (Exception ex)
             {
                 log.Error("Get Shared Vehicles ", ex);
             }
-            return dt;
+            return sharedVehicles;
         }
 
 
