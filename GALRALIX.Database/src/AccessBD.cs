@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Data.SqlClient;
 using System.Data;
-using GALRALIX.Database;
 using System.Reflection;
 
 namespace GALRALIX.Database
@@ -61,7 +60,7 @@ namespace GALRALIX.Database
 
         public static DataSet SelectPropertyData(string tableName, string parameters)
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             string paraView = "";
             switch (tableName)
             {
@@ -95,7 +94,7 @@ namespace GALRALIX.Database
 
         public static DataSet SelectOrdersData(string ordersTableName, string stopsTableName)
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
 
 
             string sqlOrdersQuery = string.Format("select orderid, orderno, customerpo, tripname,  shipper, consignee, billto, putime, deltime, orderstatus, ordercomment, IsActive, create_timestamp, assignedName, compl_timestamp, orderEndLongLat, signedby, deliveryAddress, distance_from_device, job_duration  from [{0}]", ordersTableName);
@@ -238,7 +237,7 @@ namespace GALRALIX.Database
         }
         public static DataSet SelectOrdersDataByOrdrID(string sOrderid, out bool hasStops)
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             hasStops = true;
 
             String sqlStatement = "select * from dbo.[stop] as S, dbo.[order] as O where O.orderid = S.orderid AND O.orderid = @Orderid order by S.stopno";
@@ -273,7 +272,7 @@ namespace GALRALIX.Database
 
         public static DataSet SelectDriverData(string tableName, string parameters)
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             string strQuery = "SELECT username, password, firstname, lastname, address, city, state, country, zipcode, dob, cellnumber, homenumber, worknumber, primaryemail, secondemail,IsActive, sin, milerate, hourlyrate, driverlicense, class, glcode, userid FROM dbo.[User] AS U INNER JOIN dbo.[Driver] AS D ON U.userid = D.driverid";
 
             try
@@ -291,7 +290,7 @@ namespace GALRALIX.Database
 
         public static DataSet SelectCrewData(string tableName, string parameters)
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             string strQuery = "SELECT username, password,firstname,lastname, IsActive, IsCrew, userid, driver1_name, driver2_name, driver3_name, driver1_id, driver2_id, driver3_id FROM dbo.[User] AS U INNER JOIN dbo.[Crew] AS D ON U.userid = D.crewid";
 
             try
@@ -309,7 +308,7 @@ namespace GALRALIX.Database
 
         public static DataSet SelectSpecificDriverData(string tableName, string parameters)
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             string strQuery = "SELECT username,firstname,lastname,city,address, userid, IsActive FROM dbo.[User] AS U INNER JOIN dbo.[Driver] AS D ON U.userid = D.driverid";
 
             try
@@ -538,7 +537,7 @@ namespace GALRALIX.Database
         }
         public static DataSet SelectOrderRate(string orderid)
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             String sqlStatement = "SELECT ratemethod, rate, distance, weight, weighttype, length, width, height, temperature, temperaturetype, freightcharge, extracharge, fuelcharge, revenue, gst, pst, total FROM dbo.[orderrate] WHERE orderid = @Orderid";
 
             try
@@ -654,11 +653,8 @@ namespace GALRALIX.Database
         public static string GetMaxOrderNum()
         {
             string strQuery = "SELECT MAX(CONVERT(INT, CASE WHEN PatIndex('%[a-z]%', REVERSE(orderno)) > 0 THEN RIGHT(orderno, PatIndex('%[a-z]%', REVERSE(orderno)) - 1) ELSE NULL END)) AS maxmemom FROM [order]";
-            string maxOrderNumber = "";
 
-            maxOrderNumber = mClient.GetMaximumOrderNum(strQuery);
-
-            return maxOrderNumber;
+            return mClient.GetMaximumOrderNum(strQuery);
         }
 
 
@@ -1105,16 +1101,13 @@ namespace GALRALIX.Database
 
         public static string GetOrderStartAddress(string orderid)
         {
-            string address = mClient.GetOrderStartAddress(orderid);
-            
-            return address;
+            return mClient.GetOrderStartAddress(orderid);
 
         }
 
         public static string GetOrderEndAddress(string orderid)
         {
-            string address = mClient.GetOrderEndAddress(orderid);
-            return address;
+            return mClient.GetOrderEndAddress(orderid);
         }
 
         public static void AssignDriverLocation(string driverid, double lattitude, double longitude)
@@ -1131,10 +1124,10 @@ namespace GALRALIX.Database
 
         public static string GetDriverLocation(string driverid)
         {
-            string strQuery = null;
+            string location = null;
             try
             {
-                strQuery = mClient.GetDriverGPSLocation(driverid);
+                location = mClient.GetDriverGPSLocation(driverid);
 
             }
             catch (Exception ex)
@@ -1143,15 +1136,15 @@ namespace GALRALIX.Database
                 return null;
             }
 
-            return strQuery;
+            return location;
         }
 
         public static string GetCrewLocation(string crewid)
         {
-            string strQuery = null;
+            string location = null;
             try
             {
-                strQuery = mClient.GetCrewGPSLocation(crewid);
+                location = mClient.GetCrewGPSLocation(crewid);
             }
             catch (Exception ex)
             {
@@ -1159,15 +1152,15 @@ namespace GALRALIX.Database
                 return null;
             }
 
-            return strQuery;
+            return location;
         }
 
         public static string GetTruckLocation(string truckid)
         {
-            string strQuery = null;
+            string location = null;
             try
             {
-                strQuery = mClient.GetTruckGPSLocation(truckid);
+                location = mClient.GetTruckGPSLocation(truckid);
 
 
             }
@@ -1177,15 +1170,15 @@ namespace GALRALIX.Database
                 return null;
             }
 
-            return strQuery;
+            return location;
         }
 
         public static string GetTruckLocationWithSpeedAndTimestamp(string truckid)
         {
-            string strQuery = null;
+            string location = null;
             try
             {
-                strQuery = mClient.GetTruckGPSLocationSpeedAndTimestamp(truckid);
+                location = mClient.GetTruckGPSLocationSpeedAndTimestamp(truckid);
             }
             catch (Exception ex)
             {
@@ -1193,15 +1186,15 @@ namespace GALRALIX.Database
                 return null;
             }
 
-            return strQuery;
+            return location;
         }
 
         public static string GetTrailerLocation(string trailerid)
         {
-            string strQuery = null;
+            string location = null;
             try
             {
-                strQuery = mClient.GetTrailerGPSLocation(trailerid);
+                location = mClient.GetTrailerGPSLocation(trailerid);
 
             }
             catch (Exception ex)
@@ -1210,15 +1203,15 @@ namespace GALRALIX.Database
                 return null;
             }
 
-            return strQuery;
+            return location;
         }
 
         public static string GetOrderLocation(string orderid)
         {
-            string strQuery = null;
+            string location = null;
             try
             {
-                strQuery = mClient.GetOrderGPSLocation(orderid);
+                location = mClient.GetOrderGPSLocation(orderid);
             }
             catch (Exception ex)
             {
@@ -1226,7 +1219,7 @@ namespace GALRALIX.Database
                 return null;
             }
 
-            return strQuery;
+            return location;
         }
 
 
@@ -1586,7 +1579,7 @@ namespace GALRALIX.Database
 
         public static DataSet SelectAllActiveOrders()
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             DataSet newDS = new DataSet();
             string strOrderQuery = "select TOP 500 orderid, orderno, customerpo, tripname,  shipper, consignee, billto, putime, deltime, orderstatus, ordercomment, IsActive, create_timestamp, assignedName, compl_timestamp, orderEndLongLat, signedby, deliveryAddress " +
                                    "from dbo.[order] where IsActive = 1 ORDER BY dbo.[order].[orderid] DESC";
@@ -1663,7 +1656,7 @@ namespace GALRALIX.Database
 
         public static DataSet SelectAllInactiveOrders()
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             DataSet newDS = new DataSet();
 
             string strOrderQuery = "select TOP 500 orderid, orderno, customerpo, tripname,  shipper, consignee, billto, putime, deltime, orderstatus, ordercomment, IsActive, create_timestamp, assignedName, compl_timestamp, orderEndLongLat, signedby, deliveryAddress " +
@@ -1713,7 +1706,7 @@ namespace GALRALIX.Database
 
         public static DataSet FilterOrdersWithOrderStatus(List<string> statusList)
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             statusList = statusList.Select(EscapeSqlLiteral).ToList();
 
             string sqlOrdersQuery = "";
@@ -1809,7 +1802,7 @@ namespace GALRALIX.Database
 
         public static DataSet FilterOrdersWithOrderStatusAndOrderDate(List<string> statusList, DateTime startDate, DateTime endDate)
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
             statusList = statusList.Select(EscapeSqlLiteral).ToList();
 
 
@@ -1899,7 +1892,7 @@ namespace GALRALIX.Database
 
         public static DataSet SelectColors()
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
 
             string sqlQuery = "select [color] from dbo.[colors]";
             try
@@ -1918,7 +1911,7 @@ namespace GALRALIX.Database
 
         public static DataSet SelectComodityType()
         {
-            DataSet ds = new DataSet();
+            DataSet ds;
 
             string sqlQuery = "select * from dbo.[commodity_type]";
             try
@@ -2324,10 +2317,10 @@ namespace GALRALIX.Database
         {
             StringBuilder queryIN = new StringBuilder();
 
-            foreach (string str in spltIDs)
+            foreach (string idText in spltIDs)
             {
                 long companyId;
-                if (str != null && long.TryParse(str.Trim(), out companyId))
+                if (idText != null && long.TryParse(idText.Trim(), out companyId))
                     queryIN.Append(companyId + ",");
             }
 
@@ -2386,17 +2379,17 @@ namespace GALRALIX.Database
         {
             string strQuery = "SELECT [vehicleName], [companyName], [contactName], [contactPhone], [contactEmail], [sharedVehicleId], [origComanyId]  FROM [dbo].[sharedVehicles] where sharedCompanyId = @SharedCompanyId";
 
-            DataSet dt = null;
+            DataSet sharedVehicles = null;
 
             try
             {
-                dt = mClient.GetSharedVehicles(strQuery, companyId);
+                sharedVehicles = mClient.GetSharedVehicles(strQuery, companyId);
             }
             catch (Exception ex)
             {
                 log.Error("Get Shared Vehicles ", ex);
             }
-            return dt;
+            return sharedVehicles;
         }
 
 
@@ -2466,10 +2459,10 @@ namespace GALRALIX.Database
 
         public static string GetSharedTruckLocation(string truckid, int origCompId)
         {
-            string strQuery = null;
+            string location = null;
             try
             {
-                strQuery = mClient.GetSharedTruckGPSLocation(truckid, origCompId);
+                location = mClient.GetSharedTruckGPSLocation(truckid, origCompId);
             }
             catch (Exception ex)
             {
@@ -2477,7 +2470,7 @@ namespace GALRALIX.Database
                 return null;
             }
 
-            return strQuery;
+            return location;
         }
 
 
