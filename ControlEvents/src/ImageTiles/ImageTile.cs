@@ -20,7 +20,7 @@ namespace ImageTiles
             this.SuspendLayout();
             this.BackgroundImage = (Image) manager.GetObject("pic.BackgroundImage");
             this.BackgroundImageLayout = ImageLayout.None;
-            this.ClientSize = new Size(0x1d, 0x1d);
+            this.ClientSize = new Size(29, 29);
             this.ResumeLayout(false);
         }
     }

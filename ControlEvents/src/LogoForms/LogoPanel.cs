@@ -20,9 +20,9 @@ namespace LogoForms
                 // Each segment joins the end of the previous one, so four lines form an octagon
                 // over the 42 by 42 client area with 6-pixel corners cut.
                 gp.AddLine(0, 6, 6, 0);
-                gp.AddLine(0x23, 0, 0x29, 6);
-                gp.AddLine(0x29, 0x23, 0x23, 0x29);
-                gp.AddLine(6, 0x29, 0, 0x23);
+                gp.AddLine(35, 0, 41, 6);
+                gp.AddLine(41, 35, 35, 41);
+                gp.AddLine(6, 41, 0, 35);
                 base.Region = new Region(gp);
             }
             finally
@@ -47,14 +47,14 @@ namespace LogoForms
             this.pic.Image = (Image) manager.GetObject((string) ResourceLookup.WY2fHSnzTUsVd1x087S.lCZJAA4bEm(610));
             this.pic.Location = new Point(9, 9);
             this.pic.Name = "pic";
-            this.pic.Size = new Size(0x18, 0x18);
+            this.pic.Size = new Size(24, 24);
             this.pic.SizeMode = PictureBoxSizeMode.AutoSize;
             this.pic.TabIndex = 0;
             this.pic.TabStop = false;
-            this.BackColor = Color.FromArgb(0xff, 0xff, 0);
+            this.BackColor = Color.FromArgb(255, 255, 0);
             this.BackgroundImage = (Image) manager.GetObject("pic.BackgroundImage");
             this.BackgroundImageLayout = ImageLayout.None;
-            this.ClientSize = new Size(0x2a, 0x2a);
+            this.ClientSize = new Size(42, 42);
             base.Controls.Add(this.pic);
             ((ISupportInitialize) this.pic).EndInit();
             this.ResumeLayout(false);
