@@ -7,11 +7,10 @@ namespace ControlEvents
     internal class ControlPairEventArgs : EventArgs
     {
         /// <summary>
-        /// Stored as object, but the constructor only assigns Controls, so the getter casts cannot
-        /// fail; null arguments come back as null.
+        /// Null arguments come back as null.
         /// </summary>
-        private object _firstControl;
-        private object _secondControl;
+        private Control _firstControl;
+        private Control _secondControl;
 
         public ControlPairEventArgs(Control firstControl, Control secondControl)
         {
@@ -24,7 +23,7 @@ namespace ControlEvents
         {
             get
             {
-                return (Control) this._firstControl;
+                return this._firstControl;
             }
         }
 
@@ -33,7 +32,7 @@ namespace ControlEvents
         {
             get
             {
-                return (Control) this._secondControl;
+                return this._secondControl;
             }
         }
     }
