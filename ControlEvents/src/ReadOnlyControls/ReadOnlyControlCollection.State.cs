@@ -4,18 +4,18 @@ namespace ReadOnlyControls
 {
     partial class ReadOnlyControlCollection
     {
-        // Stored as object; the accessors cast them back (Host() to ControlHost, the rest to
-        // Control). Nothing in this library fills the nine slots, so they read back null.
-        private object host;
-        private object primary;
-        private object secondary;
-        private object tertiary;
-        private object quaternary;
-        private object quinary;
-        private object senary;
-        private object septenary;
-        private object octonary;
-        private object nonary;
+        // Host() casts the host to ControlHost. Nothing in this library fills the nine slots, so
+        // they read back null.
+        private Control host;
+        private Control primary;
+        private Control secondary;
+        private Control tertiary;
+        private Control quaternary;
+        private Control quinary;
+        private Control senary;
+        private Control septenary;
+        private Control octonary;
+        private Control nonary;
 
         public ReadOnlyControlCollection(Control owner)
             : base(owner)

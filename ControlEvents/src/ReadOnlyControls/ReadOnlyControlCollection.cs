@@ -76,61 +76,60 @@ namespace ReadOnlyControls
             return (ControlHost)this.host;}
         
         /// <summary>
-        /// The nine accessors below follow the same rule: a stored null returns null, and a value
-        /// that isn't a Control throws InvalidCastException.
+        /// The nine accessors below return what their slot holds; a stored null returns null.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Control PrimaryControl()
         
         { 
-            return (Control)this.primary;}
+            return this.primary;}
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Control SecondaryControl()
         
         { 
-            return (Control)this.secondary;}
+            return this.secondary;}
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Control TertiaryControl()
         
         { 
-            return (Control)this.tertiary;}
+            return this.tertiary;}
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Control QuaternaryControl()
         
         { 
-            return (Control)this.quaternary;}
+            return this.quaternary;}
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Control QuinaryControl()
         
         { 
-            return (Control)this.quinary;}
+            return this.quinary;}
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Control SenaryControl()
         
         { 
-            return (Control)this.senary;}
+            return this.senary;}
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Control SeptenaryControl()
         
         { 
-            return (Control)this.septenary;}
+            return this.septenary;}
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Control OctonaryControl()
         
         { 
-            return (Control)this.octonary;}
+            return this.octonary;}
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Control NonaryControl()
         
         { 
-            return (Control)this.nonary;}
+            return this.nonary;}
     }
 }

@@ -4,8 +4,8 @@ namespace SealedControls
 {
     partial class SealedControlCollection
     {
-        // Stored as object; Owner() casts it back to ControlOwner.
-        private object ownerControl;
+        // Owner() casts it to ControlOwner.
+        private Control ownerControl;
 
         public SealedControlCollection(Control owner)
             : base(owner)
