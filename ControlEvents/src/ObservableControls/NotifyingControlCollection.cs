@@ -51,7 +51,7 @@ namespace ObservableControls
             // empty one, raises nothing.
             Control previousFirst = FirstControl;
             base.Add(value);
-            if ((object)FirstControl != (object)previousFirst)
+            if (FirstControl != previousFirst)
                 RaiseFirstControlChanged(previousFirst, FirstControl);
         }
 
@@ -74,7 +74,7 @@ namespace ObservableControls
         {
             Control previousFirst = FirstControl;
             base.Remove(value);
-            if ((object)FirstControl != (object)previousFirst)
+            if (FirstControl != previousFirst)
                 RaiseFirstControlChanged(previousFirst, FirstControl);
         }
 
@@ -90,7 +90,7 @@ namespace ObservableControls
         {
             Control previousFirst = FirstControl;
             base.SetChildIndex(child, newIndex);
-            if ((object)FirstControl != (object)previousFirst)
+            if (FirstControl != previousFirst)
                 RaiseFirstControlChanged(previousFirst, FirstControl);
         }
 
@@ -102,7 +102,7 @@ namespace ObservableControls
                 // Null when empty, so either event argument can be null.
                 if (Count == 0)
                     return null;
-                return (Control)this[0];
+                return this[0];
             }
         }
 
