@@ -148,8 +148,8 @@ namespace Crom.Controls.Docking
             // sizes once the area is in place.
             area.Size = ClientSize;
             LockedControlCollection layout = (LockedControlCollection)area.Controls;
-            Control first = area.PaneFirst ? (Control)info.Pane : rest;
-            Control second = area.PaneFirst ? rest : (Control)info.Pane;
+            Control first = area.PaneFirst ? info.Pane : rest;
+            Control second = area.PaneFirst ? rest : info.Pane;
             if (area.Horizontal)
             {
                 layout.LayoutSideBySide(first, second);
