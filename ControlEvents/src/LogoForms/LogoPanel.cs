@@ -44,7 +44,7 @@ namespace LogoForms
             this.pic = new PictureBox();
             ((ISupportInitialize) this.pic).BeginInit();
             this.SuspendLayout();
-            this.pic.Image = (Image) manager.GetObject((string) ResourceLookup.WY2fHSnzTUsVd1x087S.lCZJAA4bEm(610));
+            this.pic.Image = (Image) manager.GetObject((string) ResourceLookup.HiddenStrings.Get(610));
             this.pic.Location = new Point(9, 9);
             this.pic.Name = "pic";
             this.pic.Size = new Size(24, 24);

@@ -7,9 +7,9 @@ namespace ResourceLookup
     /// The table is not part of this source, and its strings are not decoded here: this class
     /// exists only so LogoPanel compiles.
     /// </summary>
-    internal static class WY2fHSnzTUsVd1x087S
+    internal static class HiddenStrings
     {
-        internal static object lCZJAA4bEm(int id)
+        internal static object Get(int id)
         {
             throw new NotSupportedException("Hidden string " + id + " is not decoded.");
         }
