@@ -71,9 +71,9 @@ namespace GALRALIX.Tests
             {
                 // The default layout: an area with Dispatch over Map, and the Property pane at its right.
                 Control.ControlCollection docker = Docker(main).Controls;
-                Control area = (Control)Layout(docker, "GetPendingItem");
+                Control area = (Control)Layout(docker, "GetDockedItem");
                 Layout(docker, "DockItem", area);
-                Assert.Same(area, Layout(docker, "GetPendingItem"));
+                Assert.Same(area, Layout(docker, "GetDockedItem"));
 
                 Control.ControlCollection panes = area.Controls;
                 Control left = (Control)Layout(panes, "GetLeftPanel");

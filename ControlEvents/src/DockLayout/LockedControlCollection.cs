@@ -73,12 +73,12 @@ namespace DockLayout
 
         #region Panels
 
-        public IDockable GetPendingItem()
+        public IDockable GetDockedItem()
         {
             return _dockedItem;
         }
 
-        private void SetPendingItem(IDockable item)
+        private void SetDockedItem(IDockable item)
         {
             // Setting the same item again raises no event.
             if (_dockedItem == item)
@@ -243,7 +243,7 @@ namespace DockLayout
 
             base.Add(control);
 
-            SetPendingItem(item);
+            SetDockedItem(item);
         }
 
         public void LayoutSideBySide(Control left, Control right)
@@ -333,7 +333,7 @@ namespace DockLayout
 
         private void ResetPanels()
         {
-            SetPendingItem(null);
+            SetDockedItem(null);
             SetLeftPanel(null);
             SetCenterPanel(null);
             SetTopPanel(null);

@@ -183,7 +183,7 @@ namespace Crom.Controls.Docking
         /// </summary>
         private void ApplySizes()
         {
-            DockArea area = ((LockedControlCollection)Controls).GetPendingItem() as DockArea;
+            DockArea area = ((LockedControlCollection)Controls).GetDockedItem() as DockArea;
             while (area != null)
             {
                 DockableFormInfo info = area.Info;
