@@ -77,9 +77,9 @@ namespace GALRALIX.Tests
 
                 Control.ControlCollection panes = area.Controls;
                 Control left = (Control)Layout(panes, "GetLeftPanel");
-                Control right = (Control)Layout(panes, "GetCenterPanel");
+                Control right = (Control)Layout(panes, "GetRightPanel");
                 Layout(panes, "LayoutSideBySide", left, right);
-                Assert.Same(right, Layout(panes, "GetCenterPanel"));
+                Assert.Same(right, Layout(panes, "GetRightPanel"));
                 Layout(panes, "LayoutStacked", left, right);
                 Assert.Same(right, Layout(panes, "GetBottomPanel"));
                 Assert.Equal(3, panes.Count);

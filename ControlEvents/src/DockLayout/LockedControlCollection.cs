@@ -15,7 +15,7 @@ namespace DockLayout
 
         private IDockable _dockedItem;
         private Control _leftPanel;
-        private Control _centerPanel;
+        private Control _rightPanel;
         private Control _topPanel;
         private Control _bottomPanel;
         private Splitter _splitter;
@@ -123,28 +123,28 @@ namespace DockLayout
             }
         }
 
-        public Control GetCenterPanel()
+        public Control GetRightPanel()
         {
-            return _centerPanel;
+            return _rightPanel;
         }
 
-        private void SetCenterPanel(Control panel)
+        private void SetRightPanel(Control panel)
         {
-            if (_centerPanel == panel)
+            if (_rightPanel == panel)
             {
                 return;
             }
 
-            if (_centerPanel != null)
+            if (_rightPanel != null)
             {
-                _centerPanel.VisibleChanged -= OnCenterPanelVisibleChanged;
+                _rightPanel.VisibleChanged -= OnRightPanelVisibleChanged;
             }
 
-            _centerPanel = panel;
+            _rightPanel = panel;
 
-            if (_centerPanel != null)
+            if (_rightPanel != null)
             {
-                _centerPanel.VisibleChanged += OnCenterPanelVisibleChanged;
+                _rightPanel.VisibleChanged += OnRightPanelVisibleChanged;
             }
         }
 
@@ -277,7 +277,7 @@ namespace DockLayout
             // unhook their VisibleChanged handlers.
             ResetPanels();
             SetLeftPanel(left);
-            SetCenterPanel(right);
+            SetRightPanel(right);
 
             UpdateHorizontalLayout();
         }
@@ -316,7 +316,7 @@ namespace DockLayout
             UpdateHorizontalLayout();
         }
 
-        private void OnCenterPanelVisibleChanged(object sender, EventArgs e)
+        private void OnRightPanelVisibleChanged(object sender, EventArgs e)
         {
             UpdateHorizontalLayout();
         }
@@ -335,7 +335,7 @@ namespace DockLayout
         {
             SetDockedItem(null);
             SetLeftPanel(null);
-            SetCenterPanel(null);
+            SetRightPanel(null);
             SetTopPanel(null);
             SetBottomPanel(null);
         }
@@ -344,20 +344,20 @@ namespace DockLayout
         {
             // Both panels must be set, or this throws. If neither is visible, nothing changes and
             // the splitter keeps its last visibility.
-            if (GetLeftPanel().Visible && GetCenterPanel().Visible)
+            if (GetLeftPanel().Visible && GetRightPanel().Visible)
             {
                 GetLeftPanel().Dock = DockStyle.Left;
                 GetSplitter().Visible = true;
-                GetCenterPanel().Dock = DockStyle.Fill;
+                GetRightPanel().Dock = DockStyle.Fill;
             }
             else if (GetLeftPanel().Visible)
             {
                 GetLeftPanel().Dock = DockStyle.Fill;
                 GetSplitter().Visible = false;
             }
-            else if (GetCenterPanel().Visible)
+            else if (GetRightPanel().Visible)
             {
-                GetCenterPanel().Dock = DockStyle.Fill;
+                GetRightPanel().Dock = DockStyle.Fill;
                 GetSplitter().Visible = false;
             }
         }
