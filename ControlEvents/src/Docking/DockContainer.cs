@@ -148,8 +148,8 @@ namespace Crom.Controls.Docking
             // sizes once the area is in place.
             area.Size = ClientSize;
             LockedControlCollection layout = (LockedControlCollection)area.Controls;
-            Control first = area.PaneFirst ? (Control)info.Pane : rest;
-            Control second = area.PaneFirst ? rest : (Control)info.Pane;
+            Control first = area.PaneFirst ? info.Pane : rest;
+            Control second = area.PaneFirst ? rest : info.Pane;
             if (area.Horizontal)
             {
                 layout.LayoutSideBySide(first, second);
@@ -183,7 +183,7 @@ namespace Crom.Controls.Docking
         /// </summary>
         private void ApplySizes()
         {
-            DockArea area = ((LockedControlCollection)Controls).GetPendingItem() as DockArea;
+            DockArea area = ((LockedControlCollection)Controls).GetDockedItem() as DockArea;
             while (area != null)
             {
                 DockableFormInfo info = area.Info;
