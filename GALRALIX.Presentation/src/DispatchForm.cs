@@ -135,7 +135,7 @@ namespace GALRALIX.Presentation
                 string endLongLat = dr["orderEndLongLat"].ToString();
                 string delivery = dr["deliveryAddress"].ToString();
                 // The map's "no GPS" text is no address either, as in CompleteAlertForm.
-                if (status == "005" && (delivery == "" || delivery == "Cannot show address, no GPS data available!") && endLongLat != "")
+                if (status == DataTypes.ORDER_STATUS.COMPLETE && (delivery == "" || delivery == "Cannot show address, no GPS data available!") && endLongLat != "")
                 {
                     // "long;lat", passed in that order as PropertyForm passes alert positions.
                     string[] longLat = endLongLat.Split(';');
@@ -146,7 +146,7 @@ namespace GALRALIX.Presentation
 
                 int i = dispGridView.Rows.Add(Properties.Resources.expand, StatusImage(status), dr["orderno"].ToString(),
                     dr["customerpo"].ToString(), dr["tripname"].ToString(),
-                    status == "000" ? "" : dr["assignedName"].ToString(),
+                    status == DataTypes.ORDER_STATUS.ANASSIGNED ? "" : dr["assignedName"].ToString(),
                     dr["shipper"].ToString(), dr["consignee"].ToString(), dr["billto"].ToString(),
                     dr["create_timestamp"].ToString(), dr["compl_timestamp"].ToString(), dr["signedby"].ToString(),
                     dr["deliveryAddress"].ToString(), dr["ordercomment"].ToString());
@@ -167,9 +167,9 @@ namespace GALRALIX.Presentation
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
                 object ended = DBNull.Value;
-                if (dr["orderstatus"].ToString() == "005")
+                if (dr["orderstatus"].ToString() == DataTypes.ORDER_STATUS.COMPLETE)
                     ended = dr["compl_timestamp"];
-                else if (dr["orderstatus"].ToString() == "007")
+                else if (dr["orderstatus"].ToString() == DataTypes.ORDER_STATUS.CANCEL)
                 {
                     // The order list has no cancel time; the whole order row has (none when it cannot be read).
                     bool hasStops;
@@ -190,13 +190,13 @@ namespace GALRALIX.Presentation
         {
             switch (status)
             {
-                case "002": return Properties.Resources.crew;
-                case "003": return Properties.Resources.Enroute;
-                case "004": return Properties.Resources.Onsite;
-                case "005": return Properties.Resources.complete;
-                case "007": return Properties.Resources.Cancel;
-                case "008": return Properties.Resources.Suspend;
-                case "987": return Properties.Resources.incomplete;
+                case DataTypes.ORDER_STATUS.ASSIGNED: return Properties.Resources.crew;
+                case DataTypes.ORDER_STATUS.ENROUTE: return Properties.Resources.Enroute;
+                case DataTypes.ORDER_STATUS.ONSITE: return Properties.Resources.Onsite;
+                case DataTypes.ORDER_STATUS.COMPLETE: return Properties.Resources.complete;
+                case DataTypes.ORDER_STATUS.CANCEL: return Properties.Resources.Cancel;
+                case DataTypes.ORDER_STATUS.SUSPEND: return Properties.Resources.Suspend;
+                case DataTypes.ORDER_STATUS.INCOMPLETE: return Properties.Resources.incomplete;
             }
             return null;
         }
@@ -293,12 +293,12 @@ namespace GALRALIX.Presentation
         {
             // The actions each status allows, as in AssignOrderToTripDlg's menu.
             string s = dispGridView.CurrentRow == null ? "" : mDS.Tables[0].Rows[dispGridView.CurrentRow.Index]["orderstatus"].ToString();
-            toolAssign.Enabled = s == "000";
-            toolUnAssign.Enabled = toolReAssign.Enabled = s == "002";
-            toolEnRoute.Enabled = s == "002" || s == "004";
-            toolOnSite.Enabled = s == "002" || s == "003";
-            toolComplete.Enabled = toolSuspend.Enabled = s == "002" || s == "003" || s == "004";
-            toolCancel.Enabled = s == "000" || s == "987";
+            toolAssign.Enabled = s == DataTypes.ORDER_STATUS.ANASSIGNED;
+            toolUnAssign.Enabled = toolReAssign.Enabled = s == DataTypes.ORDER_STATUS.ASSIGNED;
+            toolEnRoute.Enabled = s == DataTypes.ORDER_STATUS.ASSIGNED || s == DataTypes.ORDER_STATUS.ONSITE;
+            toolOnSite.Enabled = s == DataTypes.ORDER_STATUS.ASSIGNED || s == DataTypes.ORDER_STATUS.ENROUTE;
+            toolComplete.Enabled = toolSuspend.Enabled = s == DataTypes.ORDER_STATUS.ASSIGNED || s == DataTypes.ORDER_STATUS.ENROUTE || s == DataTypes.ORDER_STATUS.ONSITE;
+            toolCancel.Enabled = s == DataTypes.ORDER_STATUS.ANASSIGNED || s == DataTypes.ORDER_STATUS.INCOMPLETE;
             toolLocateOrder.Enabled = toolOrderRoute.Enabled = s != "";
         }
 
@@ -339,7 +339,7 @@ namespace GALRALIX.Presentation
         private void toolUnAssign_Click(object sender, EventArgs e)
         {
             int id = SelectedOrderId();
-            bool result = AccessBD.UnAssignOrderToDriver(id) && AccessBD.UpdateOrdrStatus(id, "000");
+            bool result = AccessBD.UnAssignOrderToDriver(id) && AccessBD.UpdateOrdrStatus(id, DataTypes.ORDER_STATUS.ANASSIGNED);
             if (result)
                 MessageBox.Show(this, _rm.GetString("Order_unassigned_succesfully"), _rm.GetString("caption_status"));
             else
@@ -352,7 +352,7 @@ namespace GALRALIX.Presentation
             // The old driver or crew goes first, so a cancelled dialog leaves the order unassigned.
             int id = SelectedOrderId();
             AccessBD.UnAssignOrderToDriver(id);
-            AccessBD.UpdateOrdrStatus(id, "000");
+            AccessBD.UpdateOrdrStatus(id, DataTypes.ORDER_STATUS.ANASSIGNED);
             AssignDriverDlg dlg = new AssignDriverDlg(id.ToString(), null, null);
             dlg.ShowDialog(this);
             dlg.Dispose();
@@ -361,19 +361,19 @@ namespace GALRALIX.Presentation
 
         private void toolEnRoute_Click(object sender, EventArgs e)
         {
-            AccessBD.EnrouteAnOrder(SelectedOrderId(), DateTime.Now, "003");
+            AccessBD.EnrouteAnOrder(SelectedOrderId(), DateTime.Now, DataTypes.ORDER_STATUS.ENROUTE);
             RefresDispatchScreen();
         }
 
         private void toolOnSite_Click(object sender, EventArgs e)
         {
-            AccessBD.OnsiteAnOrder(SelectedOrderId(), DateTime.Now, "004");
+            AccessBD.OnsiteAnOrder(SelectedOrderId(), DateTime.Now, DataTypes.ORDER_STATUS.ONSITE);
             RefresDispatchScreen();
         }
 
         private void toolComplete_Click(object sender, EventArgs e)
         {
-            AccessBD.CompleteAnOrder(SelectedOrderId(), DateTime.Now, "005");
+            AccessBD.CompleteAnOrder(SelectedOrderId(), DateTime.Now, DataTypes.ORDER_STATUS.COMPLETE);
             RefresDispatchScreen();
         }
 
@@ -382,7 +382,7 @@ namespace GALRALIX.Presentation
             NotesDlg notesDlg = new NotesDlg();
             if (notesDlg.ShowDialog(this) == DialogResult.OK)
             {
-                AccessBD.CancelAnOrder(SelectedOrderId(), DateTime.Now, notesDlg.mReasonText, "007");
+                AccessBD.CancelAnOrder(SelectedOrderId(), DateTime.Now, notesDlg.mReasonText, DataTypes.ORDER_STATUS.CANCEL);
                 RefresDispatchScreen();
             }
         }
@@ -392,7 +392,7 @@ namespace GALRALIX.Presentation
             NotesDlg notesDlg = new NotesDlg();
             if (notesDlg.ShowDialog(this) == DialogResult.OK)
             {
-                AccessBD.SuspendAnOrder(SelectedOrderId(), DateTime.Now, notesDlg.mReasonText, "008");
+                AccessBD.SuspendAnOrder(SelectedOrderId(), DateTime.Now, notesDlg.mReasonText, DataTypes.ORDER_STATUS.SUSPEND);
                 RefresDispatchScreen();
             }
         }
@@ -414,7 +414,7 @@ namespace GALRALIX.Presentation
                 MessageBox.Show(this, _rm.GetString("no_route_on_map"), _rm.GetString("caption_Error"), MessageBoxButtons.OK);
                 return;
             }
-            if (mDS.Tables[0].Rows[dispGridView.CurrentRow.Index]["orderstatus"].ToString() == "005")
+            if (mDS.Tables[0].Rows[dispGridView.CurrentRow.Index]["orderstatus"].ToString() == DataTypes.ORDER_STATUS.COMPLETE)
                 MainForm.mapForm.ShowCompleteOrderRouteOnMap(id.ToString(), ds);
             else
                 MainForm.mapForm.ShowOrderRouteOnMap(id.ToString(), ds);

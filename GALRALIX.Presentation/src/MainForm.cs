@@ -783,7 +783,7 @@ namespace GALRALIX.Presentation
                     orderid = row["orderid"].ToString();
                     _orderid = System.Convert.ToInt32(orderid);
                     // If driver arrived to destanation we shuld calculate distance and duration
-                    if (driverStatus == "005")
+                    if (driverStatus == DataTypes.ORDER_STATUS.COMPLETE)
                     {
                         // Chek if distance and time difference are not calculated
                         if ((row["distance_from_device"] == DBNull.Value))
