@@ -144,7 +144,7 @@ namespace GALRALIX.Presentation
                     dr["deliveryAddress"] = address;
                 }
 
-                int i = dispGridView.Rows.Add(Properties.Resources.expand, StatusImage(status), dr["orderno"].ToString(),
+                int rowIndex = dispGridView.Rows.Add(Properties.Resources.expand, StatusImage(status), dr["orderno"].ToString(),
                     dr["customerpo"].ToString(), dr["tripname"].ToString(),
                     status == DataTypes.ORDER_STATUS.ANASSIGNED ? "" : dr["assignedName"].ToString(),
                     dr["shipper"].ToString(), dr["consignee"].ToString(), dr["billto"].ToString(),
@@ -152,7 +152,7 @@ namespace GALRALIX.Presentation
                     dr["deliveryAddress"].ToString(), dr["ordercomment"].ToString());
                 // Inactive orders (views 1 to 3) are greyed out, as in AssignedOrdersDlg.
                 if (dr["IsActive"].ToString().Equals("0"))
-                    dispGridView.Rows[i].DefaultCellStyle.BackColor = Color.Silver;
+                    dispGridView.Rows[rowIndex].DefaultCellStyle.BackColor = Color.Silver;
             }
         }
 
@@ -236,17 +236,17 @@ namespace GALRALIX.Presentation
             DataSet companies = AccessBD.SelectPropertyData("company", null);
             List<OrderDetailBindClass> stops = new List<OrderDetailBindClass>();
             DataView dv = new DataView(mDS.Tables[1], string.Format("orderid = {0}", mDS.Tables[0].Rows[row]["orderid"]), "stopno", DataViewRowState.CurrentRows);
-            foreach (DataRowView s in dv)
+            foreach (DataRowView stop in dv)
             {
                 // The site is a company; its city comes from the company list.
                 string city = "";
                 if (companies != null)
-                    foreach (DataRow c in companies.Tables[0].Rows)
-                        if (c["name"].ToString() == s["site"].ToString())
-                            city = c["city"].ToString();
-                stops.Add(new OrderDetailBindClass(s["stopno"].ToString(), s["type"].ToString(), s["status"].ToString(),
-                    s["site"].ToString(), city, s["reqdate"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(s["reqdate"]),
-                    s["stopcomment"].ToString()));
+                    foreach (DataRow company in companies.Tables[0].Rows)
+                        if (company["name"].ToString() == stop["site"].ToString())
+                            city = company["city"].ToString();
+                stops.Add(new OrderDetailBindClass(stop["stopno"].ToString(), stop["type"].ToString(), stop["status"].ToString(),
+                    stop["site"].ToString(), city, stop["reqdate"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(stop["reqdate"]),
+                    stop["stopcomment"].ToString()));
             }
             stopsGridView.DataSource = stops;
 
@@ -292,14 +292,14 @@ namespace GALRALIX.Presentation
         private void contextMenuOrders_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // The actions each status allows, as in AssignOrderToTripDlg's menu.
-            string s = dispGridView.CurrentRow == null ? "" : mDS.Tables[0].Rows[dispGridView.CurrentRow.Index]["orderstatus"].ToString();
-            toolAssign.Enabled = s == DataTypes.ORDER_STATUS.ANASSIGNED;
-            toolUnAssign.Enabled = toolReAssign.Enabled = s == DataTypes.ORDER_STATUS.ASSIGNED;
-            toolEnRoute.Enabled = s == DataTypes.ORDER_STATUS.ASSIGNED || s == DataTypes.ORDER_STATUS.ONSITE;
-            toolOnSite.Enabled = s == DataTypes.ORDER_STATUS.ASSIGNED || s == DataTypes.ORDER_STATUS.ENROUTE;
-            toolComplete.Enabled = toolSuspend.Enabled = s == DataTypes.ORDER_STATUS.ASSIGNED || s == DataTypes.ORDER_STATUS.ENROUTE || s == DataTypes.ORDER_STATUS.ONSITE;
-            toolCancel.Enabled = s == DataTypes.ORDER_STATUS.ANASSIGNED || s == DataTypes.ORDER_STATUS.INCOMPLETE;
-            toolLocateOrder.Enabled = toolOrderRoute.Enabled = s != "";
+            string status = dispGridView.CurrentRow == null ? "" : mDS.Tables[0].Rows[dispGridView.CurrentRow.Index]["orderstatus"].ToString();
+            toolAssign.Enabled = status == DataTypes.ORDER_STATUS.ANASSIGNED;
+            toolUnAssign.Enabled = toolReAssign.Enabled = status == DataTypes.ORDER_STATUS.ASSIGNED;
+            toolEnRoute.Enabled = status == DataTypes.ORDER_STATUS.ASSIGNED || status == DataTypes.ORDER_STATUS.ONSITE;
+            toolOnSite.Enabled = status == DataTypes.ORDER_STATUS.ASSIGNED || status == DataTypes.ORDER_STATUS.ENROUTE;
+            toolComplete.Enabled = toolSuspend.Enabled = status == DataTypes.ORDER_STATUS.ASSIGNED || status == DataTypes.ORDER_STATUS.ENROUTE || status == DataTypes.ORDER_STATUS.ONSITE;
+            toolCancel.Enabled = status == DataTypes.ORDER_STATUS.ANASSIGNED || status == DataTypes.ORDER_STATUS.INCOMPLETE;
+            toolLocateOrder.Enabled = toolOrderRoute.Enabled = status != "";
         }
 
         private int SelectedOrderId()
