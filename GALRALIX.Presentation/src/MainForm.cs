@@ -67,7 +67,7 @@ namespace GALRALIX.Presentation
         public static PropertyForm propertyForm { get; set; }
         /// <summary>
         /// Static, so there is one reference per pane kind for the whole process, set by
-        /// CreateTestForm.
+        /// CreatePaneForm.
         /// </summary>
         public static DispatchForm dispatchForm { get; set; }
         public static MAP.MapForm mapForm { get; set; }
@@ -86,27 +86,27 @@ namespace GALRALIX.Presentation
 
 
             // With no saved layout, the three panes are built at their default docks. Their GUIDs
-            // must match the branches in CreateTestForm, or it throws.
+            // must match the branches in CreatePaneForm, or it throws.
             if (!File.Exists(_serializer.SavePath))
             {
                 // Create our first Docker form
-                Form test = CreateTestForm(new Guid("096b52a7-5f4b-44ee-ab77-9830ec717002")); // Dispatching
-                DockableFormInfo tinfo = _docker.Add(test,
+                Form dispatchPane = CreatePaneForm(new Guid("096b52a7-5f4b-44ee-ab77-9830ec717002")); // Dispatching
+                DockableFormInfo tinfo = _docker.Add(dispatchPane,
                      zAllowedDock.Top | zAllowedDock.TopBottom | zAllowedDock.Bottom | zAllowedDock.Left | zAllowedDock.Right | zAllowedDock.Float | zAllowedDock.TopLeftRightBottom,
                     new Guid("096b52a7-5f4b-44ee-ab77-9830ec717002")); // Dispatching
                 _docker.DockForm(tinfo, DockStyle.Top, zDockMode.Outer);
 
                 // Create our second Docker form
-                Form test1 = CreateTestForm(new Guid("3d8466c1-e406-4e47-b744-6915afe6e003")); // MAP
-                DockableFormInfo tinfo1 = _docker.Add(test1,
+                Form mapPane = CreatePaneForm(new Guid("3d8466c1-e406-4e47-b744-6915afe6e003")); // MAP
+                DockableFormInfo tinfo1 = _docker.Add(mapPane,
                     zAllowedDock.Top | zAllowedDock.TopBottom | zAllowedDock.Bottom | zAllowedDock.Left | zAllowedDock.Right | zAllowedDock.Float | zAllowedDock.TopLeftRightBottom,
                     new Guid("3d8466c1-e406-4e47-b744-6915afe6e003")); // MAP
                 _docker.DockForm(tinfo1, DockStyle.Bottom, zDockMode.Fill);
 
 
                 // Create our Property form
-                Form test2 = CreateTestForm(new Guid("1a957c12-df87-4a63-b8a4-ed485a203004"));
-                DockableFormInfo tinfo2 = _docker.Add(test2,
+                Form propertyPane = CreatePaneForm(new Guid("1a957c12-df87-4a63-b8a4-ed485a203004"));
+                DockableFormInfo tinfo2 = _docker.Add(propertyPane,
                     zAllowedDock.Top | zAllowedDock.TopBottom | zAllowedDock.Bottom | zAllowedDock.Left | zAllowedDock.Right | zAllowedDock.Float | zAllowedDock.TopLeftRightBottom,
                    new Guid("1a957c12-df87-4a63-b8a4-ed485a203004"));
                 _docker.DockForm(tinfo2, DockStyle.Right, zDockMode.Outer);
@@ -114,7 +114,7 @@ namespace GALRALIX.Presentation
             else
             {
                 // load last saved layout
-                _serializer.Load(false, new DockStateSerializer.FormFactoryHandler(CreateTestForm));
+                _serializer.Load(false, new DockStateSerializer.FormFactoryHandler(CreatePaneForm));
                 log.Info("Application started");
             }
 
@@ -143,7 +143,7 @@ namespace GALRALIX.Presentation
                 return;
             }
 
-            _serializer.Load(false, new DockStateSerializer.FormFactoryHandler(CreateTestForm));
+            _serializer.Load(false, new DockStateSerializer.FormFactoryHandler(CreatePaneForm));
         }
 
         private void OnFileExitClick(object sender, EventArgs e)
@@ -492,7 +492,7 @@ namespace GALRALIX.Presentation
         /// <param name="identifier">A GUID that uniquely identifies your form. You may use this identifier
         /// to map to custom logic</param>
 
-        Form CreateTestForm(Guid identifier)
+        Form CreatePaneForm(Guid identifier)
         {
             if (identifier == new Guid("096b52a7-5f4b-44ee-ab77-9830ec717002"))
             {
@@ -535,8 +535,8 @@ namespace GALRALIX.Presentation
             // in the constructor.
             if (tinfo0 == null)
             {
-                Form test = CreateTestForm(new Guid("096b52a7-5f4b-44ee-ab77-9830ec717002")); // Dispatching
-                DockableFormInfo tinfo = _docker.Add(test,
+                Form dispatchPane = CreatePaneForm(new Guid("096b52a7-5f4b-44ee-ab77-9830ec717002")); // Dispatching
+                DockableFormInfo tinfo = _docker.Add(dispatchPane,
                      zAllowedDock.Top | zAllowedDock.TopBottom | zAllowedDock.Bottom | zAllowedDock.Left | zAllowedDock.Right | zAllowedDock.Float | zAllowedDock.TopLeftRightBottom,
                     new Guid("096b52a7-5f4b-44ee-ab77-9830ec717002")); // Dispatching
                 _docker.DockForm(tinfo, DockStyle.Top, zDockMode.Outer);
@@ -550,8 +550,8 @@ namespace GALRALIX.Presentation
             // Recreated only when absent, filling the bottom as in the default layout.
             if (tinfo1 == null)
             {
-                Form test1 = CreateTestForm(new Guid("3d8466c1-e406-4e47-b744-6915afe6e003")); // MAP
-                DockableFormInfo tinfo2 = _docker.Add(test1,
+                Form mapPane = CreatePaneForm(new Guid("3d8466c1-e406-4e47-b744-6915afe6e003")); // MAP
+                DockableFormInfo tinfo2 = _docker.Add(mapPane,
                     zAllowedDock.Top | zAllowedDock.TopBottom | zAllowedDock.Bottom | zAllowedDock.Left | zAllowedDock.Right | zAllowedDock.Float | zAllowedDock.TopLeftRightBottom,
                     new Guid("3d8466c1-e406-4e47-b744-6915afe6e003")); // MAP
                 _docker.DockForm(tinfo2, DockStyle.Bottom, zDockMode.Fill);
@@ -578,8 +578,8 @@ namespace GALRALIX.Presentation
             // Recreated only when absent, docked on the right as in the default layout.
             if (propertyFormIfo == null)
             {
-                Form test2 = CreateTestForm(new Guid("1a957c12-df87-4a63-b8a4-ed485a203004"));
-                DockableFormInfo tinfo3 = _docker.Add(test2,
+                Form propertyPane = CreatePaneForm(new Guid("1a957c12-df87-4a63-b8a4-ed485a203004"));
+                DockableFormInfo tinfo3 = _docker.Add(propertyPane,
                      zAllowedDock.Top | zAllowedDock.TopBottom | zAllowedDock.Bottom | zAllowedDock.Left | zAllowedDock.Right | zAllowedDock.Float | zAllowedDock.TopLeftRightBottom,
                      new Guid("1a957c12-df87-4a63-b8a4-ed485a203004"));
                 _docker.DockForm(tinfo3, DockStyle.Right, zDockMode.Outer);
