@@ -766,12 +766,12 @@ namespace GALRALIX.Presentation
         public void UpdateDistanceAndDuration(DataSet ordersDs)
         {
             DataSet MAPData = null;
-            string driverStatus = "";
+            string orderStatus = "";
             string orderid = "";
 
             int _orderid = 0;
             double dTotalDistance = 0;
-            string dItemLen = "";
+            string duration = "";
             // Set for each row by the distance call (an out argument).
             string from_date = null;
             // Update my orders distance and duration
@@ -779,18 +779,18 @@ namespace GALRALIX.Presentation
             {
                 foreach (DataRow row in ordersDs.Tables[0].Rows)
                 {
-                    driverStatus = row["orderstatus"].ToString();
+                    orderStatus = row["orderstatus"].ToString();
                     orderid = row["orderid"].ToString();
                     _orderid = System.Convert.ToInt32(orderid);
                     // If driver arrived to destanation we shuld calculate distance and duration
-                    if (driverStatus == DataTypes.ORDER_STATUS.COMPLETE)
+                    if (orderStatus == DataTypes.ORDER_STATUS.COMPLETE)
                     {
                         // Chek if distance and time difference are not calculated
                         if ((row["distance_from_device"] == DBNull.Value))
                         {
                             // Read all points for order
                             MAPData = AccessBD.SelectOrdersLongitudeLatitude(_orderid);// Orders with start time
-                            string startLongLat = row["orderEndLongLat"].ToString();
+                            string endLongLat = row["orderEndLongLat"].ToString();
                             if (row["orderEndLongLat"] == DBNull.Value)
                             {
                                 // With no end position, the order is stored with distance 0 and
@@ -799,8 +799,8 @@ namespace GALRALIX.Presentation
                             }
                             else
                             {
-                                string startLong = "";
-                                string startLat = "";
+                                string endLong = "";
+                                string endLat = "";
 
                                 string[] stringsP = new string[] { ";" };
                                 string[] resultStrP;
@@ -814,19 +814,19 @@ namespace GALRALIX.Presentation
                                     // Expects "long;lat", for example "27.5;53.9" gives long
                                     // "27.5" and lat "53.9". With fewer than two parts the error
                                     // is logged and empty strings go on to the distance call.
-                                    resultStrP = startLongLat.Split(stringsP, StringSplitOptions.RemoveEmptyEntries);
-                                    startLong = resultStrP[0];
-                                    startLat = resultStrP[1];
+                                    resultStrP = endLongLat.Split(stringsP, StringSplitOptions.RemoveEmptyEntries);
+                                    endLong = resultStrP[0];
+                                    endLat = resultStrP[1];
                                 }
                                 catch (Exception exp)
                                 {
                                     log.Error("Long and lat string is empty, check in database ", exp);
                                 }
 
-                                // 3.6 Calculate total distance // Time Differance from arrtive to dispatching
+                                // Calculate total distance // Time Differance from arrtive to dispatching
                                 // using ( Haversine formula )
 
-                                dTotalDistance = mapForm.TotalOrderDistanceFromDevice(MAPData, startLong, startLat, out from_date); // Haversine formula
+                                dTotalDistance = mapForm.TotalOrderDistanceFromDevice(MAPData, endLong, endLat, out from_date); // Haversine formula
                                 string complTimestamp = row["compl_timestamp"].ToString();
                                 // If either time is empty, both ends keep DateTime.Now from just
                                 // above, so the stored duration is close to zero.
@@ -839,10 +839,10 @@ namespace GALRALIX.Presentation
                                 TimeSpan timeDiff = dateTimeMyTo.Subtract(dateTimeMyFrom);
                                 // TimeSpan text, e.g. from 10:00:00 to 10:42:30 gives "00:42:30";
                                 // spans of a day or more gain a "d." prefix.
-                                dItemLen = timeDiff.ToString();
+                                duration = timeDiff.ToString();
                                 // The distance is narrowed from double to float when it is stored.
-                                AccessBD.UpdateOrderDistanceAndTimeDiff(_orderid, (float)dTotalDistance, dItemLen);
-                                string message = string.Format("Updated distance and duratin for order {0} distance {1} duration {2}", _orderid.ToString(), dTotalDistance.ToString(), dItemLen);
+                                AccessBD.UpdateOrderDistanceAndTimeDiff(_orderid, (float)dTotalDistance, duration);
+                                string message = string.Format("Updated distance and duratin for order {0} distance {1} duration {2}", _orderid.ToString(), dTotalDistance.ToString(), duration);
                                 log.Info(message);
                             }
                         }
