@@ -83,11 +83,9 @@ namespace GALRALIX.Presentation
 
         private void connect_btn_Click(object sender, EventArgs e)
         {
-            string _server = server_txt.Text.ToString();
-            string _service = service_txt.Text.ToString();
+            string _server = server_txt.Text;
+            string _service = service_txt.Text;
             string _url = string.Format("http://{0}/{1}/DSWebService.asmx", _server, _service);
-            string _message = string.Empty;
-            
             try
             {
                 HttpWebRequest _request = (HttpWebRequest)WebRequest.Create(_url);
@@ -106,8 +104,7 @@ namespace GALRALIX.Presentation
             }
             catch (Exception exp) when (exp is WebException || exp is UriFormatException)
             {
-                _message = _message + (_message.Length > 0 ? "\n" : "") + exp.Message;
-                MessageBox.Show(_message, "Status", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                MessageBox.Show(exp.Message, "Status", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                 return;
             }
         }
@@ -122,7 +119,7 @@ namespace GALRALIX.Presentation
 
         private void WriteURLinFile(string url)
         {
-            string _appdata = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString();
+            string _appdata = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
             using (FileStream fs = File.Create(_appdata + "\\" + "connection_string" + ".txt"))
             {
                 byte[] _bytes = System.Text.Encoding.UTF8.GetBytes(url);
@@ -154,7 +151,7 @@ namespace GALRALIX.Presentation
             this.AcceptButton = Ok_btn;
             this.CancelButton = Cancel_btn;
 
-            string _appdata = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString();
+            string _appdata = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
             string _path = _appdata + "\\" + "connection_string" + ".txt";
             if (File.Exists(_path))
             {

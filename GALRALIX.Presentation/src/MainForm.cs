@@ -626,7 +626,7 @@ namespace GALRALIX.Presentation
             string connectionStr = AccessBD.mClient.Url;
             // Writes the client URL to a file under the roaming application data folder,
             // overwriting it on every close.
-            string mypath = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData).ToString();
+            string mypath = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData);
             using (FileStream fs = File.Create(mypath + "\\\\" + "connection_string.txt"))
             {
                 // The URL's UTF-8 bytes, as LoginForm writes it and ClientConnect reads it.
