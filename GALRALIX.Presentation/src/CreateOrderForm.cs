@@ -14,14 +14,14 @@ namespace GALRALIX.Presentation
 {
     /// <summary>
     /// Creates an order (orderid "") or edits one (its id), with its stops, rate and special rates.
-    /// flag true with a trip name places the new order in that trip.
+    /// inTrip true with a trip name places the new order in that trip.
     /// </summary>
     public partial class CreateOrderForm : Form
     {
         private static readonly ILog log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
         private ResourceManager _rm;
         private string _orderid;
-        private bool _flag;
+        private bool _inTrip;
         private string _tripname;
         private DataRow mOrderRow;      // the loaded order (edit), its columns are sent back unchanged unless shown
         private bool mHasRate;
@@ -30,11 +30,11 @@ namespace GALRALIX.Presentation
         private Dictionary<string, Control> mOrderBoxes;
         private Dictionary<string, Control> mRateBoxes;
 
-        public CreateOrderForm(string orderid, bool flag, string tripname)
+        public CreateOrderForm(string orderid, bool inTrip, string tripname)
         {
             InitializeComponent();
             _orderid = orderid;
-            _flag = flag;
+            _inTrip = inTrip;
             _tripname = tripname;
             _rm = new ResourceManager("Localization.Localization", Assembly.GetAssembly(typeof(Class1)));
             // Callers set Text after construction when they want another title.
@@ -328,7 +328,7 @@ namespace GALRALIX.Presentation
                 if (!AccessBD.UpdateOrder(orderid, FieldList(typeof(DataTypes.ORDER_TABLE), values, DataTypes.ORDER_TABLE.ORDERID)))
                     orderid = 0;
             }
-            else if (_flag && _tripname.Length > 0)
+            else if (_inTrip && _tripname.Length > 0)
             {
                 int tripid = 0;
                 foreach (DataRow row in AccessBD.SelectPropertyData("trip", null).Tables[0].Rows)
