@@ -54,7 +54,6 @@ namespace GALRALIX.Presentation
             else
             {
                 bool status = false;
-                Random rnd = new Random();
                 string tripname = tripName_txt.Text;
                 string comment = tripcomment_txt.Text;
                 DateTime dt = DateTime.Now;
