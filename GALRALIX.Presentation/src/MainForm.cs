@@ -67,7 +67,7 @@ namespace GALRALIX.Presentation
         public static PropertyForm propertyForm { get; set; }
         /// <summary>
         /// Static, so there is one reference per pane kind for the whole process, set by
-        /// CreateTestForm.
+        /// CreatePaneForm.
         /// </summary>
         public static DispatchForm dispatchForm { get; set; }
         public static MAP.MapForm mapForm { get; set; }
@@ -86,27 +86,27 @@ namespace GALRALIX.Presentation
 
 
             // With no saved layout, the three panes are built at their default docks. Their GUIDs
-            // must match the branches in CreateTestForm, or it throws.
+            // must match the branches in CreatePaneForm, or it throws.
             if (!File.Exists(_serializer.SavePath))
             {
                 // Create our first Docker form
-                Form test = CreateTestForm(new Guid("096b52a7-5f4b-44ee-ab77-9830ec717002")); // Dispatching
-                DockableFormInfo tinfo = _docker.Add(test,
+                Form dispatchPane = CreatePaneForm(new Guid("096b52a7-5f4b-44ee-ab77-9830ec717002")); // Dispatching
+                DockableFormInfo tinfo = _docker.Add(dispatchPane,
                      zAllowedDock.Top | zAllowedDock.TopBottom | zAllowedDock.Bottom | zAllowedDock.Left | zAllowedDock.Right | zAllowedDock.Float | zAllowedDock.TopLeftRightBottom,
                     new Guid("096b52a7-5f4b-44ee-ab77-9830ec717002")); // Dispatching
                 _docker.DockForm(tinfo, DockStyle.Top, zDockMode.Outer);
 
                 // Create our second Docker form
-                Form test1 = CreateTestForm(new Guid("3d8466c1-e406-4e47-b744-6915afe6e003")); // MAP
-                DockableFormInfo tinfo1 = _docker.Add(test1,
+                Form mapPane = CreatePaneForm(new Guid("3d8466c1-e406-4e47-b744-6915afe6e003")); // MAP
+                DockableFormInfo tinfo1 = _docker.Add(mapPane,
                     zAllowedDock.Top | zAllowedDock.TopBottom | zAllowedDock.Bottom | zAllowedDock.Left | zAllowedDock.Right | zAllowedDock.Float | zAllowedDock.TopLeftRightBottom,
                     new Guid("3d8466c1-e406-4e47-b744-6915afe6e003")); // MAP
                 _docker.DockForm(tinfo1, DockStyle.Bottom, zDockMode.Fill);
 
 
                 // Create our Property form
-                Form test2 = CreateTestForm(new Guid("1a957c12-df87-4a63-b8a4-ed485a203004"));
-                DockableFormInfo tinfo2 = _docker.Add(test2,
+                Form propertyPane = CreatePaneForm(new Guid("1a957c12-df87-4a63-b8a4-ed485a203004"));
+                DockableFormInfo tinfo2 = _docker.Add(propertyPane,
                     zAllowedDock.Top | zAllowedDock.TopBottom | zAllowedDock.Bottom | zAllowedDock.Left | zAllowedDock.Right | zAllowedDock.Float | zAllowedDock.TopLeftRightBottom,
                    new Guid("1a957c12-df87-4a63-b8a4-ed485a203004"));
                 _docker.DockForm(tinfo2, DockStyle.Right, zDockMode.Outer);
@@ -114,7 +114,7 @@ namespace GALRALIX.Presentation
             else
             {
                 // load last saved layout
-                _serializer.Load(false, new DockStateSerializer.FormFactoryHandler(CreateTestForm));
+                _serializer.Load(false, new DockStateSerializer.FormFactoryHandler(CreatePaneForm));
                 log.Info("Application started");
             }
 
@@ -143,7 +143,7 @@ namespace GALRALIX.Presentation
                 return;
             }
 
-            _serializer.Load(false, new DockStateSerializer.FormFactoryHandler(CreateTestForm));
+            _serializer.Load(false, new DockStateSerializer.FormFactoryHandler(CreatePaneForm));
         }
 
         private void OnFileExitClick(object sender, EventArgs e)
@@ -492,7 +492,7 @@ namespace GALRALIX.Presentation
         /// <param name="identifier">A GUID that uniquely identifies your form. You may use this identifier
         /// to map to custom logic</param>
 
-        Form CreateTestForm(Guid identifier)
+        Form CreatePaneForm(Guid identifier)
         {
             if (identifier == new Guid("096b52a7-5f4b-44ee-ab77-9830ec717002"))
             {
@@ -535,8 +535,8 @@ namespace GALRALIX.Presentation
             // in the constructor.
             if (tinfo0 == null)
             {
-                Form test = CreateTestForm(new Guid("096b52a7-5f4b-44ee-ab77-9830ec717002")); // Dispatching
-                DockableFormInfo tinfo = _docker.Add(test,
+                Form dispatchPane = CreatePaneForm(new Guid("096b52a7-5f4b-44ee-ab77-9830ec717002")); // Dispatching
+                DockableFormInfo tinfo = _docker.Add(dispatchPane,
                      zAllowedDock.Top | zAllowedDock.TopBottom | zAllowedDock.Bottom | zAllowedDock.Left | zAllowedDock.Right | zAllowedDock.Float | zAllowedDock.TopLeftRightBottom,
                     new Guid("096b52a7-5f4b-44ee-ab77-9830ec717002")); // Dispatching
                 _docker.DockForm(tinfo, DockStyle.Top, zDockMode.Outer);
@@ -550,8 +550,8 @@ namespace GALRALIX.Presentation
             // Recreated only when absent, filling the bottom as in the default layout.
             if (tinfo1 == null)
             {
-                Form test1 = CreateTestForm(new Guid("3d8466c1-e406-4e47-b744-6915afe6e003")); // MAP
-                DockableFormInfo tinfo2 = _docker.Add(test1,
+                Form mapPane = CreatePaneForm(new Guid("3d8466c1-e406-4e47-b744-6915afe6e003")); // MAP
+                DockableFormInfo tinfo2 = _docker.Add(mapPane,
                     zAllowedDock.Top | zAllowedDock.TopBottom | zAllowedDock.Bottom | zAllowedDock.Left | zAllowedDock.Right | zAllowedDock.Float | zAllowedDock.TopLeftRightBottom,
                     new Guid("3d8466c1-e406-4e47-b744-6915afe6e003")); // MAP
                 _docker.DockForm(tinfo2, DockStyle.Bottom, zDockMode.Fill);
@@ -578,8 +578,8 @@ namespace GALRALIX.Presentation
             // Recreated only when absent, docked on the right as in the default layout.
             if (propertyFormIfo == null)
             {
-                Form test2 = CreateTestForm(new Guid("1a957c12-df87-4a63-b8a4-ed485a203004"));
-                DockableFormInfo tinfo3 = _docker.Add(test2,
+                Form propertyPane = CreatePaneForm(new Guid("1a957c12-df87-4a63-b8a4-ed485a203004"));
+                DockableFormInfo tinfo3 = _docker.Add(propertyPane,
                      zAllowedDock.Top | zAllowedDock.TopBottom | zAllowedDock.Bottom | zAllowedDock.Left | zAllowedDock.Right | zAllowedDock.Float | zAllowedDock.TopLeftRightBottom,
                      new Guid("1a957c12-df87-4a63-b8a4-ed485a203004"));
                 _docker.DockForm(tinfo3, DockStyle.Right, zDockMode.Outer);
@@ -626,7 +626,7 @@ namespace GALRALIX.Presentation
             string connectionStr = AccessBD.mClient.Url;
             // Writes the client URL to a file under the roaming application data folder,
             // overwriting it on every close.
-            string mypath = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData).ToString();
+            string mypath = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData);
             using (FileStream fs = File.Create(mypath + "\\\\" + "connection_string.txt"))
             {
                 // The URL's UTF-8 bytes, as LoginForm writes it and ClientConnect reads it.
@@ -766,12 +766,12 @@ namespace GALRALIX.Presentation
         public void UpdateDistanceAndDuration(DataSet ordersDs)
         {
             DataSet MAPData = null;
-            string driverStatus = "";
+            string orderStatus = "";
             string orderid = "";
 
             int _orderid = 0;
             double dTotalDistance = 0;
-            string dItemLen = "";
+            string duration = "";
             // Set for each row by the distance call (an out argument).
             string from_date = null;
             // Update my orders distance and duration
@@ -779,18 +779,18 @@ namespace GALRALIX.Presentation
             {
                 foreach (DataRow row in ordersDs.Tables[0].Rows)
                 {
-                    driverStatus = row["orderstatus"].ToString();
+                    orderStatus = row["orderstatus"].ToString();
                     orderid = row["orderid"].ToString();
                     _orderid = System.Convert.ToInt32(orderid);
                     // If driver arrived to destanation we shuld calculate distance and duration
-                    if (driverStatus == "005")
+                    if (orderStatus == DataTypes.ORDER_STATUS.COMPLETE)
                     {
                         // Chek if distance and time difference are not calculated
                         if ((row["distance_from_device"] == DBNull.Value))
                         {
                             // Read all points for order
                             MAPData = AccessBD.SelectOrdersLongitudeLatitude(_orderid);// Orders with start time
-                            string startLongLat = row["orderEndLongLat"].ToString();
+                            string endLongLat = row["orderEndLongLat"].ToString();
                             if (row["orderEndLongLat"] == DBNull.Value)
                             {
                                 // With no end position, the order is stored with distance 0 and
@@ -799,8 +799,8 @@ namespace GALRALIX.Presentation
                             }
                             else
                             {
-                                string startLong = "";
-                                string startLat = "";
+                                string endLong = "";
+                                string endLat = "";
 
                                 string[] stringsP = new string[] { ";" };
                                 string[] resultStrP;
@@ -814,19 +814,19 @@ namespace GALRALIX.Presentation
                                     // Expects "long;lat", for example "27.5;53.9" gives long
                                     // "27.5" and lat "53.9". With fewer than two parts the error
                                     // is logged and empty strings go on to the distance call.
-                                    resultStrP = startLongLat.Split(stringsP, StringSplitOptions.RemoveEmptyEntries);
-                                    startLong = resultStrP[0];
-                                    startLat = resultStrP[1];
+                                    resultStrP = endLongLat.Split(stringsP, StringSplitOptions.RemoveEmptyEntries);
+                                    endLong = resultStrP[0];
+                                    endLat = resultStrP[1];
                                 }
                                 catch (Exception exp)
                                 {
                                     log.Error("Long and lat string is empty, check in database ", exp);
                                 }
 
-                                // 3.6 Calculate total distance // Time Differance from arrtive to dispatching
+                                // Calculate total distance // Time Differance from arrtive to dispatching
                                 // using ( Haversine formula )
 
-                                dTotalDistance = mapForm.TotalOrderDistanceFromDevice(MAPData, startLong, startLat, out from_date); // Haversine formula
+                                dTotalDistance = mapForm.TotalOrderDistanceFromDevice(MAPData, endLong, endLat, out from_date); // Haversine formula
                                 string complTimestamp = row["compl_timestamp"].ToString();
                                 // If either time is empty, both ends keep DateTime.Now from just
                                 // above, so the stored duration is close to zero.
@@ -839,10 +839,10 @@ namespace GALRALIX.Presentation
                                 TimeSpan timeDiff = dateTimeMyTo.Subtract(dateTimeMyFrom);
                                 // TimeSpan text, e.g. from 10:00:00 to 10:42:30 gives "00:42:30";
                                 // spans of a day or more gain a "d." prefix.
-                                dItemLen = timeDiff.ToString();
+                                duration = timeDiff.ToString();
                                 // The distance is narrowed from double to float when it is stored.
-                                AccessBD.UpdateOrderDistanceAndTimeDiff(_orderid, (float)dTotalDistance, dItemLen);
-                                string message = string.Format("Updated distance and duratin for order {0} distance {1} duration {2}", _orderid.ToString(), dTotalDistance.ToString(), dItemLen);
+                                AccessBD.UpdateOrderDistanceAndTimeDiff(_orderid, (float)dTotalDistance, duration);
+                                string message = string.Format("Updated distance and duratin for order {0} distance {1} duration {2}", _orderid.ToString(), dTotalDistance.ToString(), duration);
                                 log.Info(message);
                             }
                         }
