@@ -560,10 +560,8 @@ namespace GALRALIX.Presentation
 
         private void createOrderToolStripMenuItem_Click(object sender, EventArgs e)
         {   // Create order form
-            string strError = "";
-            bool bAutoAssign = false;
             // Same dialog and refresh as createOrderStripMenuItem_Click and the Ctrl+N shortcut.
-            CreateOrderForm orderForm = new CreateOrderForm(strError, bAutoAssign, "");
+            CreateOrderForm orderForm = new CreateOrderForm("", false, "");
             if (orderForm.ShowDialog(this) == DialogResult.OK)
             {
                 // Refersh Dispatch screen
@@ -596,10 +594,8 @@ namespace GALRALIX.Presentation
         private void createOrderStripMenuItem_Click(object sender, EventArgs e)
         {
             // Create order form
-            string strError = "";
-            bool bAutoAssign = false;
             // After OK the dispatch pane is refreshed so the new order appears.
-            CreateOrderForm orderForm = new CreateOrderForm(strError, bAutoAssign, "");
+            CreateOrderForm orderForm = new CreateOrderForm("", false, "");
             if (orderForm.ShowDialog(this) == DialogResult.OK)
             {
                 // Refersh Dispatch screen
@@ -745,9 +741,7 @@ namespace GALRALIX.Presentation
                     else if (e.Control && (e.KeyCode == Keys.N))
                     {
                         // Create order form
-                        string strError = "";
-                        bool bAutoAssign = false;
-                        CreateOrderForm orderForm = new CreateOrderForm(strError, bAutoAssign, "");
+                        CreateOrderForm orderForm = new CreateOrderForm("", false, "");
                         if (orderForm.ShowDialog(this) == DialogResult.OK)
                         {
                             // Refersh Dispatch screen
