@@ -819,10 +819,10 @@ namespace GALRALIX.MAP
                         ShowCrews = false;
                         ShowTrucks = false;
                         ShowTrailers = false;
-                        makeMarkerLatLng(pointlatlong, 0, companyName, showMsg);
+                        makeMarkerLatLng(pointlatlong, COMPANY, companyName, showMsg);
                     }
                     else
-                        makeMarkerLatLng(pointlatlong, 0, companyName, showMsg);
+                        makeMarkerLatLng(pointlatlong, COMPANY, companyName, showMsg);
 
                 }
                 else
@@ -876,10 +876,10 @@ namespace GALRALIX.MAP
                         ShowCrews = false;
                         ShowTrucks = false;
                         ShowTrailers = false;
-                        makeMarkerLatLng(point, 1, driverName, showMsg);
+                        makeMarkerLatLng(point, DRIVER, driverName, showMsg);
                     }
                     else
-                        makeMarkerLatLng(point, 1, driverName, showMsg);
+                        makeMarkerLatLng(point, DRIVER, driverName, showMsg);
                 }
 
             }
@@ -922,10 +922,10 @@ namespace GALRALIX.MAP
                         ShowCompanies = false;
                         ShowTrucks = false;
                         ShowTrailers = false;
-                        makeMarkerLatLng(point, 2, crewName, showMsg);
+                        makeMarkerLatLng(point, CREW, crewName, showMsg);
                     }
                     else
-                        makeMarkerLatLng(point, 2, crewName, showMsg);
+                        makeMarkerLatLng(point, CREW, crewName, showMsg);
                 }
             }
         }
@@ -988,10 +988,10 @@ namespace GALRALIX.MAP
                         ShowCompanies = false;
                         ShowTrailers = false;
 
-                        makeTruckMarkerWithSpeed(point, 3, truckName, timestamp, speed, showMsg);
+                        makeTruckMarkerWithSpeed(point, TRUCK, truckName, timestamp, speed, showMsg);
                     }
                     else
-                        makeTruckMarkerWithSpeed(point, 3, truckName, timestamp, speed, showMsg);
+                        makeTruckMarkerWithSpeed(point, TRUCK, truckName, timestamp, speed, showMsg);
                 }
             }
         }
@@ -1032,10 +1032,10 @@ namespace GALRALIX.MAP
                         ShowCrews = false;
                         ShowCompanies = false;
                         ShowTrailers = false;
-                        makeMarkerLatLng(point, 3, truckName, showMsg);
+                        makeMarkerLatLng(point, TRUCK, truckName, showMsg);
                     }
                     else
-                        makeMarkerLatLng(point, 3, truckName, showMsg);
+                        makeMarkerLatLng(point, TRUCK, truckName, showMsg);
                 }
             }
         }
@@ -1077,10 +1077,10 @@ namespace GALRALIX.MAP
                         ShowCrews = false;
                         ShowCompanies = false;
                         ShowTrucks = false;
-                        makeMarkerLatLng(point, 4, trailerName, showMsg);
+                        makeMarkerLatLng(point, TRAILER, trailerName, showMsg);
                     }
                     else
-                        makeMarkerLatLng(point, 4, trailerName, showMsg);
+                        makeMarkerLatLng(point, TRAILER, trailerName, showMsg);
                 }
             }
         }
@@ -1114,11 +1114,11 @@ namespace GALRALIX.MAP
                     PointLatLng point = new PointLatLng(latitude, longitude);
                     if (show)
                     {
-                        makeMarkerLatLng(point, 5, orderNo, show);
+                        makeMarkerLatLng(point, ORDER, orderNo, show);
                         ShowOrders = true;
                     }
                     else
-                        makeMarkerLatLng(point, 5, orderNo, show);
+                        makeMarkerLatLng(point, ORDER, orderNo, show);
                 }
                 catch (Exception ex)
                 {
