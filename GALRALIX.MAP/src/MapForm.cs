@@ -799,7 +799,6 @@ namespace GALRALIX.MAP
         
         public void ShawCompanyOnMap(string companyid, string companyName, bool showMsg) 
         {
-            bool show = showMsg;
             string address = AccessBD.GetCompanyAddress(companyid);
             if (address != null)
             {
@@ -810,7 +809,7 @@ namespace GALRALIX.MAP
                 if (point.HasValue && status == GeoCoderStatusCode.OK)
                 {
                     PointLatLng pointlatlong = new PointLatLng(point.Value.Lat, point.Value.Lng);
-                    if (show)
+                    if (showMsg)
                     {
                         ClearOverlays();
 
@@ -842,7 +841,6 @@ namespace GALRALIX.MAP
         public void ShowDriverOnMap(string driverid, string driverName, bool showMsg)
         {
             string position = AccessBD.GetDriverLocation(driverid);
-            bool show = showMsg;
             if (position != null)
             {
                 if (string.Equals(position, "0;0"))
@@ -867,7 +865,7 @@ namespace GALRALIX.MAP
                     double latitude = Convert.ToDouble(latCoords);
                     double longitude = Convert.ToDouble(longCoords);
                     PointLatLng point = new PointLatLng(latitude, longitude);
-                    if (show)
+                    if (showMsg)
                     {
                         ClearOverlays();
 
@@ -888,7 +886,6 @@ namespace GALRALIX.MAP
         public void ShowCrewOnMap(string crewid, string crewName, bool showMsg)
         {
             string position = AccessBD.GetCrewLocation(crewid);
-            bool show = showMsg;
 
             if (position != null)
             {
@@ -913,7 +910,7 @@ namespace GALRALIX.MAP
                     double latitude = Convert.ToDouble(latCoords);
                     double longitude = Convert.ToDouble(longCoords);
                     PointLatLng point = new PointLatLng(latitude, longitude);
-                    if (show)
+                    if (showMsg)
                     {
                         ClearOverlays();
 
@@ -933,7 +930,6 @@ namespace GALRALIX.MAP
         public void ShowTruckOnMap(string truckid, string truckName, bool showMsg)
         {
             string position = AccessBD.GetTruckLocationWithSpeedAndTimestamp(truckid);
-            bool show = showMsg;
             if (position != null)
             {
                 if (string.Equals(position, "0;0"))
@@ -978,7 +974,7 @@ namespace GALRALIX.MAP
                     double latitude = Convert.ToDouble(latCoords);
                     double longitude = Convert.ToDouble(longCoords);
                     PointLatLng point = new PointLatLng(latitude, longitude);
-                    if (show)
+                    if (showMsg)
                     {
                         ClearOverlays();
 
@@ -999,7 +995,6 @@ namespace GALRALIX.MAP
         public void ShowSharedTruckOnMap(string truckid, string truckName, string origCompName, int origCompId, bool showMsg)
         {            
             string position = AccessBD.GetSharedTruckLocation(truckid,origCompId);
-            bool show = showMsg;
             if (position != null)
             {
                 if (string.Equals(position, "0;0"))
@@ -1023,7 +1018,7 @@ namespace GALRALIX.MAP
                     double latitude = Convert.ToDouble(latCoords);
                     double longitude = Convert.ToDouble(longCoords);
                     PointLatLng point = new PointLatLng(latitude, longitude);
-                    if (show)
+                    if (showMsg)
                     {
                         ClearOverlays();
 
@@ -1043,7 +1038,6 @@ namespace GALRALIX.MAP
         public void ShowTrailerOnMap(string trailerid, string trailerName, bool showMsg)
         {
             string position = AccessBD.GetTrailerLocation(trailerid);
-            bool show = showMsg;
             if (position != null)
             {
                 if (string.Equals(position, "0;0"))
@@ -1068,7 +1062,7 @@ namespace GALRALIX.MAP
                     double latitude = Convert.ToDouble(latCoords);
                     double longitude = Convert.ToDouble(longCoords);
                     PointLatLng point = new PointLatLng(latitude, longitude);
-                    if (show)
+                    if (showMsg)
                     {
                         ClearOverlays();
 
@@ -1087,7 +1081,6 @@ namespace GALRALIX.MAP
 
         public void ShowOrderOnMap(string orderid, string orderNo, string latlong, bool showMsg)
         {
-            bool show = showMsg;            
             if (latlong == "")
             {
                 if (showMsg)
@@ -1112,13 +1105,13 @@ namespace GALRALIX.MAP
                     double latitude = Convert.ToDouble(strLatitude);
                     double longitude = Convert.ToDouble(strLongitude);
                     PointLatLng point = new PointLatLng(latitude, longitude);
-                    if (show)
+                    if (showMsg)
                     {
-                        makeMarkerLatLng(point, ORDER, orderNo, show);
+                        makeMarkerLatLng(point, ORDER, orderNo, showMsg);
                         ShowOrders = true;
                     }
                     else
-                        makeMarkerLatLng(point, ORDER, orderNo, show);
+                        makeMarkerLatLng(point, ORDER, orderNo, showMsg);
                 }
                 catch (Exception ex)
                 {
