@@ -217,8 +217,7 @@ namespace GALRALIX.MAP
             Random r = new Random();
             Array values = Enum.GetValues(typeof(System.Drawing.KnownColor));
             System.Drawing.KnownColor randomColor = (KnownColor)values.GetValue(r.Next(values.Length));
-            System.Drawing.Color randomColorName = System.Drawing.Color.FromKnownColor(randomColor);
-            return randomColorName;
+            return System.Drawing.Color.FromKnownColor(randomColor);
         }
         
 
@@ -703,7 +702,7 @@ namespace GALRALIX.MAP
             if (status != DirectionsStatusCode.OK)
                 return 0;
             GMapRoute r = new GMapRoute(direction.Route, "My route");
-            return Convert.ToDouble(r.Distance);
+            return r.Distance;
         }
 
         public double TotalOrderDistanceFromDevice(DataSet longLatDS, string complLat, string complLong, out string startstartDateTime)
