@@ -40,7 +40,7 @@ namespace GALRALIX.MAP
         private GMapOverlay trkOverlay = new GMapOverlay("TRUCK");
         private GMapOverlay trlOverlay = new GMapOverlay("TRAILER");
         private GMapOverlay ordOverlay = new GMapOverlay("ORDER");
-        private GMapOverlay routeMarkerarkerOverlay = new GMapOverlay("RTMARKER");
+        private GMapOverlay routeMarkerOverlay = new GMapOverlay("RTMARKER");
         private GMapOverlay routesOverlay = new GMapOverlay("ROUTES");
         private bool mShowDrv = true;
         private bool mShowCrw = true;
@@ -326,8 +326,8 @@ namespace GALRALIX.MAP
                     routeMarker.ToolTipMode = otherMode;
                     routeMarker.ToolTip.Fill = ToolTipBackColor;
                     routeMarker.ToolTipText = itemName;
-                    routeMarkerarkerOverlay.Markers.Add(routeMarker);
-                    MainMap.Overlays.Add(routeMarkerarkerOverlay);
+                    routeMarkerOverlay.Markers.Add(routeMarker);
+                    MainMap.Overlays.Add(routeMarkerOverlay);
 
                     if (zoom)
                         zoomAndCenterMarkers("RTMARKER");
@@ -670,8 +670,8 @@ namespace GALRALIX.MAP
             locationMarker.ToolTipMode = otherMode;
             locationMarker.ToolTip.Fill = ToolTipBackColor;
             locationMarker.ToolTipText = timespeed;
-            routeMarkerarkerOverlay.Markers.Add(locationMarker);
-            MainMap.Overlays.Add(routeMarkerarkerOverlay);
+            routeMarkerOverlay.Markers.Add(locationMarker);
+            MainMap.Overlays.Add(routeMarkerOverlay);
         }
        
         private PointLatLng? convertAddresstoPoint(string address)
@@ -1155,7 +1155,7 @@ namespace GALRALIX.MAP
         public void ShowDriverRouteOnMap(string driverid, DataSet driverLocations)
         {
             routesOverlay.Clear();
-            routeMarkerarkerOverlay.Clear();
+            routeMarkerOverlay.Clear();
             mapDriverRoute(driverid, driverLocations);
             this.MainMap.Zoom = 15;
         }
@@ -1163,7 +1163,7 @@ namespace GALRALIX.MAP
         public void ShowTruckRouteOnMap(string truckid, DataSet truckLocations)
         {
             routesOverlay.Clear();
-            routeMarkerarkerOverlay.Clear();
+            routeMarkerOverlay.Clear();
             mapTruckRoute(truckid, truckLocations);
             this.MainMap.Zoom = 15;
         }
@@ -1464,7 +1464,7 @@ namespace GALRALIX.MAP
             ShowCompanies = true;
             ShowTrailers = true;
             ShowTrucks = true;
-            routeMarkerarkerOverlay.Clear();
+            routeMarkerOverlay.Clear();
             RefreshMap();
         }
 
@@ -1481,7 +1481,7 @@ namespace GALRALIX.MAP
         private void toolRoute_Click(object sender, EventArgs e)
         {
             routesOverlay.Clear();
-            routeMarkerarkerOverlay.Clear();
+            routeMarkerOverlay.Clear();
         }
 
     }
