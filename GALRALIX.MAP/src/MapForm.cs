@@ -466,7 +466,7 @@ namespace GALRALIX.MAP
 
             List<string> startLocationLongitudesStopsList = new List<string>();
 
-            List<string> endLocationLatitudesStopsList = new List<string>();
+            List<string> startLocationLatitudesStopsList = new List<string>();
 
             List<string> startLocationSpeedList = new List<string>(); 
 
@@ -474,7 +474,7 @@ namespace GALRALIX.MAP
 
             List<string> startLocationLongitudesList = new List<string>();
 
-            List<string> endLocationLatitudesList = new List<string>();
+            List<string> startLocationLatitudesList = new List<string>();
 
             string startTstamp = "";
 
@@ -520,7 +520,7 @@ namespace GALRALIX.MAP
                     startLocationSpeedList.Add(strSpeed);
                     startLocationTimestampsList.Add(strTimestamp);
                     startLocationLongitudesList.Add(strLongitude);
-                    endLocationLatitudesList.Add(strLatitude);
+                    startLocationLatitudesList.Add(strLatitude);
                 }
                 else
                 {
@@ -543,7 +543,7 @@ namespace GALRALIX.MAP
                         startLocationSpeedStopsList.Add(strSpeed);
                         startLocationTimestampsStopsList.Add(strTimestamp);
                         startLocationLongitudesStopsList.Add(strLongitude);
-                        endLocationLatitudesStopsList.Add(strLatitude);
+                        startLocationLatitudesStopsList.Add(strLatitude);
                     }                    
                     startWrite = false;
                     lastStopSpeed = false;
@@ -566,7 +566,7 @@ namespace GALRALIX.MAP
                 string strContentSpeed = string.Format("DateTime: {0} \nSpeed: {1} km/h", 
                     startLocationTimestampsList[i], 
                     startLocationSpeedList[i]);
-                ShowRoute(new PointLatLng(Convert.ToDouble(endLocationLatitudesList[i]), 
+                ShowRoute(new PointLatLng(Convert.ToDouble(startLocationLatitudesList[i]), 
                     Convert.ToDouble(startLocationLongitudesList[i])), 1, strContentSpeed);
             }
 
@@ -576,7 +576,7 @@ namespace GALRALIX.MAP
                 string strContentTime = string.Format("DateTime: {0} \nTime Spent on the Stop: {1}", 
                     startLocationTimestampsStopsList[i],
                     spendTimeStopsList[i]);
-                ShowRoute(new PointLatLng(Convert.ToDouble(endLocationLatitudesStopsList[i]), 
+                ShowRoute(new PointLatLng(Convert.ToDouble(startLocationLatitudesStopsList[i]), 
                     Convert.ToDouble(startLocationLongitudesStopsList[i])), 2, strContentTime);
             }
             ShowLastStopMarkerAndTimeSpent(truckid, truckLocations);
