@@ -40,7 +40,7 @@ namespace GALRALIX.MAP
         private GMapOverlay trkOverlay = new GMapOverlay("TRUCK");
         private GMapOverlay trlOverlay = new GMapOverlay("TRAILER");
         private GMapOverlay ordOverlay = new GMapOverlay("ORDER");
-        private GMapOverlay routeMarkerarkerOverlay = new GMapOverlay("RTMARKER");
+        private GMapOverlay routeMarkerOverlay = new GMapOverlay("RTMARKER");
         private GMapOverlay routesOverlay = new GMapOverlay("ROUTES");
         private bool mShowDrv = true;
         private bool mShowCrw = true;
@@ -217,8 +217,7 @@ namespace GALRALIX.MAP
             Random r = new Random();
             Array values = Enum.GetValues(typeof(System.Drawing.KnownColor));
             System.Drawing.KnownColor randomColor = (KnownColor)values.GetValue(r.Next(values.Length));
-            System.Drawing.Color randomColorName = System.Drawing.Color.FromKnownColor(randomColor);
-            return randomColorName;
+            return System.Drawing.Color.FromKnownColor(randomColor);
         }
         
 
@@ -327,8 +326,8 @@ namespace GALRALIX.MAP
                     routeMarker.ToolTipMode = otherMode;
                     routeMarker.ToolTip.Fill = ToolTipBackColor;
                     routeMarker.ToolTipText = itemName;
-                    routeMarkerarkerOverlay.Markers.Add(routeMarker);
-                    MainMap.Overlays.Add(routeMarkerarkerOverlay);
+                    routeMarkerOverlay.Markers.Add(routeMarker);
+                    MainMap.Overlays.Add(routeMarkerOverlay);
 
                     if (zoom)
                         zoomAndCenterMarkers("RTMARKER");
@@ -467,7 +466,7 @@ namespace GALRALIX.MAP
 
             List<string> startLocationLongitudesStopsList = new List<string>();
 
-            List<string> endLocationLatitudesStopsList = new List<string>();
+            List<string> startLocationLatitudesStopsList = new List<string>();
 
             List<string> startLocationSpeedList = new List<string>(); 
 
@@ -475,7 +474,7 @@ namespace GALRALIX.MAP
 
             List<string> startLocationLongitudesList = new List<string>();
 
-            List<string> endLocationLatitudesList = new List<string>();
+            List<string> startLocationLatitudesList = new List<string>();
 
             string startTstamp = "";
 
@@ -521,7 +520,7 @@ namespace GALRALIX.MAP
                     startLocationSpeedList.Add(strSpeed);
                     startLocationTimestampsList.Add(strTimestamp);
                     startLocationLongitudesList.Add(strLongitude);
-                    endLocationLatitudesList.Add(strLatitude);
+                    startLocationLatitudesList.Add(strLatitude);
                 }
                 else
                 {
@@ -544,7 +543,7 @@ namespace GALRALIX.MAP
                         startLocationSpeedStopsList.Add(strSpeed);
                         startLocationTimestampsStopsList.Add(strTimestamp);
                         startLocationLongitudesStopsList.Add(strLongitude);
-                        endLocationLatitudesStopsList.Add(strLatitude);
+                        startLocationLatitudesStopsList.Add(strLatitude);
                     }                    
                     startWrite = false;
                     lastStopSpeed = false;
@@ -567,7 +566,7 @@ namespace GALRALIX.MAP
                 string strContentSpeed = string.Format("DateTime: {0} \nSpeed: {1} km/h", 
                     startLocationTimestampsList[i], 
                     startLocationSpeedList[i]);
-                ShowRoute(new PointLatLng(Convert.ToDouble(endLocationLatitudesList[i]), 
+                ShowRoute(new PointLatLng(Convert.ToDouble(startLocationLatitudesList[i]), 
                     Convert.ToDouble(startLocationLongitudesList[i])), 1, strContentSpeed);
             }
 
@@ -577,7 +576,7 @@ namespace GALRALIX.MAP
                 string strContentTime = string.Format("DateTime: {0} \nTime Spent on the Stop: {1}", 
                     startLocationTimestampsStopsList[i],
                     spendTimeStopsList[i]);
-                ShowRoute(new PointLatLng(Convert.ToDouble(endLocationLatitudesStopsList[i]), 
+                ShowRoute(new PointLatLng(Convert.ToDouble(startLocationLatitudesStopsList[i]), 
                     Convert.ToDouble(startLocationLongitudesStopsList[i])), 2, strContentTime);
             }
             ShowLastStopMarkerAndTimeSpent(truckid, truckLocations);
@@ -671,8 +670,8 @@ namespace GALRALIX.MAP
             locationMarker.ToolTipMode = otherMode;
             locationMarker.ToolTip.Fill = ToolTipBackColor;
             locationMarker.ToolTipText = timespeed;
-            routeMarkerarkerOverlay.Markers.Add(locationMarker);
-            MainMap.Overlays.Add(routeMarkerarkerOverlay);
+            routeMarkerOverlay.Markers.Add(locationMarker);
+            MainMap.Overlays.Add(routeMarkerOverlay);
         }
        
         private PointLatLng? convertAddresstoPoint(string address)
@@ -703,7 +702,7 @@ namespace GALRALIX.MAP
             if (status != DirectionsStatusCode.OK)
                 return 0;
             GMapRoute r = new GMapRoute(direction.Route, "My route");
-            return Convert.ToDouble(r.Distance);
+            return r.Distance;
         }
 
         public double TotalOrderDistanceFromDevice(DataSet longLatDS, string complLat, string complLong, out string startstartDateTime)
@@ -799,7 +798,6 @@ namespace GALRALIX.MAP
         
         public void ShawCompanyOnMap(string companyid, string companyName, bool showMsg) 
         {
-            bool show = showMsg;
             string address = AccessBD.GetCompanyAddress(companyid);
             if (address != null)
             {
@@ -810,7 +808,7 @@ namespace GALRALIX.MAP
                 if (point.HasValue && status == GeoCoderStatusCode.OK)
                 {
                     PointLatLng pointlatlong = new PointLatLng(point.Value.Lat, point.Value.Lng);
-                    if (show)
+                    if (showMsg)
                     {
                         ClearOverlays();
 
@@ -819,10 +817,10 @@ namespace GALRALIX.MAP
                         ShowCrews = false;
                         ShowTrucks = false;
                         ShowTrailers = false;
-                        makeMarkerLatLng(pointlatlong, 0, companyName, showMsg);
+                        makeMarkerLatLng(pointlatlong, COMPANY, companyName, showMsg);
                     }
                     else
-                        makeMarkerLatLng(pointlatlong, 0, companyName, showMsg);
+                        makeMarkerLatLng(pointlatlong, COMPANY, companyName, showMsg);
 
                 }
                 else
@@ -842,7 +840,6 @@ namespace GALRALIX.MAP
         public void ShowDriverOnMap(string driverid, string driverName, bool showMsg)
         {
             string position = AccessBD.GetDriverLocation(driverid);
-            bool show = showMsg;
             if (position != null)
             {
                 if (string.Equals(position, "0;0"))
@@ -867,7 +864,7 @@ namespace GALRALIX.MAP
                     double latitude = Convert.ToDouble(latCoords);
                     double longitude = Convert.ToDouble(longCoords);
                     PointLatLng point = new PointLatLng(latitude, longitude);
-                    if (show)
+                    if (showMsg)
                     {
                         ClearOverlays();
 
@@ -876,10 +873,10 @@ namespace GALRALIX.MAP
                         ShowCrews = false;
                         ShowTrucks = false;
                         ShowTrailers = false;
-                        makeMarkerLatLng(point, 1, driverName, showMsg);
+                        makeMarkerLatLng(point, DRIVER, driverName, showMsg);
                     }
                     else
-                        makeMarkerLatLng(point, 1, driverName, showMsg);
+                        makeMarkerLatLng(point, DRIVER, driverName, showMsg);
                 }
 
             }
@@ -888,7 +885,6 @@ namespace GALRALIX.MAP
         public void ShowCrewOnMap(string crewid, string crewName, bool showMsg)
         {
             string position = AccessBD.GetCrewLocation(crewid);
-            bool show = showMsg;
 
             if (position != null)
             {
@@ -913,7 +909,7 @@ namespace GALRALIX.MAP
                     double latitude = Convert.ToDouble(latCoords);
                     double longitude = Convert.ToDouble(longCoords);
                     PointLatLng point = new PointLatLng(latitude, longitude);
-                    if (show)
+                    if (showMsg)
                     {
                         ClearOverlays();
 
@@ -922,10 +918,10 @@ namespace GALRALIX.MAP
                         ShowCompanies = false;
                         ShowTrucks = false;
                         ShowTrailers = false;
-                        makeMarkerLatLng(point, 2, crewName, showMsg);
+                        makeMarkerLatLng(point, CREW, crewName, showMsg);
                     }
                     else
-                        makeMarkerLatLng(point, 2, crewName, showMsg);
+                        makeMarkerLatLng(point, CREW, crewName, showMsg);
                 }
             }
         }
@@ -933,7 +929,6 @@ namespace GALRALIX.MAP
         public void ShowTruckOnMap(string truckid, string truckName, bool showMsg)
         {
             string position = AccessBD.GetTruckLocationWithSpeedAndTimestamp(truckid);
-            bool show = showMsg;
             if (position != null)
             {
                 if (string.Equals(position, "0;0"))
@@ -978,7 +973,7 @@ namespace GALRALIX.MAP
                     double latitude = Convert.ToDouble(latCoords);
                     double longitude = Convert.ToDouble(longCoords);
                     PointLatLng point = new PointLatLng(latitude, longitude);
-                    if (show)
+                    if (showMsg)
                     {
                         ClearOverlays();
 
@@ -988,10 +983,10 @@ namespace GALRALIX.MAP
                         ShowCompanies = false;
                         ShowTrailers = false;
 
-                        makeTruckMarkerWithSpeed(point, 3, truckName, timestamp, speed, showMsg);
+                        makeTruckMarkerWithSpeed(point, TRUCK, truckName, timestamp, speed, showMsg);
                     }
                     else
-                        makeTruckMarkerWithSpeed(point, 3, truckName, timestamp, speed, showMsg);
+                        makeTruckMarkerWithSpeed(point, TRUCK, truckName, timestamp, speed, showMsg);
                 }
             }
         }
@@ -999,7 +994,6 @@ namespace GALRALIX.MAP
         public void ShowSharedTruckOnMap(string truckid, string truckName, string origCompName, int origCompId, bool showMsg)
         {            
             string position = AccessBD.GetSharedTruckLocation(truckid,origCompId);
-            bool show = showMsg;
             if (position != null)
             {
                 if (string.Equals(position, "0;0"))
@@ -1023,7 +1017,7 @@ namespace GALRALIX.MAP
                     double latitude = Convert.ToDouble(latCoords);
                     double longitude = Convert.ToDouble(longCoords);
                     PointLatLng point = new PointLatLng(latitude, longitude);
-                    if (show)
+                    if (showMsg)
                     {
                         ClearOverlays();
 
@@ -1032,10 +1026,10 @@ namespace GALRALIX.MAP
                         ShowCrews = false;
                         ShowCompanies = false;
                         ShowTrailers = false;
-                        makeMarkerLatLng(point, 3, truckName, showMsg);
+                        makeMarkerLatLng(point, TRUCK, truckName, showMsg);
                     }
                     else
-                        makeMarkerLatLng(point, 3, truckName, showMsg);
+                        makeMarkerLatLng(point, TRUCK, truckName, showMsg);
                 }
             }
         }
@@ -1043,7 +1037,6 @@ namespace GALRALIX.MAP
         public void ShowTrailerOnMap(string trailerid, string trailerName, bool showMsg)
         {
             string position = AccessBD.GetTrailerLocation(trailerid);
-            bool show = showMsg;
             if (position != null)
             {
                 if (string.Equals(position, "0;0"))
@@ -1068,7 +1061,7 @@ namespace GALRALIX.MAP
                     double latitude = Convert.ToDouble(latCoords);
                     double longitude = Convert.ToDouble(longCoords);
                     PointLatLng point = new PointLatLng(latitude, longitude);
-                    if (show)
+                    if (showMsg)
                     {
                         ClearOverlays();
 
@@ -1077,17 +1070,16 @@ namespace GALRALIX.MAP
                         ShowCrews = false;
                         ShowCompanies = false;
                         ShowTrucks = false;
-                        makeMarkerLatLng(point, 4, trailerName, showMsg);
+                        makeMarkerLatLng(point, TRAILER, trailerName, showMsg);
                     }
                     else
-                        makeMarkerLatLng(point, 4, trailerName, showMsg);
+                        makeMarkerLatLng(point, TRAILER, trailerName, showMsg);
                 }
             }
         }
 
         public void ShowOrderOnMap(string orderid, string orderNo, string latlong, bool showMsg)
         {
-            bool show = showMsg;            
             if (latlong == "")
             {
                 if (showMsg)
@@ -1112,13 +1104,13 @@ namespace GALRALIX.MAP
                     double latitude = Convert.ToDouble(strLatitude);
                     double longitude = Convert.ToDouble(strLongitude);
                     PointLatLng point = new PointLatLng(latitude, longitude);
-                    if (show)
+                    if (showMsg)
                     {
-                        makeMarkerLatLng(point, 5, orderNo, show);
+                        makeMarkerLatLng(point, ORDER, orderNo, showMsg);
                         ShowOrders = true;
                     }
                     else
-                        makeMarkerLatLng(point, 5, orderNo, show);
+                        makeMarkerLatLng(point, ORDER, orderNo, showMsg);
                 }
                 catch (Exception ex)
                 {
@@ -1163,7 +1155,7 @@ namespace GALRALIX.MAP
         public void ShowDriverRouteOnMap(string driverid, DataSet driverLocations)
         {
             routesOverlay.Clear();
-            routeMarkerarkerOverlay.Clear();
+            routeMarkerOverlay.Clear();
             mapDriverRoute(driverid, driverLocations);
             this.MainMap.Zoom = 15;
         }
@@ -1171,7 +1163,7 @@ namespace GALRALIX.MAP
         public void ShowTruckRouteOnMap(string truckid, DataSet truckLocations)
         {
             routesOverlay.Clear();
-            routeMarkerarkerOverlay.Clear();
+            routeMarkerOverlay.Clear();
             mapTruckRoute(truckid, truckLocations);
             this.MainMap.Zoom = 15;
         }
@@ -1472,7 +1464,7 @@ namespace GALRALIX.MAP
             ShowCompanies = true;
             ShowTrailers = true;
             ShowTrucks = true;
-            routeMarkerarkerOverlay.Clear();
+            routeMarkerOverlay.Clear();
             RefreshMap();
         }
 
@@ -1489,7 +1481,7 @@ namespace GALRALIX.MAP
         private void toolRoute_Click(object sender, EventArgs e)
         {
             routesOverlay.Clear();
-            routeMarkerarkerOverlay.Clear();
+            routeMarkerOverlay.Clear();
         }
 
     }
