@@ -720,7 +720,7 @@ namespace GALRALIX.Presentation
 
                         //Setting Status/Assigned
                         //Status 002 : Light green
-                        if ((dr["status"]).ToString().Equals("002"))
+                        if ((dr["status"]).ToString().Equals(DataTypes.TRUCK_STATUS.ASSIGNED))
                             propetiesGrid.Rows[indexOfData].DefaultCellStyle.BackColor = Color.SpringGreen;
 
                         indexOfData++;    
@@ -821,7 +821,7 @@ namespace GALRALIX.Presentation
 
                         //Setting Status/Assigned
                         //Status 002 : Light green
-                        if ((dr["status"]).ToString().Equals("002"))
+                        if ((dr["status"]).ToString().Equals(DataTypes.TRAILER_STATUS.ASSIGNED))
                             propetiesGrid.Rows[indexOfData].DefaultCellStyle.BackColor = Color.SpringGreen;
 
                         indexOfData++;
@@ -1380,7 +1380,7 @@ namespace GALRALIX.Presentation
                 // status is overwritten here, so the message below reflects UpdateTruckStatus
                 // only. A failure of UnAssignTruckToDriver is logged but does not change the
                 // message.
-                status = AccessBD.UpdateTruckStatus(id, "000", "");//No Driver
+                status = AccessBD.UpdateTruckStatus(id, DataTypes.TRUCK_STATUS.ANASSIGNED, "");//No Driver
             }
             catch (Exception ex)
             {
@@ -1420,10 +1420,9 @@ namespace GALRALIX.Presentation
             {
                 log.Error("UnAssign Truck from Driver", ex);
             }
-            string newStatus = "000";
             try
             {
-                status = AccessBD.UpdateTruckStatus(id, newStatus, "");//No Driver
+                status = AccessBD.UpdateTruckStatus(id, DataTypes.TRUCK_STATUS.ANASSIGNED, "");//No Driver
             }
             catch (Exception ex)
             {
@@ -1847,7 +1846,7 @@ namespace GALRALIX.Presentation
                 try
                 {
                     // status is overwritten here, so the message reflects UpdateTruckStatus only.
-                    status = AccessBD.UpdateTruckStatus(id, "000", "");//No Driver
+                    status = AccessBD.UpdateTruckStatus(id, DataTypes.TRUCK_STATUS.ANASSIGNED, "");//No Driver
                 }
                 catch (Exception ex)
                 {
@@ -1889,10 +1888,9 @@ namespace GALRALIX.Presentation
                 {
                     log.Error(ex);
                 }
-                string newStatus = "000";
                 try
                 {
-                    status = AccessBD.UpdateTruckStatus(id, newStatus, "");//No Driver
+                    status = AccessBD.UpdateTruckStatus(id, DataTypes.TRUCK_STATUS.ANASSIGNED, "");//No Driver
                 }
                 catch (Exception ex)
                 {
@@ -2154,7 +2152,7 @@ namespace GALRALIX.Presentation
                 try
                 {
                     // status is overwritten here, so the message reflects UpdateTruckStatus only.
-                    status = AccessBD.UpdateTruckStatus(id, "000", "");//No Driver
+                    status = AccessBD.UpdateTruckStatus(id, DataTypes.TRUCK_STATUS.ANASSIGNED, "");//No Driver
                 }
                 catch (Exception ex)
                 {
@@ -2196,10 +2194,9 @@ namespace GALRALIX.Presentation
                 {
                     log.Error(ex);
                 }
-                string newStatus = "000";
                 try
                 {
-                    status = AccessBD.UpdateTruckStatus(id, newStatus, "");//No Driver
+                    status = AccessBD.UpdateTruckStatus(id, DataTypes.TRUCK_STATUS.ANASSIGNED, "");//No Driver
                 }
                 catch (Exception ex)
                 {
@@ -2276,7 +2273,7 @@ namespace GALRALIX.Presentation
                 {
                     // status is overwritten here, so the message reflects UpdateTrailerStatus
                     // only.
-                    status = AccessBD.UpdateTrailerStatus(id, "000", "");//Not assigned
+                    status = AccessBD.UpdateTrailerStatus(id, DataTypes.TRAILER_STATUS.ANASSIGNED, "");//Not assigned
                 }
                 catch (Exception ex)
                 {
@@ -2318,10 +2315,9 @@ namespace GALRALIX.Presentation
                 {
                     log.Error(ex);
                 }
-                string newStatus = "000";                
                 try
                 {
-                    status = AccessBD.UpdateTrailerStatus(id, newStatus, "");//Not assigned
+                    status = AccessBD.UpdateTrailerStatus(id, DataTypes.TRAILER_STATUS.ANASSIGNED, "");//Not assigned
                 }
                 catch (Exception ex)
                 {                   
@@ -2355,7 +2351,7 @@ namespace GALRALIX.Presentation
                  {
                      mTruckID = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
 
-                     if (mPropDS.Tables[0].Rows[mSelectedID]["status"].ToString().Equals("002") && mPropDS.Tables[0].Rows[mSelectedID]["IsActive"].ToString().Equals("1"))
+                     if (mPropDS.Tables[0].Rows[mSelectedID]["status"].ToString().Equals(DataTypes.TRUCK_STATUS.ASSIGNED) && mPropDS.Tables[0].Rows[mSelectedID]["IsActive"].ToString().Equals("1"))
                      {
                          assignDriverTruckMenu.Enabled = false;
                          unassignDriverMenu.Enabled = true;
@@ -2407,7 +2403,7 @@ namespace GALRALIX.Presentation
                 mSelectedID = propetiesGrid.CurrentRow.Index;
                 if (mPropDS.Tables[0].Rows.Count > 0)
                 {
-                    if (mPropDS.Tables[0].Rows[mSelectedID]["status"].ToString().Equals("002") && mPropDS.Tables[0].Rows[mSelectedID]["IsActive"].ToString().Equals("1"))
+                    if (mPropDS.Tables[0].Rows[mSelectedID]["status"].ToString().Equals(DataTypes.TRAILER_STATUS.ASSIGNED) && mPropDS.Tables[0].Rows[mSelectedID]["IsActive"].ToString().Equals("1"))
                     {
                         assignToTruckMenu.Enabled = false;
                         unassignFromTruckMenu.Enabled = true;
@@ -2466,10 +2462,9 @@ namespace GALRALIX.Presentation
                 {
                     log.Error(ex);
                 }
-                string newStatus = "000";
                 try
                 {
-                    status = AccessBD.UpdateTrailerStatus(id, newStatus, "");//Not assigned
+                    status = AccessBD.UpdateTrailerStatus(id, DataTypes.TRAILER_STATUS.ANASSIGNED, "");//Not assigned
                 }
                 catch (Exception ex)
                 {
@@ -2503,7 +2498,7 @@ namespace GALRALIX.Presentation
                 {
                     // status is overwritten here, so the message reflects UpdateTrailerStatus
                     // only.
-                    status = AccessBD.UpdateTrailerStatus(id, "000", "");//Not assigned
+                    status = AccessBD.UpdateTrailerStatus(id, DataTypes.TRAILER_STATUS.ANASSIGNED, "");//Not assigned
                 }
                 catch (Exception ex)
                 {

@@ -59,7 +59,7 @@ namespace GALRALIX.Presentation
             List<string> truckData = EntityForms.Texts(mFields);
             bool status;
             if (mUpdateRow == null)
-                status = AccessBD.InsertTruck(act, "000", ownerCompId, truckData); // "000": no driver yet
+                status = AccessBD.InsertTruck(act, DataTypes.TRUCK_STATUS.ANASSIGNED, ownerCompId, truckData); // no driver yet
             else
                 status = AccessBD.UpdateTruck(Convert.ToInt32(mUpdateRow[DataTypes.TRUCK_TABLE.TRUCKID].ToString()), act, ownerCompId, truckData);
             log.Info("Truck " + namebox.Text + " saved: " + status);
