@@ -1226,17 +1226,17 @@ namespace GALRALIX.Presentation
             {
                 case 0: //Alerts
                      int isShared = Convert.ToInt32(propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["isShared"].Value.ToString());
-                     string alerttype = propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["alertname"].Value.ToString();
+                     string alertName = propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["alertname"].Value.ToString();
                      int AlertType = 0;
                      // The dialog is chosen by substring of the alert name, tested in this order:
                      // "Arrived", then "Complete", then "SETTINGS". A name that matches none keeps
                      // AlertType 0 and opens the arrival dialog. The same rule is repeated in
                      // toolSendEmail_Click and toolStripMenuEmail_Click.
-                     if (alerttype.Contains("Arrived"))
+                     if (alertName.Contains("Arrived"))
                          AlertType = 0;
-                     else if (alerttype.Contains("Complete"))
+                     else if (alertName.Contains("Complete"))
                          AlertType = 1;
-                     else if (alerttype.Contains("SETTINGS"))
+                     else if (alertName.Contains("SETTINGS"))
                          AlertType = 2;
 
                      if (AlertType == 0)
@@ -1362,10 +1362,10 @@ namespace GALRALIX.Presentation
 
         private void unassignMenu_Click(object sender, EventArgs e)
         {
-            // userId holds the truck id, read from mPropDS at mSelectedID, the last clicked or
+            // The truck id is read from mPropDS at mSelectedID, the last clicked or
             // current row.
-            string userId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
-            int id = Convert.ToInt32(userId);
+            string truckId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
+            int id = Convert.ToInt32(truckId);
             bool status = false;
             try
             {
@@ -1406,8 +1406,8 @@ namespace GALRALIX.Presentation
 
         private void reassignMenu_Click(object sender, EventArgs e)
         {
-            string userId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
-            int id = Convert.ToInt32(userId);
+            string truckId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
+            int id = Convert.ToInt32(truckId);
             bool status = false;
             try
             {
@@ -1832,8 +1832,8 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string userId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
-                int id = Convert.ToInt32(userId);
+                string truckId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
+                int id = Convert.ToInt32(truckId);
                 bool status = false;
                 try
                 {
@@ -1875,8 +1875,8 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string userId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
-                int id = Convert.ToInt32(userId);
+                string truckId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
+                int id = Convert.ToInt32(truckId);
                 bool status = false;
                 try
                 {
@@ -2138,8 +2138,8 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string userId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
-                int id = Convert.ToInt32(userId);
+                string truckId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
+                int id = Convert.ToInt32(truckId);
                 bool status = false;
                 try
                 {
@@ -2181,8 +2181,8 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string userId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
-                int id = Convert.ToInt32(userId);
+                string truckId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
+                int id = Convert.ToInt32(truckId);
                 bool status = false;
                 try
                 {
@@ -2583,13 +2583,13 @@ namespace GALRALIX.Presentation
         {
             // Same dialog choice as the alert double click, but without a reload afterwards.
             int isShared = Convert.ToInt32(propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["isShared"].Value.ToString());
-            string alerttype = propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["alertname"].Value.ToString();
+            string alertName = propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["alertname"].Value.ToString();
             int AlertType = 0;
-            if (alerttype.Contains("Arrived"))
+            if (alertName.Contains("Arrived"))
                 AlertType = 0;
-            else if (alerttype.Contains("Complete"))
+            else if (alertName.Contains("Complete"))
                 AlertType = 1;
-            else if (alerttype.Contains("SETTINGS"))
+            else if (alertName.Contains("SETTINGS"))
                 AlertType = 2;
 
 
@@ -2623,13 +2623,13 @@ namespace GALRALIX.Presentation
         private void toolStripMenuEmail_Click(object sender, EventArgs e)
         {
             int isShared = Convert.ToInt32(propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["isShared"].Value.ToString());
-            string alerttype = propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["alertname"].Value.ToString();
+            string alertName = propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["alertname"].Value.ToString();
             int AlertType = 0;
-            if (alerttype.Contains("Arrived"))
+            if (alertName.Contains("Arrived"))
                 AlertType = 0;
-            else if (alerttype.Contains("Complete"))
+            else if (alertName.Contains("Complete"))
                 AlertType = 1;
-            else if (alerttype.Contains("SETTINGS"))
+            else if (alertName.Contains("SETTINGS"))
                 AlertType = 2;
 
 
