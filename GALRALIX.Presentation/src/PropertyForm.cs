@@ -264,27 +264,26 @@ namespace GALRALIX.Presentation
             filter_cmb.Items.Add(_rm.GetString("Only_Inactive_Alerts"));
 
 
-            string title1 = _rm.GetString("cmb_alerts");
-            string title2 = _rm.GetString("cmb_trip");
-            string title3 = _rm.GetString("prop_cmb_Companies");
-            string title4 = _rm.GetString("prop_cmb_Drivers");
-            string title5 = _rm.GetString("prop_cmb_Crews");
-            string title6 = _rm.GetString("prop_cmb_Trucks");
-            string title8 = _rm.GetString("prop_cmb_Trailes");
-            string title7 = _rm.GetString("prop_cmb_SharedTrucks");
+            string alertsTitle = _rm.GetString("cmb_alerts");
+            string tripsTitle = _rm.GetString("cmb_trip");
+            string companiesTitle = _rm.GetString("prop_cmb_Companies");
+            string driversTitle = _rm.GetString("prop_cmb_Drivers");
+            string crewsTitle = _rm.GetString("prop_cmb_Crews");
+            string trucksTitle = _rm.GetString("prop_cmb_Trucks");
+            string trailersTitle = _rm.GetString("prop_cmb_Trailes");
+            string sharedTrucksTitle = _rm.GetString("prop_cmb_SharedTrucks");
 
             // The order of these items fixes the index that every switch on mSelIndex in this form
             // depends on: 0 Alerts, 1 Trips, 2 Companies, 3 Drivers, 4 Crews, 5 Trucks, 6 Shared
-            // Trucks, 7 Trailers. title7 (shared trucks) is added before title8 (trailers), so the
-            // variable numbers do not follow the indices.
-            propertiesComboBox.Items.Add(title1);
-            propertiesComboBox.Items.Add(title2);
-            propertiesComboBox.Items.Add(title3);
-            propertiesComboBox.Items.Add(title4);
-            propertiesComboBox.Items.Add(title5);
-            propertiesComboBox.Items.Add(title6);
-            propertiesComboBox.Items.Add(title7);
-            propertiesComboBox.Items.Add(title8);
+            // Trucks, 7 Trailers.
+            propertiesComboBox.Items.Add(alertsTitle);
+            propertiesComboBox.Items.Add(tripsTitle);
+            propertiesComboBox.Items.Add(companiesTitle);
+            propertiesComboBox.Items.Add(driversTitle);
+            propertiesComboBox.Items.Add(crewsTitle);
+            propertiesComboBox.Items.Add(trucksTitle);
+            propertiesComboBox.Items.Add(sharedTrucksTitle);
+            propertiesComboBox.Items.Add(trailersTitle);
 
             // Moving SelectedIndex from -1 to 0 raises SelectedIndexChanged, which is still
             // attached at this point. The alerts view is therefore loaded once through
