@@ -2797,12 +2797,11 @@ namespace GALRALIX.Presentation
                 {
                     log.Error("Convert driverid sring to integer ", ex);
                 }
-                DataSet ds = null;
                 // The route covers today from midnight up to now.
                 System.DateTime currentDateM = System.DateTime.Now.Date; //(Today at 12:00 AM)
                 System.DateTime currentTime = System.DateTime.Now;
 
-                ds = AccessBD.SelectTruckLongLat(id, currentDateM, currentTime);
+                DataSet ds = AccessBD.SelectTruckLongLat(id, currentDateM, currentTime);
                 if (ds == null) return;
 
                 // A route needs at least two positions. With fewer, a message is shown and the map
@@ -2835,11 +2834,10 @@ namespace GALRALIX.Presentation
                 {
                     log.Error("Convert driverid sring to integer ", ex);
                 }
-                DataSet ds = null;
                 System.DateTime currentDateM = System.DateTime.Now.Date; //(Today at 12:00 AM)
                 System.DateTime currentTime = System.DateTime.Now;
 
-                ds = AccessBD.SelectDriverLongLat(id, currentDateM, currentTime);
+                DataSet ds = AccessBD.SelectDriverLongLat(id, currentDateM, currentTime);
                 if (ds == null) return;
 
                 // A route needs at least two positions. With fewer, a message is shown and the map
