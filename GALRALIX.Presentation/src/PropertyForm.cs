@@ -264,27 +264,26 @@ namespace GALRALIX.Presentation
             filter_cmb.Items.Add(_rm.GetString("Only_Inactive_Alerts"));
 
 
-            string title1 = _rm.GetString("cmb_alerts");
-            string title2 = _rm.GetString("cmb_trip");
-            string title3 = _rm.GetString("prop_cmb_Companies");
-            string title4 = _rm.GetString("prop_cmb_Drivers");
-            string title5 = _rm.GetString("prop_cmb_Crews");
-            string title6 = _rm.GetString("prop_cmb_Trucks");
-            string title8 = _rm.GetString("prop_cmb_Trailes");
-            string title7 = _rm.GetString("prop_cmb_SharedTrucks");
+            string alertsTitle = _rm.GetString("cmb_alerts");
+            string tripsTitle = _rm.GetString("cmb_trip");
+            string companiesTitle = _rm.GetString("prop_cmb_Companies");
+            string driversTitle = _rm.GetString("prop_cmb_Drivers");
+            string crewsTitle = _rm.GetString("prop_cmb_Crews");
+            string trucksTitle = _rm.GetString("prop_cmb_Trucks");
+            string trailersTitle = _rm.GetString("prop_cmb_Trailes");
+            string sharedTrucksTitle = _rm.GetString("prop_cmb_SharedTrucks");
 
             // The order of these items fixes the index that every switch on mSelIndex in this form
             // depends on: 0 Alerts, 1 Trips, 2 Companies, 3 Drivers, 4 Crews, 5 Trucks, 6 Shared
-            // Trucks, 7 Trailers. title7 (shared trucks) is added before title8 (trailers), so the
-            // variable numbers do not follow the indices.
-            propertiesComboBox.Items.Add(title1);
-            propertiesComboBox.Items.Add(title2);
-            propertiesComboBox.Items.Add(title3);
-            propertiesComboBox.Items.Add(title4);
-            propertiesComboBox.Items.Add(title5);
-            propertiesComboBox.Items.Add(title6);
-            propertiesComboBox.Items.Add(title7);
-            propertiesComboBox.Items.Add(title8);
+            // Trucks, 7 Trailers.
+            propertiesComboBox.Items.Add(alertsTitle);
+            propertiesComboBox.Items.Add(tripsTitle);
+            propertiesComboBox.Items.Add(companiesTitle);
+            propertiesComboBox.Items.Add(driversTitle);
+            propertiesComboBox.Items.Add(crewsTitle);
+            propertiesComboBox.Items.Add(trucksTitle);
+            propertiesComboBox.Items.Add(sharedTrucksTitle);
+            propertiesComboBox.Items.Add(trailersTitle);
 
             // Moving SelectedIndex from -1 to 0 raises SelectedIndexChanged, which is still
             // attached at this point. The alerts view is therefore loaded once through
@@ -720,7 +719,7 @@ namespace GALRALIX.Presentation
 
                         //Setting Status/Assigned
                         //Status 002 : Light green
-                        if ((dr["status"]).ToString().Equals("002"))
+                        if ((dr["status"]).ToString().Equals(DataTypes.TRUCK_STATUS.ASSIGNED))
                             propetiesGrid.Rows[indexOfData].DefaultCellStyle.BackColor = Color.SpringGreen;
 
                         indexOfData++;    
@@ -821,7 +820,7 @@ namespace GALRALIX.Presentation
 
                         //Setting Status/Assigned
                         //Status 002 : Light green
-                        if ((dr["status"]).ToString().Equals("002"))
+                        if ((dr["status"]).ToString().Equals(DataTypes.TRAILER_STATUS.ASSIGNED))
                             propetiesGrid.Rows[indexOfData].DefaultCellStyle.BackColor = Color.SpringGreen;
 
                         indexOfData++;
@@ -1226,17 +1225,17 @@ namespace GALRALIX.Presentation
             {
                 case 0: //Alerts
                      int isShared = Convert.ToInt32(propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["isShared"].Value.ToString());
-                     string alerttype = propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["alertname"].Value.ToString();
+                     string alertName = propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["alertname"].Value.ToString();
                      int AlertType = 0;
                      // The dialog is chosen by substring of the alert name, tested in this order:
                      // "Arrived", then "Complete", then "SETTINGS". A name that matches none keeps
                      // AlertType 0 and opens the arrival dialog. The same rule is repeated in
                      // toolSendEmail_Click and toolStripMenuEmail_Click.
-                     if (alerttype.Contains("Arrived"))
+                     if (alertName.Contains("Arrived"))
                          AlertType = 0;
-                     else if (alerttype.Contains("Complete"))
+                     else if (alertName.Contains("Complete"))
                          AlertType = 1;
-                     else if (alerttype.Contains("SETTINGS"))
+                     else if (alertName.Contains("SETTINGS"))
                          AlertType = 2;
 
                      if (AlertType == 0)
@@ -1362,10 +1361,10 @@ namespace GALRALIX.Presentation
 
         private void unassignMenu_Click(object sender, EventArgs e)
         {
-            // userId holds the truck id, read from mPropDS at mSelectedID, the last clicked or
+            // The truck id is read from mPropDS at mSelectedID, the last clicked or
             // current row.
-            string userId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
-            int id = Convert.ToInt32(userId);
+            string truckId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
+            int id = Convert.ToInt32(truckId);
             bool status = false;
             try
             {
@@ -1380,7 +1379,7 @@ namespace GALRALIX.Presentation
                 // status is overwritten here, so the message below reflects UpdateTruckStatus
                 // only. A failure of UnAssignTruckToDriver is logged but does not change the
                 // message.
-                status = AccessBD.UpdateTruckStatus(id, "000", "");//No Driver
+                status = AccessBD.UpdateTruckStatus(id, DataTypes.TRUCK_STATUS.ANASSIGNED, "");//No Driver
             }
             catch (Exception ex)
             {
@@ -1406,8 +1405,8 @@ namespace GALRALIX.Presentation
 
         private void reassignMenu_Click(object sender, EventArgs e)
         {
-            string userId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
-            int id = Convert.ToInt32(userId);
+            string truckId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
+            int id = Convert.ToInt32(truckId);
             bool status = false;
             try
             {
@@ -1420,10 +1419,9 @@ namespace GALRALIX.Presentation
             {
                 log.Error("UnAssign Truck from Driver", ex);
             }
-            string newStatus = "000";
             try
             {
-                status = AccessBD.UpdateTruckStatus(id, newStatus, "");//No Driver
+                status = AccessBD.UpdateTruckStatus(id, DataTypes.TRUCK_STATUS.ANASSIGNED, "");//No Driver
             }
             catch (Exception ex)
             {
@@ -1833,8 +1831,8 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string userId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
-                int id = Convert.ToInt32(userId);
+                string truckId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
+                int id = Convert.ToInt32(truckId);
                 bool status = false;
                 try
                 {
@@ -1847,7 +1845,7 @@ namespace GALRALIX.Presentation
                 try
                 {
                     // status is overwritten here, so the message reflects UpdateTruckStatus only.
-                    status = AccessBD.UpdateTruckStatus(id, "000", "");//No Driver
+                    status = AccessBD.UpdateTruckStatus(id, DataTypes.TRUCK_STATUS.ANASSIGNED, "");//No Driver
                 }
                 catch (Exception ex)
                 {
@@ -1876,8 +1874,8 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string userId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
-                int id = Convert.ToInt32(userId);
+                string truckId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
+                int id = Convert.ToInt32(truckId);
                 bool status = false;
                 try
                 {
@@ -1889,10 +1887,9 @@ namespace GALRALIX.Presentation
                 {
                     log.Error(ex);
                 }
-                string newStatus = "000";
                 try
                 {
-                    status = AccessBD.UpdateTruckStatus(id, newStatus, "");//No Driver
+                    status = AccessBD.UpdateTruckStatus(id, DataTypes.TRUCK_STATUS.ANASSIGNED, "");//No Driver
                 }
                 catch (Exception ex)
                 {
@@ -2140,8 +2137,8 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string userId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
-                int id = Convert.ToInt32(userId);
+                string truckId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
+                int id = Convert.ToInt32(truckId);
                 bool status = false;
                 try
                 {
@@ -2154,7 +2151,7 @@ namespace GALRALIX.Presentation
                 try
                 {
                     // status is overwritten here, so the message reflects UpdateTruckStatus only.
-                    status = AccessBD.UpdateTruckStatus(id, "000", "");//No Driver
+                    status = AccessBD.UpdateTruckStatus(id, DataTypes.TRUCK_STATUS.ANASSIGNED, "");//No Driver
                 }
                 catch (Exception ex)
                 {
@@ -2183,8 +2180,8 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string userId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
-                int id = Convert.ToInt32(userId);
+                string truckId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
+                int id = Convert.ToInt32(truckId);
                 bool status = false;
                 try
                 {
@@ -2196,10 +2193,9 @@ namespace GALRALIX.Presentation
                 {
                     log.Error(ex);
                 }
-                string newStatus = "000";
                 try
                 {
-                    status = AccessBD.UpdateTruckStatus(id, newStatus, "");//No Driver
+                    status = AccessBD.UpdateTruckStatus(id, DataTypes.TRUCK_STATUS.ANASSIGNED, "");//No Driver
                 }
                 catch (Exception ex)
                 {
@@ -2276,7 +2272,7 @@ namespace GALRALIX.Presentation
                 {
                     // status is overwritten here, so the message reflects UpdateTrailerStatus
                     // only.
-                    status = AccessBD.UpdateTrailerStatus(id, "000", "");//Not assigned
+                    status = AccessBD.UpdateTrailerStatus(id, DataTypes.TRAILER_STATUS.ANASSIGNED, "");//Not assigned
                 }
                 catch (Exception ex)
                 {
@@ -2318,10 +2314,9 @@ namespace GALRALIX.Presentation
                 {
                     log.Error(ex);
                 }
-                string newStatus = "000";                
                 try
                 {
-                    status = AccessBD.UpdateTrailerStatus(id, newStatus, "");//Not assigned
+                    status = AccessBD.UpdateTrailerStatus(id, DataTypes.TRAILER_STATUS.ANASSIGNED, "");//Not assigned
                 }
                 catch (Exception ex)
                 {                   
@@ -2355,7 +2350,7 @@ namespace GALRALIX.Presentation
                  {
                      mTruckID = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
 
-                     if (mPropDS.Tables[0].Rows[mSelectedID]["status"].ToString().Equals("002") && mPropDS.Tables[0].Rows[mSelectedID]["IsActive"].ToString().Equals("1"))
+                     if (mPropDS.Tables[0].Rows[mSelectedID]["status"].ToString().Equals(DataTypes.TRUCK_STATUS.ASSIGNED) && mPropDS.Tables[0].Rows[mSelectedID]["IsActive"].ToString().Equals("1"))
                      {
                          assignDriverTruckMenu.Enabled = false;
                          unassignDriverMenu.Enabled = true;
@@ -2407,7 +2402,7 @@ namespace GALRALIX.Presentation
                 mSelectedID = propetiesGrid.CurrentRow.Index;
                 if (mPropDS.Tables[0].Rows.Count > 0)
                 {
-                    if (mPropDS.Tables[0].Rows[mSelectedID]["status"].ToString().Equals("002") && mPropDS.Tables[0].Rows[mSelectedID]["IsActive"].ToString().Equals("1"))
+                    if (mPropDS.Tables[0].Rows[mSelectedID]["status"].ToString().Equals(DataTypes.TRAILER_STATUS.ASSIGNED) && mPropDS.Tables[0].Rows[mSelectedID]["IsActive"].ToString().Equals("1"))
                     {
                         assignToTruckMenu.Enabled = false;
                         unassignFromTruckMenu.Enabled = true;
@@ -2466,10 +2461,9 @@ namespace GALRALIX.Presentation
                 {
                     log.Error(ex);
                 }
-                string newStatus = "000";
                 try
                 {
-                    status = AccessBD.UpdateTrailerStatus(id, newStatus, "");//Not assigned
+                    status = AccessBD.UpdateTrailerStatus(id, DataTypes.TRAILER_STATUS.ANASSIGNED, "");//Not assigned
                 }
                 catch (Exception ex)
                 {
@@ -2503,7 +2497,7 @@ namespace GALRALIX.Presentation
                 {
                     // status is overwritten here, so the message reflects UpdateTrailerStatus
                     // only.
-                    status = AccessBD.UpdateTrailerStatus(id, "000", "");//Not assigned
+                    status = AccessBD.UpdateTrailerStatus(id, DataTypes.TRAILER_STATUS.ANASSIGNED, "");//Not assigned
                 }
                 catch (Exception ex)
                 {
@@ -2588,13 +2582,13 @@ namespace GALRALIX.Presentation
         {
             // Same dialog choice as the alert double click, but without a reload afterwards.
             int isShared = Convert.ToInt32(propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["isShared"].Value.ToString());
-            string alerttype = propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["alertname"].Value.ToString();
+            string alertName = propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["alertname"].Value.ToString();
             int AlertType = 0;
-            if (alerttype.Contains("Arrived"))
+            if (alertName.Contains("Arrived"))
                 AlertType = 0;
-            else if (alerttype.Contains("Complete"))
+            else if (alertName.Contains("Complete"))
                 AlertType = 1;
-            else if (alerttype.Contains("SETTINGS"))
+            else if (alertName.Contains("SETTINGS"))
                 AlertType = 2;
 
 
@@ -2628,13 +2622,13 @@ namespace GALRALIX.Presentation
         private void toolStripMenuEmail_Click(object sender, EventArgs e)
         {
             int isShared = Convert.ToInt32(propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["isShared"].Value.ToString());
-            string alerttype = propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["alertname"].Value.ToString();
+            string alertName = propetiesGrid.Rows[propetiesGrid.CurrentCell.RowIndex].Cells["alertname"].Value.ToString();
             int AlertType = 0;
-            if (alerttype.Contains("Arrived"))
+            if (alertName.Contains("Arrived"))
                 AlertType = 0;
-            else if (alerttype.Contains("Complete"))
+            else if (alertName.Contains("Complete"))
                 AlertType = 1;
-            else if (alerttype.Contains("SETTINGS"))
+            else if (alertName.Contains("SETTINGS"))
                 AlertType = 2;
 
 
@@ -2803,12 +2797,11 @@ namespace GALRALIX.Presentation
                 {
                     log.Error("Convert driverid sring to integer ", ex);
                 }
-                DataSet ds = null;
                 // The route covers today from midnight up to now.
                 System.DateTime currentDateM = System.DateTime.Now.Date; //(Today at 12:00 AM)
                 System.DateTime currentTime = System.DateTime.Now;
 
-                ds = AccessBD.SelectTruckLongLat(id, currentDateM, currentTime);
+                DataSet ds = AccessBD.SelectTruckLongLat(id, currentDateM, currentTime);
                 if (ds == null) return;
 
                 // A route needs at least two positions. With fewer, a message is shown and the map
@@ -2841,11 +2834,10 @@ namespace GALRALIX.Presentation
                 {
                     log.Error("Convert driverid sring to integer ", ex);
                 }
-                DataSet ds = null;
                 System.DateTime currentDateM = System.DateTime.Now.Date; //(Today at 12:00 AM)
                 System.DateTime currentTime = System.DateTime.Now;
 
-                ds = AccessBD.SelectDriverLongLat(id, currentDateM, currentTime);
+                DataSet ds = AccessBD.SelectDriverLongLat(id, currentDateM, currentTime);
                 if (ds == null) return;
 
                 // A route needs at least two positions. With fewer, a message is shown and the map
