@@ -37,7 +37,6 @@ namespace GALRALIX.Presentation
         private string _carrier;
         private string _isActive;
         private bool _justAssignedOrders;
-        //new attributes
         List<bool> _selectList = new List<bool>();
         private List<string> _selKeysList = new List<string>();
         private DataGridViewCheckBoxColumn _checkColumn = new DataGridViewCheckBoxColumn();
@@ -167,7 +166,6 @@ namespace GALRALIX.Presentation
             dispGridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dispGridView.ReadOnly = true;
 
-            //4.1.9a
             //get order not to be checked in the DB
             DataSet tmpDS = new DataSet();
             tmpDS = GALRALIX.Database.AccessBD.GetAssignedOrdersByTripName(_tripname);
@@ -272,7 +270,6 @@ namespace GALRALIX.Presentation
                 imageNamesList.Add("expand.png");
             }
 
-            //4.1.9a
             foreach (DataGridViewRow dgvr in dispGridView.Rows)
             {
                 // Snapshot of the ids ticked at load. OK_btn_Click unassigns all of these before
@@ -448,7 +445,7 @@ namespace GALRALIX.Presentation
             // the dialog open and skips the order updates.
             GALRALIX.Database.AccessBD.UpdateTrip(_tripid, comments, carrier_cmb.Text, isActive, ltd);
 
-            // 4.1.9a Update Assigned Orders
+            // Update Assigned Orders
             if (!_justAssignedOrders)
             {
                 List<string> tmp = new List<string>();
@@ -1015,7 +1012,6 @@ namespace GALRALIX.Presentation
 
         /// <summary>
         /// Catch a key to refresh  the form
-        ///4.1.9b
         /// </summary>
         /// <param name="msg"></param>
         /// <param name="keyData"></param>
