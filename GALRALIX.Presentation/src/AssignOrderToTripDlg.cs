@@ -213,7 +213,7 @@ namespace GALRALIX.Presentation
                     // Orders in status "000" have no driver or crew to look up. Otherwise the
                     // driver id is tried first, and the crew id is used when the driver id is
                     // empty.
-                    if (!orders.Equals("000"))
+                    if (!orders.Equals(DataTypes.ORDER_STATUS.ANASSIGNED))
                     {
                         string driverid = GALRALIX.Database.AccessBD.GetAssignedDriverid(orid);
                         if (driverid.Length == 0)
@@ -228,25 +228,25 @@ namespace GALRALIX.Presentation
 
                     switch (dr["orderstatus"].ToString())
                     {
-                        case "002":
+                        case DataTypes.ORDER_STATUS.ASSIGNED:
                             dispGridView.Rows[j].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.crew;
                             break;
-                        case "003":
+                        case DataTypes.ORDER_STATUS.ENROUTE:
                             dispGridView.Rows[j].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.Enroute;
                             break;
-                        case "004":
+                        case DataTypes.ORDER_STATUS.ONSITE:
                             dispGridView.Rows[j].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.Onsite;
                             break;
-                        case "005":
+                        case DataTypes.ORDER_STATUS.COMPLETE:
                             dispGridView.Rows[j].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.complete;
                             break;
-                        case "007":
+                        case DataTypes.ORDER_STATUS.CANCEL:
                             dispGridView.Rows[j].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.Cancel;
                             break;
-                        case "008":
+                        case DataTypes.ORDER_STATUS.SUSPEND:
                             dispGridView.Rows[j].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.Suspend;
                             break;
-                        case "987":
+                        case DataTypes.ORDER_STATUS.INCOMPLETE:
                             dispGridView.Rows[j].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.incomplete;
                             break;
 
@@ -369,7 +369,7 @@ namespace GALRALIX.Presentation
                         string status = dr.Row["status"].ToString();
                         // Status "999" marks a stop set by the ON STOP menu item. Other statuses
                         // leave the image cell empty.
-                        if (status == "999")
+                        if (status == DataTypes.ORDER_STATUS.ONSTOP)
                         {
                             stopsGridView.Rows[rownum].Cells[0].Value = GALRALIX.Presentation.Properties.Resources.Stop;
 
@@ -612,7 +612,7 @@ namespace GALRALIX.Presentation
                     string orid = dr["orderid"].ToString();
                     string orders = dr["orderstatus"].ToString();
                     string compname = "";
-                    if (!orders.Equals("000"))
+                    if (!orders.Equals(DataTypes.ORDER_STATUS.ANASSIGNED))
                     {
                         string driverid = GALRALIX.Database.AccessBD.GetAssignedDriverid(orid);
                         if (driverid.Length == 0)
@@ -627,25 +627,25 @@ namespace GALRALIX.Presentation
 
                     switch (dr["orderstatus"].ToString())
                     {
-                        case "002":
+                        case DataTypes.ORDER_STATUS.ASSIGNED:
                             dispGridView.Rows[count].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.crew;
                             break;
-                        case "003":
+                        case DataTypes.ORDER_STATUS.ENROUTE:
                             dispGridView.Rows[count].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.Enroute;
                             break;
-                        case "004":
+                        case DataTypes.ORDER_STATUS.ONSITE:
                             dispGridView.Rows[count].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.Onsite;
                             break;
-                        case "005":
+                        case DataTypes.ORDER_STATUS.COMPLETE:
                             dispGridView.Rows[count].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.complete;
                             break;
-                        case "007":
+                        case DataTypes.ORDER_STATUS.CANCEL:
                             dispGridView.Rows[count].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.Cancel;
                             break;
-                        case "008":
+                        case DataTypes.ORDER_STATUS.SUSPEND:
                             dispGridView.Rows[count].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.Suspend;
                             break;
-                        case "987":
+                        case DataTypes.ORDER_STATUS.INCOMPLETE:
                             dispGridView.Rows[count].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.incomplete;
                             break;
 
@@ -759,7 +759,7 @@ namespace GALRALIX.Presentation
             int row_indx = stopsGridView.CurrentRow.Index;
 
             // "999" is the status that the stops grid draws with the Stop image.
-            string stop_status = "999";
+            string stop_status = DataTypes.ORDER_STATUS.ONSTOP;
             DateTime lastdate = System.DateTime.Now;
             bool result = false;
 
@@ -835,7 +835,7 @@ namespace GALRALIX.Presentation
             // This result is overwritten by the status update's result. Only the status update
             // decides which message appears.
             bool result = GALRALIX.Database.AccessBD.UnAssignOrderToDriver(id);
-            string txtstatus = "000";
+            string txtstatus = DataTypes.ORDER_STATUS.ANASSIGNED;
             result = GALRALIX.Database.AccessBD.UpdateOrdrStatus(id, txtstatus);
             //orderstatus=000 is Unassigned
 
@@ -894,7 +894,7 @@ namespace GALRALIX.Presentation
         {
             string orderid = mDS.Tables[0].Rows[mouseLocation.RowIndex]["orderid"].ToString();
             int id = Convert.ToInt32(orderid);
-            string reqstatus = "003";
+            string reqstatus = DataTypes.ORDER_STATUS.ENROUTE;
             DateTime lasttime = System.DateTime.Now;
 
             try
@@ -915,7 +915,7 @@ namespace GALRALIX.Presentation
         {
             string orderid = mDS.Tables[0].Rows[mouseLocation.RowIndex]["orderid"].ToString();
             int id = Convert.ToInt32(orderid);
-            string reqstatus = "004";
+            string reqstatus = DataTypes.ORDER_STATUS.ONSITE;
             DateTime lasttime = System.DateTime.Now;
 
             try
@@ -935,7 +935,7 @@ namespace GALRALIX.Presentation
         {
             string orderid = mDS.Tables[0].Rows[mouseLocation.RowIndex]["orderid"].ToString();
             int id = Convert.ToInt32(orderid);
-            string reqstatus = "005";
+            string reqstatus = DataTypes.ORDER_STATUS.COMPLETE;
             DateTime lasttime = System.DateTime.Now;
 
             try
@@ -956,7 +956,7 @@ namespace GALRALIX.Presentation
         {
             string orderid = mDS.Tables[0].Rows[mouseLocation.RowIndex]["orderid"].ToString();
             int id = Convert.ToInt32(orderid);
-            string reqstatus = "007";
+            string reqstatus = DataTypes.ORDER_STATUS.CANCEL;
             DateTime lasttime = System.DateTime.Now;
 
             // The status changes only when the user confirms a reason in NotesDlg.
@@ -982,7 +982,7 @@ namespace GALRALIX.Presentation
         {
             string orderid = mDS.Tables[0].Rows[mouseLocation.RowIndex]["orderid"].ToString();
             int id = Convert.ToInt32(orderid);
-            string reqstatus = "008";
+            string reqstatus = DataTypes.ORDER_STATUS.SUSPEND;
             DateTime lasttime = System.DateTime.Now;
 
             NotesDlg notesDlg = new NotesDlg();
@@ -1043,7 +1043,7 @@ namespace GALRALIX.Presentation
                 switch (_status)
                 {
                     //new 000
-                    case "000":
+                    case DataTypes.ORDER_STATUS.ANASSIGNED:
                         toolAssign.Enabled = true;
                         toolUnAssign.Enabled = false;
                         toolReAssign.Enabled = false;
@@ -1054,7 +1054,7 @@ namespace GALRALIX.Presentation
                         toolSuspend.Enabled = false;
                         break;
                     //assigned 002
-                    case "002":
+                    case DataTypes.ORDER_STATUS.ASSIGNED:
                         toolAssign.Enabled = false;
                         toolUnAssign.Enabled = true;
                         toolReAssign.Enabled = true;
@@ -1066,7 +1066,7 @@ namespace GALRALIX.Presentation
                         toolStripOnStop.Enabled = true;
                         break;
                     //en route 003
-                    case "003":
+                    case DataTypes.ORDER_STATUS.ENROUTE:
                         toolAssign.Enabled = false;
                         toolUnAssign.Enabled = false;
                         toolReAssign.Enabled = false;
@@ -1078,7 +1078,7 @@ namespace GALRALIX.Presentation
                         toolStripOnStop.Enabled = true;
                         break;
                     //on site 004
-                    case "004":
+                    case DataTypes.ORDER_STATUS.ONSITE:
                         toolAssign.Enabled = false;
                         toolUnAssign.Enabled = false;
                         toolReAssign.Enabled = false;
@@ -1090,7 +1090,7 @@ namespace GALRALIX.Presentation
                         toolStripOnStop.Enabled = true;
                         break;
                     //complete 005
-                    case "005":
+                    case DataTypes.ORDER_STATUS.COMPLETE:
                         toolAssign.Enabled = false;
                         toolUnAssign.Enabled = false;
                         toolReAssign.Enabled = false;
@@ -1101,7 +1101,7 @@ namespace GALRALIX.Presentation
                         toolSuspend.Enabled = false;
                         break;
                     //cancel 007
-                    case "007":
+                    case DataTypes.ORDER_STATUS.CANCEL:
                         toolAssign.Enabled = false;
                         toolUnAssign.Enabled = false;
                         toolReAssign.Enabled = false;
@@ -1112,7 +1112,7 @@ namespace GALRALIX.Presentation
                         toolSuspend.Enabled = false;
                         break;
                     //Suspend 008
-                    case "008":
+                    case DataTypes.ORDER_STATUS.SUSPEND:
                         toolAssign.Enabled = false;
                         toolUnAssign.Enabled = false;
                         toolReAssign.Enabled = false;
@@ -1123,7 +1123,7 @@ namespace GALRALIX.Presentation
                         toolSuspend.Enabled = false;
                         break;
                     //incomplete
-                    case "987":
+                    case DataTypes.ORDER_STATUS.INCOMPLETE:
                         toolAssign.Enabled = false;
                         toolUnAssign.Enabled = false;
                         toolReAssign.Enabled = false;
