@@ -126,25 +126,25 @@ namespace GALRALIX.Presentation
                 // null, which shows as blank once the image-column NullValue is cleared below.
                 switch (dr["orderstatus"].ToString())
                 {
-                    case "002":
+                    case GALRALIX.Database.DataTypes.ORDER_STATUS.ASSIGNED:
                         ordersGridView.Rows[i].Cells[1].Value = GALRALIX.Presentation.Properties.Resources.crew;
                         break;
-                    case "003":
+                    case GALRALIX.Database.DataTypes.ORDER_STATUS.ENROUTE:
                         ordersGridView.Rows[i].Cells[1].Value = GALRALIX.Presentation.Properties.Resources.Enroute;
                         break;
-                    case "004":
+                    case GALRALIX.Database.DataTypes.ORDER_STATUS.ONSITE:
                         ordersGridView.Rows[i].Cells[1].Value = GALRALIX.Presentation.Properties.Resources.Onsite;
                         break;
-                    case "005":
+                    case GALRALIX.Database.DataTypes.ORDER_STATUS.COMPLETE:
                         ordersGridView.Rows[i].Cells[1].Value = GALRALIX.Presentation.Properties.Resources.complete;
                         break;
-                    case "007":
+                    case GALRALIX.Database.DataTypes.ORDER_STATUS.CANCEL:
                         ordersGridView.Rows[i].Cells[1].Value = GALRALIX.Presentation.Properties.Resources.Cancel;
                         break;
-                    case "008":
+                    case GALRALIX.Database.DataTypes.ORDER_STATUS.SUSPEND:
                         ordersGridView.Rows[i].Cells[1].Value = GALRALIX.Presentation.Properties.Resources.Suspend;
                         break;
-                    case "987":
+                    case GALRALIX.Database.DataTypes.ORDER_STATUS.INCOMPLETE:
                         ordersGridView.Rows[i].Cells[1].Value = GALRALIX.Presentation.Properties.Resources.incomplete;
                         break;
                     default:
@@ -230,7 +230,7 @@ namespace GALRALIX.Presentation
                             {
                                 // Only status "999" gets the Stop icon; stops with any other
                                 // status have a blank status cell.
-                                case "999":
+                                case GALRALIX.Database.DataTypes.ORDER_STATUS.ONSTOP:
                                     stopsGridView.Rows[j].Cells[0].Value = GALRALIX.Presentation.Properties.Resources.Stop;
                                     break;
                                 default:
