@@ -282,7 +282,7 @@ namespace GALRALIX.Presentation
                     {
                     
                         //order status changed to assigned
-                        string ordrStatus = "002";//2 indicates assigned
+                        string ordrStatus = GALRALIX.Database.DataTypes.ORDER_STATUS.ASSIGNED;//2 indicates assigned
                         // The status is written only after the assign call succeeded.
                         result_1 = GALRALIX.Database.AccessBD.UpdateOrdrStatus(orderid, ordrStatus);
 
