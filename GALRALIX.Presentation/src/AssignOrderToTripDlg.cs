@@ -167,8 +167,7 @@ namespace GALRALIX.Presentation
             dispGridView.ReadOnly = true;
 
             //get order not to be checked in the DB
-            DataSet tmpDS = new DataSet();
-            tmpDS = GALRALIX.Database.AccessBD.GetAssignedOrdersByTripName(_tripname);
+            DataSet tmpDS = GALRALIX.Database.AccessBD.GetAssignedOrdersByTripName(_tripname);
             // Holds the ids of orders already on this trip, each followed by a comma; orders 12
             // and 7 give "12,7,". In the unassigned-order view, a row starts ticked when its id
             // is one of them.
@@ -208,12 +207,12 @@ namespace GALRALIX.Presentation
 
                     //add the driver name from order_driver table
                     string orid = dr["orderid"].ToString();
-                    string orders = dr["orderstatus"].ToString();
+                    string orderStatus = dr["orderstatus"].ToString();
                     string compname = "";
                     // Orders in status "000" have no driver or crew to look up. Otherwise the
                     // driver id is tried first, and the crew id is used when the driver id is
                     // empty.
-                    if (!orders.Equals(DataTypes.ORDER_STATUS.ANASSIGNED))
+                    if (!orderStatus.Equals(DataTypes.ORDER_STATUS.ANASSIGNED))
                     {
                         string driverid = GALRALIX.Database.AccessBD.GetAssignedDriverid(orid);
                         if (driverid.Length == 0)
@@ -338,8 +337,7 @@ namespace GALRALIX.Presentation
                     stopsGridView.Visible = true;
                     // Get Child Data
                     string order = mDS.Tables[0].Rows[e.RowIndex]["orderid"].ToString();
-                    DataView dv = new DataView();
-                    dv = mDS.Tables[1].DefaultView;
+                    DataView dv = mDS.Tables[1].DefaultView;
                     // Tables[1] holds the stops of every listed order, and the filter keeps only
                     // those of the clicked order. Rows.Clear then drops the previous order's
                     // stops.
@@ -610,9 +608,9 @@ namespace GALRALIX.Presentation
 
                     //add the driver name from order_driver table
                     string orid = dr["orderid"].ToString();
-                    string orders = dr["orderstatus"].ToString();
+                    string orderStatus = dr["orderstatus"].ToString();
                     string compname = "";
-                    if (!orders.Equals(DataTypes.ORDER_STATUS.ANASSIGNED))
+                    if (!orderStatus.Equals(DataTypes.ORDER_STATUS.ANASSIGNED))
                     {
                         string driverid = GALRALIX.Database.AccessBD.GetAssignedDriverid(orid);
                         if (driverid.Length == 0)
@@ -843,11 +841,10 @@ namespace GALRALIX.Presentation
             string msg1 = "Status";
 
             MessageBoxButtons msgBtn = MessageBoxButtons.OK;
-            DialogResult result1 = new DialogResult();
 
             if (result == true)
             {
-                result1 = MessageBox.Show(this, msg, msg1, msgBtn);
+                MessageBox.Show(this, msg, msg1, msgBtn);
                 this.dispGridView.Rows[mouseLocation.RowIndex].DefaultCellStyle.BackColor = Color.White;
                 this.dispGridView.Rows[mouseLocation.RowIndex].Cells[3].Value = "000";
             }
@@ -855,7 +852,7 @@ namespace GALRALIX.Presentation
             {
                 msg = _rm.GetString("Order_not_unassigned");
                 msg1 = _rm.GetString("caption_Error");
-                result1 = MessageBox.Show(this, msg, msg1, msgBtn);
+                MessageBox.Show(this, msg, msg1, msgBtn);
             }
             // Rebuilds the grid, so the cell changes made just above are replaced by fresh data.
             RefreshForm();
@@ -899,7 +896,7 @@ namespace GALRALIX.Presentation
 
             try
             {
-                bool result0 = GALRALIX.Database.AccessBD.EnrouteAnOrder(id, lasttime, reqstatus);
+                GALRALIX.Database.AccessBD.EnrouteAnOrder(id, lasttime, reqstatus);
 
             }
 
@@ -920,7 +917,7 @@ namespace GALRALIX.Presentation
 
             try
             {
-                bool result0 = GALRALIX.Database.AccessBD.OnsiteAnOrder(id, lasttime, reqstatus);
+                GALRALIX.Database.AccessBD.OnsiteAnOrder(id, lasttime, reqstatus);
 
             }
             catch (Exception ex)
@@ -940,7 +937,7 @@ namespace GALRALIX.Presentation
 
             try
             {
-                bool result0 = GALRALIX.Database.AccessBD.CompleteAnOrder(id, lasttime, reqstatus);
+                GALRALIX.Database.AccessBD.CompleteAnOrder(id, lasttime, reqstatus);
 
 
             }
@@ -965,7 +962,7 @@ namespace GALRALIX.Presentation
             {
                 try
                 {
-                    bool result0 = GALRALIX.Database.AccessBD.CancelAnOrder(id, lasttime, notesDlg.mReasonText, reqstatus);
+                    GALRALIX.Database.AccessBD.CancelAnOrder(id, lasttime, notesDlg.mReasonText, reqstatus);
 
                 }
 
@@ -990,7 +987,7 @@ namespace GALRALIX.Presentation
             {
                 try
                 {
-                    bool result0 = GALRALIX.Database.AccessBD.SuspendAnOrder(id, lasttime, notesDlg.mReasonText, reqstatus);
+                    GALRALIX.Database.AccessBD.SuspendAnOrder(id, lasttime, notesDlg.mReasonText, reqstatus);
 
                 }
                 catch (Exception ex)
