@@ -195,17 +195,16 @@ namespace GALRALIX.Presentation
                         // The grid row index doubles as the table row index. The ON column only
                         // sorts in code, so user clicks never reorder the rows.
                         var searchValue = mSelOrdDS.Tables[0].Rows[e.RowIndex][0].ToString();
-                        DataView dv1 = new DataView();
                         // The table's DefaultView is shared, so the filter stays on it after this
                         // method returns. An order id of 42 gives the filter "orderid = 42".
-                        dv1 = mSelOrdDS.Tables[1].DefaultView;
-                        dv1.RowFilter = string.Format("orderid = {0}", searchValue);
+                        DataView dv = mSelOrdDS.Tables[1].DefaultView;
+                        dv.RowFilter = string.Format("orderid = {0}", searchValue);
                         // Cleared so rows from an earlier order do not remain. This also keeps j
                         // equal to each stop's row index.
                         stopsGridView.Rows.Clear();
 
                         int j = 0;
-                        foreach (DataRowView drv in dv1)
+                        foreach (DataRowView drv in dv)
                         {
                             // Values go to the columns in designer order, so the leading null
                             // lands in the Status image cell.
@@ -225,8 +224,8 @@ namespace GALRALIX.Presentation
                                                    drv.Row["reqdeldate"].ToString(),
                                                    drv.Row["stopcomment"].ToString());
 
-                            var errorCode = drv.Row["status"].ToString();
-                            switch (errorCode)
+                            var stopStatus = drv.Row["status"].ToString();
+                            switch (stopStatus)
                             {
                                 // Only status "999" gets the Stop icon; stops with any other
                                 // status have a blank status cell.
