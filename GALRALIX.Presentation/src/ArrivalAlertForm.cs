@@ -215,8 +215,8 @@ namespace GALRALIX.Presentation
                 lblLocation.Text = alertAddress;
                 // The address update is keyed by the alertid cell, while the coordinate update
                 // below uses stopid. Both cells must hold integers, or Convert.ToInt32 throws.
-                int currentStopId = Convert.ToInt32(mUpdateRow.Cells["alertid"].Value.ToString());
-                AccessBD.UpdateAlertOnStopAddress(currentStopId, alertAddress);
+                int alertId = Convert.ToInt32(mUpdateRow.Cells["alertid"].Value.ToString());
+                AccessBD.UpdateAlertOnStopAddress(alertId, alertAddress);
 
                 int onStopId = Convert.ToInt32(mUpdateRow.Cells["stopid"].Value.ToString());
                 // Coordinates are stored longitude first, for example "-73.98;40.75".
@@ -314,8 +314,8 @@ namespace GALRALIX.Presentation
 
 
                 lblLocation.Text = alertAddress;
-                int currentStopId = Convert.ToInt32(mUpdateRow.Cells["alertid"].Value.ToString());
-                AccessBD.UpdateAlertOnStopAddress(currentStopId, alertAddress);
+                int alertId = Convert.ToInt32(mUpdateRow.Cells["alertid"].Value.ToString());
+                AccessBD.UpdateAlertOnStopAddress(alertId, alertAddress);
 
                 int onStopId = Convert.ToInt32(mUpdateRow.Cells["stopid"].Value.ToString());
                 string onStopLongLat = mUpdateRow.Cells["Longitude"].Value.ToString() + ";" +
