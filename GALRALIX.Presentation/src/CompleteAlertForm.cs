@@ -368,9 +368,9 @@ namespace GALRALIX.Presentation
                 AccessBD.UpdateAlertOnStopAddress(alertid, location_str);
 
                 //save this string on proper stop
-                Int32 stopId1 = Convert.ToInt32(mUpdateRow.Cells["stopid"].Value.ToString());
+                Int32 onStopId = Convert.ToInt32(mUpdateRow.Cells["stopid"].Value.ToString());
                 String lonlat = mUpdateRow.Cells["Longitude"].Value.ToString() + ";" + mUpdateRow.Cells["Latitude"].Value.ToString();
-                AccessBD.UpdateOnStopLongLat(stopId1, lonlat);
+                AccessBD.UpdateOnStopLongLat(onStopId, lonlat);
 
             }
             else
