@@ -301,7 +301,7 @@ namespace GALRALIX.Presentation
                     if ((result && result_1))
                     {
                         temp = _rm.GetString("order_assigned_succesfully");
-                        System.Windows.Forms.DialogResult dialog_Result = System.Windows.Forms.MessageBox.Show(this, temp, caption, buttons);
+                        System.Windows.Forms.MessageBox.Show(this, temp, caption, buttons);
                        DialogResult = DialogResult.OK;
                         log.Info("Order is successfully assigned to driver");
                     }
@@ -309,7 +309,7 @@ namespace GALRALIX.Presentation
                     {
                         temp = _rm.GetString("order_assign_failed");
                         caption = _rm.GetString("caption_Error");
-                        System.Windows.Forms.DialogResult dialog_Result = System.Windows.Forms.MessageBox.Show(this, temp, caption, buttons);
+                        System.Windows.Forms.MessageBox.Show(this, temp, caption, buttons);
                         DialogResult = DialogResult.Cancel;
                     }
                 }
@@ -334,7 +334,7 @@ namespace GALRALIX.Presentation
                     if ((result && result_1))
                     {
                         temp = _rm.GetString("truck_assigned_succesfully");
-                        System.Windows.Forms.DialogResult dialog_Result = System.Windows.Forms.MessageBox.Show(this, temp, caption, buttons);
+                        System.Windows.Forms.MessageBox.Show(this, temp, caption, buttons);
                         DialogResult = DialogResult.OK;
                         log.Info("Truck is successfully assigned to driver");
                     }
@@ -342,7 +342,7 @@ namespace GALRALIX.Presentation
                     {
                         temp = _rm.GetString("truck_already_assigned");
                         caption = _rm.GetString("caption_Error");
-                        System.Windows.Forms.DialogResult dialog_Result = System.Windows.Forms.MessageBox.Show(this, temp, caption, buttons);
+                        System.Windows.Forms.MessageBox.Show(this, temp, caption, buttons);
                         DialogResult = DialogResult.Cancel;
                     }
                 }
