@@ -144,7 +144,7 @@ namespace GALRALIX.Presentation
             string msg;
             string strcaptionError = "Status";
             List<string> lst = new List<string>();
-            List<string> lstVIN = new List<string>();
+            List<string> truckNameList = new List<string>();
 
             // Convert.ToInt32 returns 0 for a null id and throws FormatException for non-numeric
             // text.
@@ -157,7 +157,7 @@ namespace GALRALIX.Presentation
                 if (Convert.ToBoolean(row.Cells[0].Value))
                 {
                     lst.Add(row.Cells[11].Value.ToString());
-                    lstVIN.Add(row.Cells[1].Value.ToString());
+                    truckNameList.Add(row.Cells[1].Value.ToString());
                 }
             }
             // Exactly one ticked row is required. Zero or several rows both get the same message
@@ -175,22 +175,21 @@ namespace GALRALIX.Presentation
                     bool statusflag = false;
                     MessageBoxButtons messageBox = MessageBoxButtons.OK;
                     int truckID = Convert.ToInt32(lst[0]);
-                    string trailerVIN = lstVIN[0];
+                    string truckName = truckNameList[0];
 
                     flagtrue = AccessBD.AssignTrailerToTruck(trailerID, truckID);
                     // The status update runs only once the assignment has succeeded.
                     if (flagtrue == true)
                     {
                         string tmpStatus = "002";
-                        statusflag = AccessBD.UpdateTrailerStatus(trailerID, tmpStatus, trailerVIN);
+                        statusflag = AccessBD.UpdateTrailerStatus(trailerID, tmpStatus, truckName);
                     }
                     // Success needs both calls to return true. A failed status update after a
                     // successful assignment still shows the error message and ends with Cancel.
                     if (flagtrue & statusflag == true)
                     {
                         msg = _rm.GetString("truck_assigned_succesfully");//"Truck Assigned Succesfully";
-                        System.Windows.Forms.DialogResult result;
-                        result = MessageBox.Show(this, msg, strcaptionError, messageBox);
+                        MessageBox.Show(this, msg, strcaptionError, messageBox);
                         // On a modal form, setting DialogResult closes the dialog once the message
                         // box is dismissed.
                         this.DialogResult = DialogResult.OK;
@@ -199,8 +198,7 @@ namespace GALRALIX.Presentation
                     {
                         msg = _rm.GetString("trailer_already_assigned"); //"Truck is Already Assigned. Please Unassign it First";
                         strcaptionError = _rm.GetString("caption_Error");
-                        System.Windows.Forms.DialogResult result;
-                        result = MessageBox.Show(this, msg, strcaptionError, messageBox);
+                        MessageBox.Show(this, msg, strcaptionError, messageBox);
                         this.DialogResult = DialogResult.Cancel;
                     }
                 }
