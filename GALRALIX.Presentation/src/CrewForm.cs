@@ -148,7 +148,7 @@ namespace GALRALIX.Presentation
         {
             int act;
            
-            int order = 1;
+            int isCrew = 1;
             DateTime dt = DateTime.Now;
 
             string msg = "";
@@ -232,7 +232,7 @@ namespace GALRALIX.Presentation
                             }
                         }
 
-                        bool status = AccessBD.InsertCrew(userData, driversList, dt, act, order);
+                        bool status = AccessBD.InsertCrew(userData, driversList, dt, act, isCrew);
                         if (status)
                         {
                             msg = _rm.GetString("crew_succesfully_added");
@@ -324,7 +324,7 @@ namespace GALRALIX.Presentation
                                 driversList.Add("");
                             }
                         }
-                        bool status = AccessBD.UpdateCrew(userId, userData, driversList, dt, act, order);
+                        bool status = AccessBD.UpdateCrew(userId, userData, driversList, dt, act, isCrew);
                         if (status)
                         {
                             msg = _rm.GetString("crew_succesfully_update");
