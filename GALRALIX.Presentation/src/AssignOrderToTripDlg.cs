@@ -37,7 +37,6 @@ namespace GALRALIX.Presentation
         private string _carrier;
         private string _isActive;
         private bool _justAssignedOrders;
-        //new attributes
         List<bool> _selectList = new List<bool>();
         private List<string> _selKeysList = new List<string>();
         private DataGridViewCheckBoxColumn _checkColumn = new DataGridViewCheckBoxColumn();
@@ -167,10 +166,8 @@ namespace GALRALIX.Presentation
             dispGridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dispGridView.ReadOnly = true;
 
-            //4.1.9a
             //get order not to be checked in the DB
-            DataSet tmpDS = new DataSet();
-            tmpDS = GALRALIX.Database.AccessBD.GetAssignedOrdersByTripName(_tripname);
+            DataSet tmpDS = GALRALIX.Database.AccessBD.GetAssignedOrdersByTripName(_tripname);
             // Holds the ids of orders already on this trip, each followed by a comma; orders 12
             // and 7 give "12,7,". In the unassigned-order view, a row starts ticked when its id
             // is one of them.
@@ -210,12 +207,12 @@ namespace GALRALIX.Presentation
 
                     //add the driver name from order_driver table
                     string orid = dr["orderid"].ToString();
-                    string orders = dr["orderstatus"].ToString();
+                    string orderStatus = dr["orderstatus"].ToString();
                     string compname = "";
                     // Orders in status "000" have no driver or crew to look up. Otherwise the
                     // driver id is tried first, and the crew id is used when the driver id is
                     // empty.
-                    if (!orders.Equals("000"))
+                    if (!orderStatus.Equals(DataTypes.ORDER_STATUS.ANASSIGNED))
                     {
                         string driverid = GALRALIX.Database.AccessBD.GetAssignedDriverid(orid);
                         if (driverid.Length == 0)
@@ -230,25 +227,25 @@ namespace GALRALIX.Presentation
 
                     switch (dr["orderstatus"].ToString())
                     {
-                        case "002":
+                        case DataTypes.ORDER_STATUS.ASSIGNED:
                             dispGridView.Rows[j].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.crew;
                             break;
-                        case "003":
+                        case DataTypes.ORDER_STATUS.ENROUTE:
                             dispGridView.Rows[j].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.Enroute;
                             break;
-                        case "004":
+                        case DataTypes.ORDER_STATUS.ONSITE:
                             dispGridView.Rows[j].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.Onsite;
                             break;
-                        case "005":
+                        case DataTypes.ORDER_STATUS.COMPLETE:
                             dispGridView.Rows[j].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.complete;
                             break;
-                        case "007":
+                        case DataTypes.ORDER_STATUS.CANCEL:
                             dispGridView.Rows[j].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.Cancel;
                             break;
-                        case "008":
+                        case DataTypes.ORDER_STATUS.SUSPEND:
                             dispGridView.Rows[j].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.Suspend;
                             break;
-                        case "987":
+                        case DataTypes.ORDER_STATUS.INCOMPLETE:
                             dispGridView.Rows[j].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.incomplete;
                             break;
 
@@ -272,7 +269,6 @@ namespace GALRALIX.Presentation
                 imageNamesList.Add("expand.png");
             }
 
-            //4.1.9a
             foreach (DataGridViewRow dgvr in dispGridView.Rows)
             {
                 // Snapshot of the ids ticked at load. OK_btn_Click unassigns all of these before
@@ -341,8 +337,7 @@ namespace GALRALIX.Presentation
                     stopsGridView.Visible = true;
                     // Get Child Data
                     string order = mDS.Tables[0].Rows[e.RowIndex]["orderid"].ToString();
-                    DataView dv = new DataView();
-                    dv = mDS.Tables[1].DefaultView;
+                    DataView dv = mDS.Tables[1].DefaultView;
                     // Tables[1] holds the stops of every listed order, and the filter keeps only
                     // those of the clicked order. Rows.Clear then drops the previous order's
                     // stops.
@@ -372,7 +367,7 @@ namespace GALRALIX.Presentation
                         string status = dr.Row["status"].ToString();
                         // Status "999" marks a stop set by the ON STOP menu item. Other statuses
                         // leave the image cell empty.
-                        if (status == "999")
+                        if (status == DataTypes.ORDER_STATUS.ONSTOP)
                         {
                             stopsGridView.Rows[rownum].Cells[0].Value = GALRALIX.Presentation.Properties.Resources.Stop;
 
@@ -448,7 +443,7 @@ namespace GALRALIX.Presentation
             // the dialog open and skips the order updates.
             GALRALIX.Database.AccessBD.UpdateTrip(_tripid, comments, carrier_cmb.Text, isActive, ltd);
 
-            // 4.1.9a Update Assigned Orders
+            // Update Assigned Orders
             if (!_justAssignedOrders)
             {
                 List<string> tmp = new List<string>();
@@ -613,9 +608,9 @@ namespace GALRALIX.Presentation
 
                     //add the driver name from order_driver table
                     string orid = dr["orderid"].ToString();
-                    string orders = dr["orderstatus"].ToString();
+                    string orderStatus = dr["orderstatus"].ToString();
                     string compname = "";
-                    if (!orders.Equals("000"))
+                    if (!orderStatus.Equals(DataTypes.ORDER_STATUS.ANASSIGNED))
                     {
                         string driverid = GALRALIX.Database.AccessBD.GetAssignedDriverid(orid);
                         if (driverid.Length == 0)
@@ -630,25 +625,25 @@ namespace GALRALIX.Presentation
 
                     switch (dr["orderstatus"].ToString())
                     {
-                        case "002":
+                        case DataTypes.ORDER_STATUS.ASSIGNED:
                             dispGridView.Rows[count].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.crew;
                             break;
-                        case "003":
+                        case DataTypes.ORDER_STATUS.ENROUTE:
                             dispGridView.Rows[count].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.Enroute;
                             break;
-                        case "004":
+                        case DataTypes.ORDER_STATUS.ONSITE:
                             dispGridView.Rows[count].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.Onsite;
                             break;
-                        case "005":
+                        case DataTypes.ORDER_STATUS.COMPLETE:
                             dispGridView.Rows[count].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.complete;
                             break;
-                        case "007":
+                        case DataTypes.ORDER_STATUS.CANCEL:
                             dispGridView.Rows[count].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.Cancel;
                             break;
-                        case "008":
+                        case DataTypes.ORDER_STATUS.SUSPEND:
                             dispGridView.Rows[count].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.Suspend;
                             break;
-                        case "987":
+                        case DataTypes.ORDER_STATUS.INCOMPLETE:
                             dispGridView.Rows[count].Cells["statusImg"].Value = GALRALIX.Presentation.Properties.Resources.incomplete;
                             break;
 
@@ -762,7 +757,7 @@ namespace GALRALIX.Presentation
             int row_indx = stopsGridView.CurrentRow.Index;
 
             // "999" is the status that the stops grid draws with the Stop image.
-            string stop_status = "999";
+            string stop_status = DataTypes.ORDER_STATUS.ONSTOP;
             DateTime lastdate = System.DateTime.Now;
             bool result = false;
 
@@ -838,7 +833,7 @@ namespace GALRALIX.Presentation
             // This result is overwritten by the status update's result. Only the status update
             // decides which message appears.
             bool result = GALRALIX.Database.AccessBD.UnAssignOrderToDriver(id);
-            string txtstatus = "000";
+            string txtstatus = DataTypes.ORDER_STATUS.ANASSIGNED;
             result = GALRALIX.Database.AccessBD.UpdateOrdrStatus(id, txtstatus);
             //orderstatus=000 is Unassigned
 
@@ -846,11 +841,10 @@ namespace GALRALIX.Presentation
             string msg1 = "Status";
 
             MessageBoxButtons msgBtn = MessageBoxButtons.OK;
-            DialogResult result1 = new DialogResult();
 
             if (result == true)
             {
-                result1 = MessageBox.Show(this, msg, msg1, msgBtn);
+                MessageBox.Show(this, msg, msg1, msgBtn);
                 this.dispGridView.Rows[mouseLocation.RowIndex].DefaultCellStyle.BackColor = Color.White;
                 this.dispGridView.Rows[mouseLocation.RowIndex].Cells[3].Value = "000";
             }
@@ -858,7 +852,7 @@ namespace GALRALIX.Presentation
             {
                 msg = _rm.GetString("Order_not_unassigned");
                 msg1 = _rm.GetString("caption_Error");
-                result1 = MessageBox.Show(this, msg, msg1, msgBtn);
+                MessageBox.Show(this, msg, msg1, msgBtn);
             }
             // Rebuilds the grid, so the cell changes made just above are replaced by fresh data.
             RefreshForm();
@@ -897,12 +891,12 @@ namespace GALRALIX.Presentation
         {
             string orderid = mDS.Tables[0].Rows[mouseLocation.RowIndex]["orderid"].ToString();
             int id = Convert.ToInt32(orderid);
-            string reqstatus = "003";
+            string reqstatus = DataTypes.ORDER_STATUS.ENROUTE;
             DateTime lasttime = System.DateTime.Now;
 
             try
             {
-                bool result0 = GALRALIX.Database.AccessBD.EnrouteAnOrder(id, lasttime, reqstatus);
+                GALRALIX.Database.AccessBD.EnrouteAnOrder(id, lasttime, reqstatus);
 
             }
 
@@ -918,12 +912,12 @@ namespace GALRALIX.Presentation
         {
             string orderid = mDS.Tables[0].Rows[mouseLocation.RowIndex]["orderid"].ToString();
             int id = Convert.ToInt32(orderid);
-            string reqstatus = "004";
+            string reqstatus = DataTypes.ORDER_STATUS.ONSITE;
             DateTime lasttime = System.DateTime.Now;
 
             try
             {
-                bool result0 = GALRALIX.Database.AccessBD.OnsiteAnOrder(id, lasttime, reqstatus);
+                GALRALIX.Database.AccessBD.OnsiteAnOrder(id, lasttime, reqstatus);
 
             }
             catch (Exception ex)
@@ -938,12 +932,12 @@ namespace GALRALIX.Presentation
         {
             string orderid = mDS.Tables[0].Rows[mouseLocation.RowIndex]["orderid"].ToString();
             int id = Convert.ToInt32(orderid);
-            string reqstatus = "005";
+            string reqstatus = DataTypes.ORDER_STATUS.COMPLETE;
             DateTime lasttime = System.DateTime.Now;
 
             try
             {
-                bool result0 = GALRALIX.Database.AccessBD.CompleteAnOrder(id, lasttime, reqstatus);
+                GALRALIX.Database.AccessBD.CompleteAnOrder(id, lasttime, reqstatus);
 
 
             }
@@ -959,7 +953,7 @@ namespace GALRALIX.Presentation
         {
             string orderid = mDS.Tables[0].Rows[mouseLocation.RowIndex]["orderid"].ToString();
             int id = Convert.ToInt32(orderid);
-            string reqstatus = "007";
+            string reqstatus = DataTypes.ORDER_STATUS.CANCEL;
             DateTime lasttime = System.DateTime.Now;
 
             // The status changes only when the user confirms a reason in NotesDlg.
@@ -968,7 +962,7 @@ namespace GALRALIX.Presentation
             {
                 try
                 {
-                    bool result0 = GALRALIX.Database.AccessBD.CancelAnOrder(id, lasttime, notesDlg.mReasonText, reqstatus);
+                    GALRALIX.Database.AccessBD.CancelAnOrder(id, lasttime, notesDlg.mReasonText, reqstatus);
 
                 }
 
@@ -985,7 +979,7 @@ namespace GALRALIX.Presentation
         {
             string orderid = mDS.Tables[0].Rows[mouseLocation.RowIndex]["orderid"].ToString();
             int id = Convert.ToInt32(orderid);
-            string reqstatus = "008";
+            string reqstatus = DataTypes.ORDER_STATUS.SUSPEND;
             DateTime lasttime = System.DateTime.Now;
 
             NotesDlg notesDlg = new NotesDlg();
@@ -993,7 +987,7 @@ namespace GALRALIX.Presentation
             {
                 try
                 {
-                    bool result0 = GALRALIX.Database.AccessBD.SuspendAnOrder(id, lasttime, notesDlg.mReasonText, reqstatus);
+                    GALRALIX.Database.AccessBD.SuspendAnOrder(id, lasttime, notesDlg.mReasonText, reqstatus);
 
                 }
                 catch (Exception ex)
@@ -1015,7 +1009,6 @@ namespace GALRALIX.Presentation
 
         /// <summary>
         /// Catch a key to refresh  the form
-        ///4.1.9b
         /// </summary>
         /// <param name="msg"></param>
         /// <param name="keyData"></param>
@@ -1047,7 +1040,7 @@ namespace GALRALIX.Presentation
                 switch (_status)
                 {
                     //new 000
-                    case "000":
+                    case DataTypes.ORDER_STATUS.ANASSIGNED:
                         toolAssign.Enabled = true;
                         toolUnAssign.Enabled = false;
                         toolReAssign.Enabled = false;
@@ -1058,7 +1051,7 @@ namespace GALRALIX.Presentation
                         toolSuspend.Enabled = false;
                         break;
                     //assigned 002
-                    case "002":
+                    case DataTypes.ORDER_STATUS.ASSIGNED:
                         toolAssign.Enabled = false;
                         toolUnAssign.Enabled = true;
                         toolReAssign.Enabled = true;
@@ -1070,7 +1063,7 @@ namespace GALRALIX.Presentation
                         toolStripOnStop.Enabled = true;
                         break;
                     //en route 003
-                    case "003":
+                    case DataTypes.ORDER_STATUS.ENROUTE:
                         toolAssign.Enabled = false;
                         toolUnAssign.Enabled = false;
                         toolReAssign.Enabled = false;
@@ -1082,7 +1075,7 @@ namespace GALRALIX.Presentation
                         toolStripOnStop.Enabled = true;
                         break;
                     //on site 004
-                    case "004":
+                    case DataTypes.ORDER_STATUS.ONSITE:
                         toolAssign.Enabled = false;
                         toolUnAssign.Enabled = false;
                         toolReAssign.Enabled = false;
@@ -1094,7 +1087,7 @@ namespace GALRALIX.Presentation
                         toolStripOnStop.Enabled = true;
                         break;
                     //complete 005
-                    case "005":
+                    case DataTypes.ORDER_STATUS.COMPLETE:
                         toolAssign.Enabled = false;
                         toolUnAssign.Enabled = false;
                         toolReAssign.Enabled = false;
@@ -1105,7 +1098,7 @@ namespace GALRALIX.Presentation
                         toolSuspend.Enabled = false;
                         break;
                     //cancel 007
-                    case "007":
+                    case DataTypes.ORDER_STATUS.CANCEL:
                         toolAssign.Enabled = false;
                         toolUnAssign.Enabled = false;
                         toolReAssign.Enabled = false;
@@ -1116,7 +1109,7 @@ namespace GALRALIX.Presentation
                         toolSuspend.Enabled = false;
                         break;
                     //Suspend 008
-                    case "008":
+                    case DataTypes.ORDER_STATUS.SUSPEND:
                         toolAssign.Enabled = false;
                         toolUnAssign.Enabled = false;
                         toolReAssign.Enabled = false;
@@ -1127,7 +1120,7 @@ namespace GALRALIX.Presentation
                         toolSuspend.Enabled = false;
                         break;
                     //incomplete
-                    case "987":
+                    case DataTypes.ORDER_STATUS.INCOMPLETE:
                         toolAssign.Enabled = false;
                         toolUnAssign.Enabled = false;
                         toolReAssign.Enabled = false;
