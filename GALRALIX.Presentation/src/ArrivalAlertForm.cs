@@ -191,11 +191,11 @@ namespace GALRALIX.Presentation
             lblCity.Text = addressWords[1].Trim();
             lblCountry.Text = addressWords[2].Trim();
 
-            string tempAddress = mUpdateRow.Cells["AlertAddress"].Value.ToString();
+            string storedAddress = mUpdateRow.Cells["AlertAddress"].Value.ToString();
 
             // An empty AlertAddress means the location has not been resolved yet. The result is
             // written back, so later opens read the stored text instead of looking it up again.
-            if (tempAddress == "")
+            if (storedAddress == "")
             {
                 string alertAddress = "";
                 if (mUpdateRow.Cells["Latitude"].Value.ToString() != "" ||
@@ -226,7 +226,7 @@ namespace GALRALIX.Presentation
             }
             else
             {
-                lblLocation.Text = tempAddress;
+                lblLocation.Text = storedAddress;
             }
 
 
@@ -253,7 +253,7 @@ namespace GALRALIX.Presentation
             _body += string.Format("         {0} <br />", WebUtility.HtmlEncode(txtArrivalComment.Text));
 
             string strEmail = AccessBD.GetPrimaryAndSecondaryEmail(mUpdateRow.Cells["site"].Value.ToString());
-            string[] splitTwoEmails = (new[] { ";" });
+            string[] splitTwoEmails = new[] { ";" };
             string[] emails = strEmail.Split(splitTwoEmails, StringSplitOptions.RemoveEmptyEntries);
 
             _primaryEmail = emails[0];
@@ -296,9 +296,9 @@ namespace GALRALIX.Presentation
             txtArrivalComment.Text = mUpdateRow.Cells["arrived_comment"].Value.ToString();
             
 
-           string tempAddress = mUpdateRow.Cells["AlertAddress"].Value.ToString();
+           string storedAddress = mUpdateRow.Cells["AlertAddress"].Value.ToString();
 
-            if (tempAddress == "")
+            if (storedAddress == "")
             {
                 string alertAddress = "";
                 if (mUpdateRow.Cells["Latitude"].Value.ToString() != "" ||
@@ -324,7 +324,7 @@ namespace GALRALIX.Presentation
             }
             else
             {
-                lblLocation.Text = tempAddress;
+                lblLocation.Text = storedAddress;
             }
 
             _body = "This is an automated email, please do not replay. <br /><br />";
@@ -345,7 +345,7 @@ namespace GALRALIX.Presentation
             _body += string.Format("         {0} <br />", WebUtility.HtmlEncode(txtArrivalComment.Text));
             
             string strEmail = AccessBD.GetPrimaryAndSecondaryEmail(mUpdateRow.Cells["site"].Value.ToString());
-            string[] splitTwoEmails = (new[] { ";" });
+            string[] splitTwoEmails = new[] { ";" };
             string[] emails = strEmail.Split(splitTwoEmails, StringSplitOptions.RemoveEmptyEntries);
 
             _primaryEmail = emails[0];
