@@ -183,12 +183,12 @@ namespace GALRALIX.Presentation
             string strFNameColHeader = _rm.GetString("prop_First_Name");
             string strLNameColHeader = _rm.GetString("prop_Last_Name");
             string strassignColHeader = _rm.GetString("assign");
-            string strcolHeader = _rm.GetString("prop_City");
+            string strCityColHeader = _rm.GetString("prop_City");
             string straddColHeader = _rm.GetString("prop_Address");
                 assignDrvGrid.Columns[1].HeaderText = strIDColHeader;
                 assignDrvGrid.Columns[2].HeaderText = strFNameColHeader;
                 assignDrvGrid.Columns[3].HeaderText = strLNameColHeader;
-                assignDrvGrid.Columns[4].HeaderText = strcolHeader;
+                assignDrvGrid.Columns[4].HeaderText = strCityColHeader;
                 assignDrvGrid.Columns[5].HeaderText = straddColHeader;
                 assignDrvGrid.Columns[6].HeaderText = strassignColHeader;
 
@@ -205,9 +205,9 @@ namespace GALRALIX.Presentation
             
             string message;
 
-            string temp = "";
+            string resultMessage = "";
             string caption = "Status";
-            List<string> list = new List<string>();
+            List<string> idList = new List<string>();
             List<string> driver_list = new List<string>();
             List<string> usernamelist = new List<string>();
 
@@ -230,7 +230,7 @@ namespace GALRALIX.Presentation
                 // skipped.
                 if (Convert.ToBoolean(row.Cells[0].Value))         
                 {                    
-                    list.Add(row.Cells[6].Value.ToString());
+                    idList.Add(row.Cells[6].Value.ToString());
                     driver_list.Add(row.Cells[1].Value.ToString());
                     usernamelist.Add(row.Cells[2].Value.ToString());                          
 
@@ -244,7 +244,7 @@ namespace GALRALIX.Presentation
 
             // Exactly one row must be checked. Otherwise an error is shown and the dialog stays
             // open for another try.
-            if (list.Count == 0 || list.Count > 1)
+            if (idList.Count == 0 || idList.Count > 1)
             {
                 message = _rm.GetString("number_selected_drivers");
                 caption = _rm.GetString("caption_Error");
@@ -256,7 +256,7 @@ namespace GALRALIX.Presentation
                 int asgnDrivrID = 0;
                 try
                 {
-                    asgnDrivrID = Convert.ToInt32(list[0]);// drivr id
+                    asgnDrivrID = Convert.ToInt32(idList[0]);// drivr id
                     mASGUserID = driver_list[0];
                     mASGUserName = usernamelist[0];
                 }
@@ -268,7 +268,7 @@ namespace GALRALIX.Presentation
               
                
                 bool result = false;
-                bool result_1 = false;
+                bool statusResult = false;
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
 
                 if (mOrderId != null)
@@ -284,7 +284,7 @@ namespace GALRALIX.Presentation
                         //order status changed to assigned
                         string ordrStatus = GALRALIX.Database.DataTypes.ORDER_STATUS.ASSIGNED;//2 indicates assigned
                         // The status is written only after the assign call succeeded.
-                        result_1 = GALRALIX.Database.AccessBD.UpdateOrdrStatus(orderid, ordrStatus);
+                        statusResult = GALRALIX.Database.AccessBD.UpdateOrdrStatus(orderid, ordrStatus);
 
                         // result is overwritten here, so success below needs the assign call, the
                         // status update and this update all to succeed. Crews are recorded by the
@@ -296,20 +296,20 @@ namespace GALRALIX.Presentation
                     }
 
                    
-                    // If the assign call failed, the status update never ran and result_1 is still
-                    // false, so the failure branch is taken.
-                    if ((result && result_1))
+                    // If the assign call failed, the status update never ran and statusResult is
+                    // still false, so the failure branch is taken.
+                    if (result && statusResult)
                     {
-                        temp = _rm.GetString("order_assigned_succesfully");
-                        System.Windows.Forms.MessageBox.Show(this, temp, caption, buttons);
+                        resultMessage = _rm.GetString("order_assigned_succesfully");
+                        System.Windows.Forms.MessageBox.Show(this, resultMessage, caption, buttons);
                        DialogResult = DialogResult.OK;
                         log.Info("Order is successfully assigned to driver");
                     }
                     else
                     {
-                        temp = _rm.GetString("order_assign_failed");
+                        resultMessage = _rm.GetString("order_assign_failed");
                         caption = _rm.GetString("caption_Error");
-                        System.Windows.Forms.MessageBox.Show(this, temp, caption, buttons);
+                        System.Windows.Forms.MessageBox.Show(this, resultMessage, caption, buttons);
                         DialogResult = DialogResult.Cancel;
                     }
                 }
@@ -327,22 +327,22 @@ namespace GALRALIX.Presentation
                         string ordrStatus = "002";//2 indicates assigned
                         // The truck status update also records the column 1 value of the selected
                         // row.
-                        result_1 = GALRALIX.Database.AccessBD.UpdateTruckStatus(truckid, ordrStatus, mASGUserID);
+                        statusResult = GALRALIX.Database.AccessBD.UpdateTruckStatus(truckid, ordrStatus, mASGUserID);
                     }
 
                    
-                    if ((result && result_1))
+                    if (result && statusResult)
                     {
-                        temp = _rm.GetString("truck_assigned_succesfully");
-                        System.Windows.Forms.MessageBox.Show(this, temp, caption, buttons);
+                        resultMessage = _rm.GetString("truck_assigned_succesfully");
+                        System.Windows.Forms.MessageBox.Show(this, resultMessage, caption, buttons);
                         DialogResult = DialogResult.OK;
                         log.Info("Truck is successfully assigned to driver");
                     }
                     else
                     {
-                        temp = _rm.GetString("truck_already_assigned");
+                        resultMessage = _rm.GetString("truck_already_assigned");
                         caption = _rm.GetString("caption_Error");
-                        System.Windows.Forms.MessageBox.Show(this, temp, caption, buttons);
+                        System.Windows.Forms.MessageBox.Show(this, resultMessage, caption, buttons);
                         DialogResult = DialogResult.Cancel;
                     }
                 }
