@@ -167,14 +167,14 @@ namespace GALRALIX.Presentation
             dispGridView.ReadOnly = true;
 
             //get order not to be checked in the DB
-            DataSet tmpDS = GALRALIX.Database.AccessBD.GetAssignedOrdersByTripName(_tripname);
+            DataSet assignedDS = GALRALIX.Database.AccessBD.GetAssignedOrdersByTripName(_tripname);
             // Holds the ids of orders already on this trip, each followed by a comma; orders 12
             // and 7 give "12,7,". In the unassigned-order view, a row starts ticked when its id
             // is one of them.
             string checkstr = "";
-            if(tmpDS.Tables.Count > 0)
+            if(assignedDS.Tables.Count > 0)
             {
-            foreach (DataRow dr in tmpDS.Tables[0].Rows)
+            foreach (DataRow dr in assignedDS.Tables[0].Rows)
             {
                 checkstr = checkstr + dr["orderid"].ToString() + ",";
             }
@@ -182,7 +182,7 @@ namespace GALRALIX.Presentation
             // j is the index of the row just added. It equals the table row index because rows go
             // into an empty grid in table order.
             int j = 0;
-            bool auxchk = false;
+            bool isTicked = false;
             if (mDS.Tables.Count > 0)
             {
                 // Once the checkbox column is inserted at index 0, cell 0 is the tick, cell 1 the
@@ -194,21 +194,21 @@ namespace GALRALIX.Presentation
                     if (!_justAssignedOrders)
                     {
                         if (("," + checkstr).Contains("," + dr["orderid"].ToString() + ","))
-                            auxchk = true;
+                            isTicked = true;
                         else
-                            auxchk = false;
+                            isTicked = false;
                     }
                     else
-                        auxchk = false;
+                        isTicked = false;
 
                     //add the rows
-                    dispGridView.Rows.Add(auxchk, GALRALIX.Presentation.Properties.Resources.expand, null, dr["orderno"].ToString(), dr["customerpo"].ToString(), dr["tripname"].ToString(), "", dr["shipper"].ToString(), "",
+                    dispGridView.Rows.Add(isTicked, GALRALIX.Presentation.Properties.Resources.expand, null, dr["orderno"].ToString(), dr["customerpo"].ToString(), dr["tripname"].ToString(), "", dr["shipper"].ToString(), "",
                         dr["billto"].ToString(), "", "", dr["ordercomment"].ToString(), dr["orderid"].ToString());
 
                     //add the driver name from order_driver table
                     string orid = dr["orderid"].ToString();
                     string orderStatus = dr["orderstatus"].ToString();
-                    string compname = "";
+                    string assignedUser = "";
                     // Orders in status "000" have no driver or crew to look up. Otherwise the
                     // driver id is tried first, and the crew id is used when the driver id is
                     // empty.
@@ -218,12 +218,12 @@ namespace GALRALIX.Presentation
                         if (driverid.Length == 0)
                         {
                             driverid = GALRALIX.Database.AccessBD.GetAssignedCrewid(orid);
-                            compname = GALRALIX.Database.AccessBD.GetUesrIDFromCrewid(driverid);
+                            assignedUser = GALRALIX.Database.AccessBD.GetUesrIDFromCrewid(driverid);
                         }
                         else
-                            compname = GALRALIX.Database.AccessBD.GetUesrIDFromDriverid(driverid);
+                            assignedUser = GALRALIX.Database.AccessBD.GetUesrIDFromDriverid(driverid);
                     }
-                    dispGridView.Rows[j].Cells["Driver"].Value = string.Format("{0}", compname);
+                    dispGridView.Rows[j].Cells["Driver"].Value = string.Format("{0}", assignedUser);
 
                     switch (dr["orderstatus"].ToString())
                     {
@@ -446,12 +446,12 @@ namespace GALRALIX.Presentation
             // Update Assigned Orders
             if (!_justAssignedOrders)
             {
-                List<string> tmp = new List<string>();
+                List<string> tickedIds = new List<string>();
                 foreach (DataGridViewRow dgvr in dispGridView.Rows)
                 {
                     if (Convert.ToBoolean(dgvr.Cells[0].Value))
                     {
-                        tmp.Add(dgvr.Cells["orderid"].Value.ToString());
+                        tickedIds.Add(dgvr.Cells["orderid"].Value.ToString());
                     }
                 }
 
@@ -472,7 +472,7 @@ namespace GALRALIX.Presentation
                 }
 
                 //update the list
-                foreach (string id in tmp)
+                foreach (string id in tickedIds)
                 {
                     try
                     {
@@ -609,19 +609,19 @@ namespace GALRALIX.Presentation
                     //add the driver name from order_driver table
                     string orid = dr["orderid"].ToString();
                     string orderStatus = dr["orderstatus"].ToString();
-                    string compname = "";
+                    string assignedUser = "";
                     if (!orderStatus.Equals(DataTypes.ORDER_STATUS.ANASSIGNED))
                     {
                         string driverid = GALRALIX.Database.AccessBD.GetAssignedDriverid(orid);
                         if (driverid.Length == 0)
                         {
                             driverid = GALRALIX.Database.AccessBD.GetAssignedCrewid(orid);
-                            compname = GALRALIX.Database.AccessBD.GetUesrIDFromCrewid(driverid);
+                            assignedUser = GALRALIX.Database.AccessBD.GetUesrIDFromCrewid(driverid);
                         }
                         else
-                            compname = GALRALIX.Database.AccessBD.GetUesrIDFromDriverid(driverid);
+                            assignedUser = GALRALIX.Database.AccessBD.GetUesrIDFromDriverid(driverid);
                     }
-                    dispGridView.Rows[count].Cells["Driver"].Value = string.Format("{0}", compname);
+                    dispGridView.Rows[count].Cells["Driver"].Value = string.Format("{0}", assignedUser);
 
                     switch (dr["orderstatus"].ToString())
                     {
@@ -771,7 +771,7 @@ namespace GALRALIX.Presentation
             {
                 log.Error(ex);
             }
-            string msg1 = "Status";
+            string caption = "Status";
             //if the query result is true then refesh the form and update the dispather
             //else show error message
             if (result == true)
@@ -783,8 +783,8 @@ namespace GALRALIX.Presentation
             else
             {
                 string msg = _rm.GetString("update_stop_error");
-                msg1 = _rm.GetString("caption_Error");
-                MessageBox.Show(this, msg, msg1);
+                caption = _rm.GetString("caption_Error");
+                MessageBox.Show(this, msg, caption);
             }
         }
 
@@ -838,21 +838,21 @@ namespace GALRALIX.Presentation
             //orderstatus=000 is Unassigned
 
             string msg = _rm.GetString("Order_unassigned_succesfully");
-            string msg1 = "Status";
+            string caption = "Status";
 
             MessageBoxButtons msgBtn = MessageBoxButtons.OK;
 
             if (result == true)
             {
-                MessageBox.Show(this, msg, msg1, msgBtn);
+                MessageBox.Show(this, msg, caption, msgBtn);
                 this.dispGridView.Rows[mouseLocation.RowIndex].DefaultCellStyle.BackColor = Color.White;
                 this.dispGridView.Rows[mouseLocation.RowIndex].Cells[3].Value = "000";
             }
             else
             {
                 msg = _rm.GetString("Order_not_unassigned");
-                msg1 = _rm.GetString("caption_Error");
-                MessageBox.Show(this, msg, msg1, msgBtn);
+                caption = _rm.GetString("caption_Error");
+                MessageBox.Show(this, msg, caption, msgBtn);
             }
             // Rebuilds the grid, so the cell changes made just above are replaced by fresh data.
             RefreshForm();
