@@ -47,10 +47,10 @@ namespace GALRALIX.Presentation
 
         private void AssignTrailer_Load(object sender, EventArgs e)
         {
-            // If the CultureInfo app setting is absent, myString is null and the CultureInfo
+            // If the CultureInfo app setting is absent, cultureName is null and the CultureInfo
             // constructor throws, so the form fails to load.
-            string myString = ConfigurationManager.AppSettings["CultureInfo"];//Get value from app config file
-            CultureInfo ci = new CultureInfo(myString);
+            string cultureName = ConfigurationManager.AppSettings["CultureInfo"];//Get value from app config file
+            CultureInfo ci = new CultureInfo(cultureName);
 
             _rm = new ResourceManager("Localization.Localization", Assembly.GetAssembly(typeof(Localization.Class1)));
             // The UI culture must be set before any _rm.GetString call, because lookups resolve
@@ -143,7 +143,7 @@ namespace GALRALIX.Presentation
         {
             string msg;
             string strcaptionError = "Status";
-            List<string> lst = new List<string>();
+            List<string> truckIdList = new List<string>();
             List<string> truckNameList = new List<string>();
 
             // Convert.ToInt32 returns 0 for a null id and throws FormatException for non-numeric
@@ -156,13 +156,13 @@ namespace GALRALIX.Presentation
                 // counts as unticked.
                 if (Convert.ToBoolean(row.Cells[0].Value))
                 {
-                    lst.Add(row.Cells[11].Value.ToString());
+                    truckIdList.Add(row.Cells[11].Value.ToString());
                     truckNameList.Add(row.Cells[1].Value.ToString());
                 }
             }
             // Exactly one ticked row is required. Zero or several rows both get the same message
             // and leave the dialog open.
-            if (lst.Count == 0 || lst.Count > 1)
+            if (truckIdList.Count == 0 || truckIdList.Count > 1)
             {
                 msg = _rm.GetString("number_selected_trucks");// "Please select only one truck to Assign";
                 strcaptionError = _rm.GetString("caption_Error");
@@ -171,25 +171,25 @@ namespace GALRALIX.Presentation
             else
             {
                 {
-                    bool flagtrue = false;
-                    bool statusflag = false;
-                    MessageBoxButtons messageBox = MessageBoxButtons.OK;
-                    int truckID = Convert.ToInt32(lst[0]);
+                    bool assigned = false;
+                    bool statusUpdated = false;
+                    MessageBoxButtons buttons = MessageBoxButtons.OK;
+                    int truckID = Convert.ToInt32(truckIdList[0]);
                     string truckName = truckNameList[0];
 
-                    flagtrue = AccessBD.AssignTrailerToTruck(trailerID, truckID);
+                    assigned = AccessBD.AssignTrailerToTruck(trailerID, truckID);
                     // The status update runs only once the assignment has succeeded.
-                    if (flagtrue == true)
+                    if (assigned == true)
                     {
-                        string tmpStatus = "002";
-                        statusflag = AccessBD.UpdateTrailerStatus(trailerID, tmpStatus, truckName);
+                        string trailerStatus = "002";
+                        statusUpdated = AccessBD.UpdateTrailerStatus(trailerID, trailerStatus, truckName);
                     }
                     // Success needs both calls to return true. A failed status update after a
                     // successful assignment still shows the error message and ends with Cancel.
-                    if (flagtrue & statusflag == true)
+                    if (assigned & statusUpdated == true)
                     {
                         msg = _rm.GetString("truck_assigned_succesfully");//"Truck Assigned Succesfully";
-                        MessageBox.Show(this, msg, strcaptionError, messageBox);
+                        MessageBox.Show(this, msg, strcaptionError, buttons);
                         // On a modal form, setting DialogResult closes the dialog once the message
                         // box is dismissed.
                         this.DialogResult = DialogResult.OK;
@@ -198,7 +198,7 @@ namespace GALRALIX.Presentation
                     {
                         msg = _rm.GetString("trailer_already_assigned"); //"Truck is Already Assigned. Please Unassign it First";
                         strcaptionError = _rm.GetString("caption_Error");
-                        MessageBox.Show(this, msg, strcaptionError, messageBox);
+                        MessageBox.Show(this, msg, strcaptionError, buttons);
                         this.DialogResult = DialogResult.Cancel;
                     }
                 }
@@ -228,7 +228,7 @@ namespace GALRALIX.Presentation
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager _panelResources = new System.ComponentModel.ComponentResourceManager(typeof(AssignTrailerDlg));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AssignTrailerDlg));
             this.cancel_btn = new System.Windows.Forms.Button();
             this.OK_btn = new System.Windows.Forms.Button();
             this.assignTruckGrid = new System.Windows.Forms.DataGridView();
@@ -287,7 +287,7 @@ namespace GALRALIX.Presentation
             this.Controls.Add(this.assignTruckGrid);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 
-            this.Icon = ((System.Drawing.Icon)(_panelResources.GetObject("$this.Icon")));
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "AssignTrailerDlg";
