@@ -155,11 +155,11 @@ namespace GALRALIX.Presentation
             lblStopNum.Text = mUpdateRow.Cells["StopNum"].Value.ToString();
             lblDriver.Text = mUpdateRow.Cells["DriverName"].Value.ToString();
             lblTruck.Text = mUpdateRow.Cells["TruckName"].Value.ToString();
-            String str = mUpdateRow.Cells["AlertAddress"].Value.ToString();
+            String storedAddress = mUpdateRow.Cells["AlertAddress"].Value.ToString();
             // A DBNull cell gives "" through ToString, so a never-resolved address and the stored
             // "no GPS" text both trigger a fresh lookup here. The text must match the one written
             // below exactly, or it would be shown as a real address.
-            if (str == "" || str == "Cannot show address, no GPS data available!")
+            if (storedAddress == "" || storedAddress == "Cannot show address, no GPS data available!")
             {
                 //change the address that is saved in AlertOnStop table
                 string location_str = "";
@@ -306,18 +306,18 @@ namespace GALRALIX.Presentation
             // RemoveEmptyEntries drops only truly empty parts, so an absent address has to come
             // back as a single space to keep both indexes valid. "primary; " splits into "primary"
             // and " ".
-            string[] tempArray = emailsForReturn.Split(delimiters, StringSplitOptions.RemoveEmptyEntries);
-            _primaryEmail = tempArray[0];
-            _secondaryEmail = tempArray[1];
+            string[] emails = emailsForReturn.Split(delimiters, StringSplitOptions.RemoveEmptyEntries);
+            _primaryEmail = emails[0];
+            _secondaryEmail = emails[1];
             // " " marks a missing address. The box gets "primary, secondary", just one of them, or
             // stays empty.
-            if (tempArray[0] != " " && tempArray[1] != " ")
+            if (emails[0] != " " && emails[1] != " ")
                 txtSendTo.Text = string.Format("{0}, {1}", _primaryEmail, _secondaryEmail);
             else
-                if (tempArray[0] != " ")
+                if (emails[0] != " ")
                     txtSendTo.Text = string.Format("{0}", _primaryEmail);
             else
-                    if (tempArray[1] != " ")
+                    if (emails[1] != " ")
                         txtSendTo.Text = string.Format("{0}", _secondaryEmail);
         }
 
@@ -347,11 +347,11 @@ namespace GALRALIX.Presentation
             lblComplDate.Text = mUpdateRow.Cells["completed_timestamp"].Value.ToString();
             txtComment.Text = mUpdateRow.Cells["completed_comment"].Value.ToString();
 
-            String str = mUpdateRow.Cells["AlertAddress"].Value.ToString();
+            String storedAddress = mUpdateRow.Cells["AlertAddress"].Value.ToString();
 
             // Unlike the regular path, only an empty address triggers a lookup here, so a stored
             // "no GPS" text is shown as it is.
-            if (str == "")
+            if (storedAddress == "")
             {
                 //change the address that is saved in AlertOnStop table
                 string location_str = "";
@@ -465,16 +465,16 @@ namespace GALRALIX.Presentation
             string emailsForReturn = AccessBD.GetPrimaryAndSecondaryEmail(mUpdateRow.Cells["site"].Value.ToString());
 
             string[] delimiters = new string[] { ";" };
-            string[] tempArray = emailsForReturn.Split(delimiters, StringSplitOptions.RemoveEmptyEntries);
-            _primaryEmail = tempArray[0];
-            _secondaryEmail = tempArray[1];
-            if (tempArray[0] != " " && tempArray[1] != " ")
+            string[] emails = emailsForReturn.Split(delimiters, StringSplitOptions.RemoveEmptyEntries);
+            _primaryEmail = emails[0];
+            _secondaryEmail = emails[1];
+            if (emails[0] != " " && emails[1] != " ")
                 txtSendTo.Text = string.Format("{0}, {1}", _primaryEmail, _secondaryEmail);
             else
-                if (tempArray[0] != " ")
+                if (emails[0] != " ")
                     txtSendTo.Text = string.Format("{0}", _primaryEmail);
             else
-                    if (tempArray[1] != " ")
+                    if (emails[1] != " ")
                     txtSendTo.Text = string.Format("{0}", _secondaryEmail);
 
         }
