@@ -146,7 +146,7 @@ namespace GALRALIX.Presentation
 
         private void savebtn_Click(object sender, EventArgs e)
         {
-            int act;
+            int isActive;
            
             int isCrew = 1;
             DateTime dt = DateTime.Now;
@@ -154,20 +154,20 @@ namespace GALRALIX.Presentation
             string msg = "";
             if (mUpdateRow == null)
             {
-                if (crewnamebox.Text.ToString().Length == 0)
+                if (crewnamebox.Text.Length == 0)
                 {
                     msg = _rm.GetString("enter_valid_crew_name");
                     MessageBox.Show(msg, "Status", MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
                      MessageBoxDefaultButton.Button1);
                 }
-                else if (passwordbox1.Text.ToString().Length == 0)
+                else if (passwordbox1.Text.Length == 0)
                 {
                     msg = _rm.GetString("enter_valid_password");
                     MessageBox.Show(msg, "Status", MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
                      MessageBoxDefaultButton.Button1);
 
                 }
-                else if (!(passwordbox1.Text.ToString().Equals(passwordbox2.Text.ToString())))
+                else if (!(passwordbox1.Text.Equals(passwordbox2.Text)))
                 {
                     msg = _rm.GetString("passwords_not_match");
                     MessageBox.Show(msg, "Status", MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -178,39 +178,38 @@ namespace GALRALIX.Presentation
                 {
                     List<string> driversList = new List<string>();
                     List<string> userData = new List<string>();
-                    Random rnd = new Random();              
-                    if (activeChBox.Checked) act = 1;
-                    else act = 0;
+                    if (activeChBox.Checked) isActive = 1;
+                    else isActive = 0;
 
                     // username, password, fname, lname
-                    userData.Add(crewnamebox.Text.ToString().ToLower());
-                    userData.Add(passwordbox1.Text.ToString());
-                    userData.Add(crewnamebox.Text.ToString());
-                    userData.Add(crewnamebox.Text.ToString());
+                    userData.Add(crewnamebox.Text.ToLower());
+                    userData.Add(passwordbox1.Text);
+                    userData.Add(crewnamebox.Text);
+                    userData.Add(crewnamebox.Text);
 
                     for (int i = 4; i <= 14; i++)
                     {
                         userData.Add("");
                     }
 
-                    List<string> driverSSN = new List<string>();
+                    List<string> driverIds = new List<string>();
                     List<string> driverName = new List<string>();
                    
                     foreach(DataGridViewRow row in assignDrvGrid.Rows)
                     {
                         if (Convert.ToBoolean(row.Cells[0].Value))
                         {
-                            driverSSN.Add(row.Cells[6].Value.ToString());
+                            driverIds.Add(row.Cells[6].Value.ToString());
                             driverName.Add(row.Cells[1].Value.ToString());
                         }
                     }
-                    for (int j = 0; j < driverSSN.Count; j++)
+                    for (int j = 0; j < driverIds.Count; j++)
                     {
-                        driversList.Add(driverSSN[j].ToString());
-                        driversList.Add(driverName[j].ToString());
+                        driversList.Add(driverIds[j]);
+                        driversList.Add(driverName[j]);
                     }
 
-                    if (driverSSN.Count <= 1 || driverSSN.Count > 3)
+                    if (driverIds.Count <= 1 || driverIds.Count > 3)
                     {
                         msg = _rm.GetString("crew_drivers");
                         var caption = _rm.GetString("caption_Error");
@@ -224,15 +223,15 @@ namespace GALRALIX.Presentation
 
 
 
-                        if (driverSSN.Count < 3)
+                        if (driverIds.Count < 3)
                         {
-                            for (int j = 0; j <= (3 - driverSSN.Count); j++)
+                            for (int j = 0; j <= (3 - driverIds.Count); j++)
                             {
                                 driversList.Add("");
                             }
                         }
 
-                        bool status = AccessBD.InsertCrew(userData, driversList, dt, act, isCrew);
+                        bool status = AccessBD.InsertCrew(userData, driversList, dt, isActive, isCrew);
                         if (status)
                         {
                             msg = _rm.GetString("crew_succesfully_added");
@@ -256,14 +255,14 @@ namespace GALRALIX.Presentation
             }
             else // Otherwise its an update call
             {
-                if (passwordbox1.Text.ToString().Length == 0)
+                if (passwordbox1.Text.Length == 0)
                 {
                     msg = _rm.GetString("enter_valid_password");
                     MessageBox.Show(msg, "Status", MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
                      MessageBoxDefaultButton.Button1);
 
                 }
-                else if (!(passwordbox1.Text.ToString().Equals(passwordbox2.Text.ToString())))
+                else if (!(passwordbox1.Text.Equals(passwordbox2.Text)))
                 {
                     msg = _rm.GetString("passwords_not_match");
                     MessageBox.Show(msg, "Status", MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -276,33 +275,33 @@ namespace GALRALIX.Presentation
                     int userId = Convert.ToInt32(mUpdateRow["userid"].ToString());
                    
                     
-                    if (activeChBox.Checked) act = 1;
-                    else act = 0;
+                    if (activeChBox.Checked) isActive = 1;
+                    else isActive = 0;
 
                     // username, password, fname, lname
-                    userData.Add(crewnamebox.Text.ToString());
-                    userData.Add(passwordbox1.Text.ToString());
-                    userData.Add(crewnamebox.Text.ToString());
-                    userData.Add(crewnamebox.Text.ToString());
+                    userData.Add(crewnamebox.Text);
+                    userData.Add(passwordbox1.Text);
+                    userData.Add(crewnamebox.Text);
+                    userData.Add(crewnamebox.Text);
 
                     for (int i = 4; i <= 14; i++)
                     {
                         userData.Add("");
                     }
 
-                    List<string> driverSSN = new List<string>();
+                    List<string> driverIds = new List<string>();
                     List<string> driverName = new List<string>();
 
                     foreach (DataGridViewRow row in assignDrvGrid.Rows)
                     {
                         if (Convert.ToBoolean(row.Cells[0].Value))
                         {
-                            driverSSN.Add(row.Cells[6].Value.ToString());
+                            driverIds.Add(row.Cells[6].Value.ToString());
                             driverName.Add(row.Cells[1].Value.ToString());
                         }
                     }
 
-                    if (driverSSN.Count <= 1 || driverSSN.Count > 3)
+                    if (driverIds.Count <= 1 || driverIds.Count > 3)
                     {
                         msg = _rm.GetString("crew_drivers");
                         var caption = _rm.GetString("caption_Error");
@@ -311,20 +310,20 @@ namespace GALRALIX.Presentation
                     }
                     else
                     {
-                        for (int j = 0; j < driverSSN.Count; j++)
+                        for (int j = 0; j < driverIds.Count; j++)
                         {
-                            driversList.Add(driverSSN[j].ToString());
-                            driversList.Add(driverName[j].ToString());
+                            driversList.Add(driverIds[j]);
+                            driversList.Add(driverName[j]);
                         }
 
-                        if (driverSSN.Count < 3)
+                        if (driverIds.Count < 3)
                         {
-                            for (int j = 0; j <= (3 - driverSSN.Count); j++)
+                            for (int j = 0; j <= (3 - driverIds.Count); j++)
                             {
                                 driversList.Add("");
                             }
                         }
-                        bool status = AccessBD.UpdateCrew(userId, userData, driversList, dt, act, isCrew);
+                        bool status = AccessBD.UpdateCrew(userId, userData, driversList, dt, isActive, isCrew);
                         if (status)
                         {
                             msg = _rm.GetString("crew_succesfully_update");
