@@ -50,7 +50,7 @@ namespace GALRALIX.Presentation
             AccessBD.DeleteSharedVehicle(truckid, companyidcontributing);
              System.Random pRandom = new System.Random();
 
-             int rn;  //random number
+             int shareKey;  //random number
              int shareflag = 0;
              //get the database record information for this company
              DataSet dsetCompany = AccessBD.GetClientCompaniyInfo(Licensing._companyid);
@@ -79,9 +79,9 @@ namespace GALRALIX.Presentation
                   {
 
                       // The upper bound is exclusive, so ids fall in 1..999,999,998.
-                      rn = pRandom.Next(1, 999999999);
+                      shareKey = pRandom.Next(1, 999999999);
                       sharedid = Convert.ToInt32(row.Cells[5].Value.ToString());
-                      AccessBD.InsertSharedVehicle(rn, truckid, sharedid, companyidcontributing,vehiclename,companycontributing,contactcontributing,companyaddresscontributing,phonecontributing);
+                      AccessBD.InsertSharedVehicle(shareKey, truckid, sharedid, companyidcontributing,vehiclename,companycontributing,contactcontributing,companyaddresscontributing,phonecontributing);
                       shareflag = 1;
                   }
              }
@@ -119,31 +119,30 @@ namespace GALRALIX.Presentation
 
             string companyid = Licensing._companyid;
 
-            string id = AccessBD.GetSharedCompaniesIDs(companyid);
+            string sharedIds = AccessBD.GetSharedCompaniesIDs(companyid);
             string[] delimiters = { "," };
-            string[] result;
+            string[] idParts;
             // Empty entries are dropped, so "3,,7," yields 3 and 7, and an empty string yields no
             // ids.
-            result = id.Split(delimiters, StringSplitOptions.RemoveEmptyEntries);
+            idParts = sharedIds.Split(delimiters, StringSplitOptions.RemoveEmptyEntries);
              
-            DataSet dset = new DataSet();
             List<string> ids=new List<string>();
-            foreach (string s in result)
+            foreach (string s in idParts)
                 ids.Add(s);
 
-            dset = AccessBD.GetCompaniesForTruckShare(ids);
+            DataSet dset = AccessBD.GetCompaniesForTruckShare(ids);
 
             // This assumes at least one table. Column 0 is the designer's SHARE checkbox, and the
             // bound columns follow it, with the company id at index 5.
             shareVehicleGrid.DataSource = dset.Tables[0];
             shareVehicleGrid.AutoGenerateColumns = false;
             shareVehicleGrid.Columns[5].Visible = false;
-            int id1 = 0;
+            int rowCompanyId = 0;
             foreach (DataGridViewRow row in shareVehicleGrid.Rows)
             {
-                id1 = Convert.ToInt32(row.Cells[5].Value.ToString());
+                rowCompanyId = Convert.ToInt32(row.Cells[5].Value.ToString());
                 // Only a flag of exactly 1 ticks the box. One query runs for each company row.
-                if (AccessBD.GetVehiclePerCompanySharedFlag(Convert.ToInt32(_TruckId), id1) == 1)
+                if (AccessBD.GetVehiclePerCompanySharedFlag(Convert.ToInt32(_TruckId), rowCompanyId) == 1)
                     row.Cells[0].Value = true;
                 else 
                     row.Cells[0].Value = false;
