@@ -324,10 +324,10 @@ namespace GALRALIX.Presentation
                     {
                         
                         //truck status changed to assigned
-                        string ordrStatus = "002";//2 indicates assigned
+                        string truckStatus = GALRALIX.Database.DataTypes.TRUCK_STATUS.ASSIGNED;
                         // The truck status update also records the column 1 value of the selected
                         // row.
-                        statusResult = GALRALIX.Database.AccessBD.UpdateTruckStatus(truckid, ordrStatus, mASGUserID);
+                        statusResult = GALRALIX.Database.AccessBD.UpdateTruckStatus(truckid, truckStatus, mASGUserID);
                     }
 
                    

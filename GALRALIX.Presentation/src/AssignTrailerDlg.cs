@@ -181,7 +181,7 @@ namespace GALRALIX.Presentation
                     // The status update runs only once the assignment has succeeded.
                     if (assigned == true)
                     {
-                        string trailerStatus = "002";
+                        string trailerStatus = DataTypes.TRAILER_STATUS.ASSIGNED;
                         statusUpdated = AccessBD.UpdateTrailerStatus(trailerID, trailerStatus, truckName);
                     }
                     // Success needs both calls to return true. A failed status update after a
