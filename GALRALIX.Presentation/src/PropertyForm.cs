@@ -30,7 +30,7 @@ namespace GALRALIX.Presentation
         /// <summary>
         /// Data set behind the grid, replaced on every load. For every view except alerts, grid row
         /// n is built from Tables[0] row n. Handlers index Tables[0] with grid row indices such as
-        /// mSelectedID and CurrentRow.Index.
+        /// mSelectedRowIndex and CurrentRow.Index.
         /// </summary>
         private DataSet mPropDS = new DataSet();
 
@@ -47,7 +47,7 @@ namespace GALRALIX.Presentation
         /// <summary>
         /// Selected row index
         /// </summary>
-        private int mSelectedID = 0;
+        private int mSelectedRowIndex = 0;
 
         /// <summary>
         /// Scroll index
@@ -343,9 +343,9 @@ namespace GALRALIX.Presentation
             {
                 try
                 {
-                    // mSelectedID can be past the end after a reload that returned fewer rows. The
+                    // mSelectedRowIndex can be past the end after a reload that returned fewer rows. The
                     // index then throws and the catch only logs it.
-                    propetiesGrid.Rows[mSelectedID].Selected = true;
+                    propetiesGrid.Rows[mSelectedRowIndex].Selected = true;
                 }
                 catch (Exception ex)
                 {
@@ -361,7 +361,7 @@ namespace GALRALIX.Presentation
             // Row indices from the previous view mean nothing in the new one, so the remembered
             // row is dropped before loading.
             mIsSelectedRow = false;
-            mSelectedID = 0;
+            mSelectedRowIndex = 0;
             UpdateDataGrid();
         }
 
@@ -726,7 +726,7 @@ namespace GALRALIX.Presentation
                     }
                 
                     // After the reload, the truck buttons and menu items are set for the current
-                    // row. This also records mSelectedID and mTruckID from CurrentRow.
+                    // row. This also records mSelectedRowIndex and mTruckID from CurrentRow.
                     updateTrucksMenuItems();
                     break;
                 case 6: //Shared Trucks    
@@ -842,8 +842,8 @@ namespace GALRALIX.Presentation
             {
                 try
                 {
-                    propetiesGrid.FirstDisplayedScrollingRowIndex = mSelectedID;
-                    propetiesGrid.Rows[mSelectedID].Selected = true;
+                    propetiesGrid.FirstDisplayedScrollingRowIndex = mSelectedRowIndex;
+                    propetiesGrid.Rows[mSelectedRowIndex].Selected = true;
                 }
                 catch (Exception ex)
                 {
@@ -1361,9 +1361,9 @@ namespace GALRALIX.Presentation
 
         private void unassignMenu_Click(object sender, EventArgs e)
         {
-            // The truck id is read from mPropDS at mSelectedID, the last clicked or
+            // The truck id is read from mPropDS at mSelectedRowIndex, the last clicked or
             // current row.
-            string truckId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
+            string truckId = mPropDS.Tables[0].Rows[mSelectedRowIndex]["truckid"].ToString();
             int id = Convert.ToInt32(truckId);
             bool status = false;
             try
@@ -1405,7 +1405,7 @@ namespace GALRALIX.Presentation
 
         private void reassignMenu_Click(object sender, EventArgs e)
         {
-            string truckId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
+            string truckId = mPropDS.Tables[0].Rows[mSelectedRowIndex]["truckid"].ToString();
             int id = Convert.ToInt32(truckId);
             bool status = false;
             try
@@ -1442,7 +1442,7 @@ namespace GALRALIX.Presentation
         /// <param name="e">Event argument see Event Args class</param>
         private void assignedOrdersMenuItem_Click(object sender, System.EventArgs e)
         {
-            // This requires at least one selected cell. Its row is used, not mSelectedID.
+            // This requires at least one selected cell. Its row is used, not mSelectedRowIndex.
             int rowIndex = propetiesGrid.SelectedCells[0].RowIndex;
 
             string entityId = "";
@@ -1621,11 +1621,10 @@ namespace GALRALIX.Presentation
         private void toolDriverOrders_Click(object sender, EventArgs e)
         {
             // mIsSelectedRow is cleared on each view change. These buttons therefore do nothing
-            // until a row of the current view has been clicked or selected. mSelectedID is a grid
-            // row index, not a record id.
+            // until a row of the current view has been clicked or selected.
             if (mIsSelectedRow)
             {
-                string entityId = propetiesGrid.Rows[mSelectedID].Cells["driverid"].Value.ToString();
+                string entityId = propetiesGrid.Rows[mSelectedRowIndex].Cells["driverid"].Value.ToString();
 
                 System.Data.DataSet ds = new System.Data.DataSet();
                 System.DateTime currentDate = System.DateTime.Now;
@@ -1658,8 +1657,8 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string driverId = propetiesGrid.Rows[mSelectedID].Cells["driverid"].Value.ToString();
-                string driverName = propetiesGrid.Rows[mSelectedID].Cells["Name"].Value.ToString();
+                string driverId = propetiesGrid.Rows[mSelectedRowIndex].Cells["driverid"].Value.ToString();
+                string driverName = propetiesGrid.Rows[mSelectedRowIndex].Cells["Name"].Value.ToString();
                 MainForm.mapForm.ShowDriverOnMap(driverId, driverName, true);
             }
         }
@@ -1683,8 +1682,8 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string companyid = propetiesGrid.Rows[mSelectedID].Cells["companyid"].Value.ToString();
-                string name = propetiesGrid.Rows[mSelectedID].Cells["CompanyName"].Value.ToString();
+                string companyid = propetiesGrid.Rows[mSelectedRowIndex].Cells["companyid"].Value.ToString();
+                string name = propetiesGrid.Rows[mSelectedRowIndex].Cells["CompanyName"].Value.ToString();
                 MainForm.mapForm.ShawCompanyOnMap(companyid, name, true);
             }
         }
@@ -1707,8 +1706,8 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string truckid = propetiesGrid.Rows[mSelectedID].Cells["truckid"].Value.ToString();
-                string truckName = propetiesGrid.Rows[mSelectedID].Cells["name"].Value.ToString();
+                string truckid = propetiesGrid.Rows[mSelectedRowIndex].Cells["truckid"].Value.ToString();
+                string truckName = propetiesGrid.Rows[mSelectedRowIndex].Cells["name"].Value.ToString();
                 MainForm.mapForm.ShowTruckOnMap(truckid, truckName, true);
             }
         }
@@ -1731,8 +1730,8 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string trailerId = propetiesGrid.Rows[mSelectedID].Cells["trailerid"].Value.ToString();
-                string trailerName = propetiesGrid.Rows[mSelectedID].Cells["name"].Value.ToString();
+                string trailerId = propetiesGrid.Rows[mSelectedRowIndex].Cells["trailerid"].Value.ToString();
+                string trailerName = propetiesGrid.Rows[mSelectedRowIndex].Cells["name"].Value.ToString();
                 MainForm.mapForm.ShowTrailerOnMap(trailerId, trailerName, true);
             }
         }
@@ -1755,7 +1754,7 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string entityId = propetiesGrid.Rows[mSelectedID].Cells["crewid"].Value.ToString();
+                string entityId = propetiesGrid.Rows[mSelectedRowIndex].Cells["crewid"].Value.ToString();
 
                 System.Data.DataSet ds = new System.Data.DataSet();
                 System.DateTime currentDate = System.DateTime.Now;
@@ -1788,8 +1787,8 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string crewid = propetiesGrid.Rows[mSelectedID].Cells["crewid"].Value.ToString();
-                string crewName = propetiesGrid.Rows[mSelectedID].Cells["Name"].Value.ToString();
+                string crewid = propetiesGrid.Rows[mSelectedRowIndex].Cells["crewid"].Value.ToString();
+                string crewName = propetiesGrid.Rows[mSelectedRowIndex].Cells["Name"].Value.ToString();
                 MainForm.mapForm.ShowCrewOnMap(crewid, crewName, true);
             }
         }
@@ -1802,14 +1801,14 @@ namespace GALRALIX.Presentation
         #endregion
         
         /// <summary>
-        /// Header clicks (RowIndex -1) are ignored. mSelectedID records the grid row index that the
+        /// Header clicks (RowIndex -1) are ignored. mSelectedRowIndex records the grid row index that the
         /// toolbar and context menu handlers act on.
         /// </summary>
         private void propetiesGrid_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0) return;
 
-            mSelectedID = propetiesGrid.CurrentRow.Index;
+            mSelectedRowIndex = propetiesGrid.CurrentRow.Index;
             mScrollIndex = propetiesGrid.FirstDisplayedScrollingRowIndex;
             mIsSelectedRow = true;
         }
@@ -1831,7 +1830,7 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string truckId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
+                string truckId = mPropDS.Tables[0].Rows[mSelectedRowIndex]["truckid"].ToString();
                 int id = Convert.ToInt32(truckId);
                 bool status = false;
                 try
@@ -1874,7 +1873,7 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string truckId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
+                string truckId = mPropDS.Tables[0].Rows[mSelectedRowIndex]["truckid"].ToString();
                 int id = Convert.ToInt32(truckId);
                 bool status = false;
                 try
@@ -1973,8 +1972,8 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string driverId = propetiesGrid.Rows[mSelectedID].Cells["driverid"].Value.ToString();
-                string driverName = propetiesGrid.Rows[mSelectedID].Cells["Name"].Value.ToString();
+                string driverId = propetiesGrid.Rows[mSelectedRowIndex].Cells["driverid"].Value.ToString();
+                string driverName = propetiesGrid.Rows[mSelectedRowIndex].Cells["Name"].Value.ToString();
                 MainForm.mapForm.ShowDriverOnMap(driverId, driverName, true);
             }
         }
@@ -1983,7 +1982,7 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string entityId = propetiesGrid.Rows[mSelectedID].Cells["driverid"].Value.ToString();
+                string entityId = propetiesGrid.Rows[mSelectedRowIndex].Cells["driverid"].Value.ToString();
 
                 System.Data.DataSet ds = new System.Data.DataSet();
                 System.DateTime currentDate = System.DateTime.Now;
@@ -2031,8 +2030,8 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string crewid = propetiesGrid.Rows[mSelectedID].Cells["crewid"].Value.ToString();
-                string crewName = propetiesGrid.Rows[mSelectedID].Cells["Name"].Value.ToString();
+                string crewid = propetiesGrid.Rows[mSelectedRowIndex].Cells["crewid"].Value.ToString();
+                string crewName = propetiesGrid.Rows[mSelectedRowIndex].Cells["Name"].Value.ToString();
                 MainForm.mapForm.ShowCrewOnMap(crewid, crewName, true);
             }
         }
@@ -2041,7 +2040,7 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string entityId = propetiesGrid.Rows[mSelectedID].Cells["crewid"].Value.ToString();
+                string entityId = propetiesGrid.Rows[mSelectedRowIndex].Cells["crewid"].Value.ToString();
 
                 System.Data.DataSet ds = new System.Data.DataSet();
                 System.DateTime currentDate = System.DateTime.Now;
@@ -2089,8 +2088,8 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string companyid = propetiesGrid.Rows[mSelectedID].Cells["companyid"].Value.ToString();
-                string name = propetiesGrid.Rows[mSelectedID].Cells["CompanyName"].Value.ToString();
+                string companyid = propetiesGrid.Rows[mSelectedRowIndex].Cells["companyid"].Value.ToString();
+                string name = propetiesGrid.Rows[mSelectedRowIndex].Cells["CompanyName"].Value.ToString();
                 MainForm.mapForm.ShawCompanyOnMap(companyid, name, true);
             }
         }
@@ -2114,8 +2113,8 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string truckid = propetiesGrid.Rows[mSelectedID].Cells["truckid"].Value.ToString();
-                string truckName = propetiesGrid.Rows[mSelectedID].Cells["name"].Value.ToString();
+                string truckid = propetiesGrid.Rows[mSelectedRowIndex].Cells["truckid"].Value.ToString();
+                string truckName = propetiesGrid.Rows[mSelectedRowIndex].Cells["name"].Value.ToString();
                 MainForm.mapForm.ShowTruckOnMap(truckid, truckName, true);
             }
         }
@@ -2137,7 +2136,7 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string truckId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
+                string truckId = mPropDS.Tables[0].Rows[mSelectedRowIndex]["truckid"].ToString();
                 int id = Convert.ToInt32(truckId);
                 bool status = false;
                 try
@@ -2180,7 +2179,7 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string truckId = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
+                string truckId = mPropDS.Tables[0].Rows[mSelectedRowIndex]["truckid"].ToString();
                 int id = Convert.ToInt32(truckId);
                 bool status = false;
                 try
@@ -2229,8 +2228,8 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string trailerId = propetiesGrid.Rows[mSelectedID].Cells["trailerid"].Value.ToString();
-                string trailerName = propetiesGrid.Rows[mSelectedID].Cells["name"].Value.ToString();
+                string trailerId = propetiesGrid.Rows[mSelectedRowIndex].Cells["trailerid"].Value.ToString();
+                string trailerName = propetiesGrid.Rows[mSelectedRowIndex].Cells["name"].Value.ToString();
                 MainForm.mapForm.ShowTrailerOnMap(trailerId, trailerName, true);
             }
         }
@@ -2240,8 +2239,8 @@ namespace GALRALIX.Presentation
             if (mIsSelectedRow)
             {
                 // AssignTrailerDlg receives the trailer id as text, read from mPropDS at
-                // mSelectedID.
-                string trailerid = mPropDS.Tables[0].Rows[mSelectedID]["trailerid"].ToString();
+                // mSelectedRowIndex.
+                string trailerid = mPropDS.Tables[0].Rows[mSelectedRowIndex]["trailerid"].ToString();
                 //Assign trailer to truck
                 AssignTrailerDlg assignDlg = new AssignTrailerDlg(trailerid);
                 if (assignDlg.ShowDialog(this) == DialogResult.OK)
@@ -2255,9 +2254,9 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                // The trailer id is read from mPropDS at mSelectedID. The messages below reuse the
+                // The trailer id is read from mPropDS at mSelectedRowIndex. The messages below reuse the
                 // truck unassign resource keys.
-                string trailerid = mPropDS.Tables[0].Rows[mSelectedID]["trailerid"].ToString();
+                string trailerid = mPropDS.Tables[0].Rows[mSelectedRowIndex]["trailerid"].ToString();
                 int id = Convert.ToInt32(trailerid);
                 bool status = false;
                 try
@@ -2301,7 +2300,7 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string trailerid = mPropDS.Tables[0].Rows[mSelectedID]["trailerid"].ToString();
+                string trailerid = mPropDS.Tables[0].Rows[mSelectedRowIndex]["trailerid"].ToString();
                 int id = Convert.ToInt32(trailerid);
                 bool status = false;
                 try
@@ -2332,7 +2331,7 @@ namespace GALRALIX.Presentation
         }
 
         /// <summary>
-        /// Sets the truck actions for the current row and records mSelectedID and mTruckID, which
+        /// Sets the truck actions for the current row and records mSelectedRowIndex and mTruckID, which
         /// the assign, reassign and share handlers use. A row counts as assigned when it has status
         /// "002" and IsActive "1": assign is turned off, and unassign and reassign are turned on.
         /// Every other row gets the opposite. An inactive row then turns off all four context menu
@@ -2345,12 +2344,12 @@ namespace GALRALIX.Presentation
 
              if (propetiesGrid.CurrentRow != null)
              {
-                 mSelectedID = propetiesGrid.CurrentRow.Index;
+                 mSelectedRowIndex = propetiesGrid.CurrentRow.Index;
                  if (mPropDS.Tables[0].Rows.Count > 0)
                  {
-                     mTruckID = mPropDS.Tables[0].Rows[mSelectedID]["truckid"].ToString();
+                     mTruckID = mPropDS.Tables[0].Rows[mSelectedRowIndex]["truckid"].ToString();
 
-                     if (mPropDS.Tables[0].Rows[mSelectedID]["status"].ToString().Equals(DataTypes.TRUCK_STATUS.ASSIGNED) && mPropDS.Tables[0].Rows[mSelectedID]["IsActive"].ToString().Equals("1"))
+                     if (mPropDS.Tables[0].Rows[mSelectedRowIndex]["status"].ToString().Equals(DataTypes.TRUCK_STATUS.ASSIGNED) && mPropDS.Tables[0].Rows[mSelectedRowIndex]["IsActive"].ToString().Equals("1"))
                      {
                          assignDriverTruckMenu.Enabled = false;
                          unassignDriverMenu.Enabled = true;
@@ -2374,7 +2373,7 @@ namespace GALRALIX.Presentation
                          toolTruckReassignDriver.Enabled = false;
                      }
 
-                     if (mPropDS.Tables[0].Rows[mSelectedID]["IsActive"].ToString().Equals("0"))
+                     if (mPropDS.Tables[0].Rows[mSelectedRowIndex]["IsActive"].ToString().Equals("0"))
                      {
                          assignDriverTruckMenu.Enabled = false;
                          unassignDriverMenu.Enabled = false;
@@ -2388,7 +2387,7 @@ namespace GALRALIX.Presentation
         }
 
         /// <summary>
-        /// Sets the trailer context menu items for the current row and records mSelectedID. The
+        /// Sets the trailer context menu items for the current row and records mSelectedRowIndex. The
         /// toolbar trailer buttons are never enabled or disabled here. A row counts as assigned
         /// when it has status "002" and IsActive "1". An inactive row turns off assign, unassign,
         /// reassign and locate.
@@ -2399,10 +2398,10 @@ namespace GALRALIX.Presentation
 
             if (propetiesGrid.CurrentRow != null)
             {
-                mSelectedID = propetiesGrid.CurrentRow.Index;
+                mSelectedRowIndex = propetiesGrid.CurrentRow.Index;
                 if (mPropDS.Tables[0].Rows.Count > 0)
                 {
-                    if (mPropDS.Tables[0].Rows[mSelectedID]["status"].ToString().Equals(DataTypes.TRAILER_STATUS.ASSIGNED) && mPropDS.Tables[0].Rows[mSelectedID]["IsActive"].ToString().Equals("1"))
+                    if (mPropDS.Tables[0].Rows[mSelectedRowIndex]["status"].ToString().Equals(DataTypes.TRAILER_STATUS.ASSIGNED) && mPropDS.Tables[0].Rows[mSelectedRowIndex]["IsActive"].ToString().Equals("1"))
                     {
                         assignToTruckMenu.Enabled = false;
                         unassignFromTruckMenu.Enabled = true;
@@ -2416,7 +2415,7 @@ namespace GALRALIX.Presentation
                         reassignToTruckMenu.Enabled = false;
                     }
 
-                    if (mPropDS.Tables[0].Rows[mSelectedID]["IsActive"].ToString().Equals("0"))
+                    if (mPropDS.Tables[0].Rows[mSelectedRowIndex]["IsActive"].ToString().Equals("0"))
                     {
                         assignToTruckMenu.Enabled = false;
                         unassignFromTruckMenu.Enabled = false;
@@ -2434,7 +2433,7 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string trailerid = mPropDS.Tables[0].Rows[mSelectedID]["trailerid"].ToString();
+                string trailerid = mPropDS.Tables[0].Rows[mSelectedRowIndex]["trailerid"].ToString();
                 //Assign trailer to truck
                 AssignTrailerDlg assignDlg = new AssignTrailerDlg(trailerid);
                 if (assignDlg.ShowDialog(this) == DialogResult.OK)
@@ -2448,7 +2447,7 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string trailerid = mPropDS.Tables[0].Rows[mSelectedID]["trailerid"].ToString();
+                string trailerid = mPropDS.Tables[0].Rows[mSelectedRowIndex]["trailerid"].ToString();
                 int id = Convert.ToInt32(trailerid);
                 bool status = false;
                 try
@@ -2482,7 +2481,7 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string trailerid = mPropDS.Tables[0].Rows[mSelectedID]["trailerid"].ToString();
+                string trailerid = mPropDS.Tables[0].Rows[mSelectedRowIndex]["trailerid"].ToString();
                 int id = Convert.ToInt32(trailerid);
                 bool status = false;
                 try
@@ -2525,13 +2524,13 @@ namespace GALRALIX.Presentation
         //Trips
         private void contextTripAssignOrder_Click(object sender, EventArgs e)
         {
-            // The trip is read from mPropDS at mSelectedID and opened with editMode false. This
+            // The trip is read from mPropDS at mSelectedRowIndex and opened with editMode false. This
             // menu item is hidden in the designer.
-            string tripName = mPropDS.Tables[0].Rows[mSelectedID]["tripname"].ToString();
-            string tripId = mPropDS.Tables[0].Rows[mSelectedID]["tripid"].ToString();
-            string tripComment = mPropDS.Tables[0].Rows[mSelectedID]["tripcomment"].ToString();
-            string Carrier = mPropDS.Tables[0].Rows[mSelectedID]["carrier"].ToString();
-            string isactive = mPropDS.Tables[0].Rows[mSelectedID]["IsActive"].ToString();
+            string tripName = mPropDS.Tables[0].Rows[mSelectedRowIndex]["tripname"].ToString();
+            string tripId = mPropDS.Tables[0].Rows[mSelectedRowIndex]["tripid"].ToString();
+            string tripComment = mPropDS.Tables[0].Rows[mSelectedRowIndex]["tripcomment"].ToString();
+            string Carrier = mPropDS.Tables[0].Rows[mSelectedRowIndex]["carrier"].ToString();
+            string isactive = mPropDS.Tables[0].Rows[mSelectedRowIndex]["IsActive"].ToString();
 
             int id = Convert.ToInt32(tripId);
             bool editMode = false;
@@ -2679,7 +2678,7 @@ namespace GALRALIX.Presentation
                 rowNum = rowNum - 1;
             }
             propetiesGrid.ClearSelection();
-            mSelectedID = 0;
+            mSelectedRowIndex = 0;
             // The reload rebuilds the grid from the database. The removals above only affect the
             // grid until then.
             UpdateDataGrid();
@@ -2690,7 +2689,7 @@ namespace GALRALIX.Presentation
             // Changing the filter resets the remembered row to 0, then reloads with the new filter
             // value.
             mToolbarComboIndex = filter_cmb.SelectedIndex;
-            mSelectedID = 0;
+            mSelectedRowIndex = 0;
             RefreshPropertyForm();
         }
 
@@ -2741,13 +2740,13 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string sharedVehicleId = propetiesGrid.Rows[mSelectedID].Cells["sharedVehicleId"].Value.ToString();
+                string sharedVehicleId = propetiesGrid.Rows[mSelectedRowIndex].Cells["sharedVehicleId"].Value.ToString();
                 // Cells[1] and Cells[2] are the vehicle and company name, taken by position in the
                 // shared trucks column order.
-                string sharedTruckName = propetiesGrid.Rows[mSelectedID].Cells[1].Value.ToString();
-                string sharedCompanyName = propetiesGrid.Rows[mSelectedID].Cells[2].Value.ToString();
+                string sharedTruckName = propetiesGrid.Rows[mSelectedRowIndex].Cells[1].Value.ToString();
+                string sharedCompanyName = propetiesGrid.Rows[mSelectedRowIndex].Cells[2].Value.ToString();
                 // origComanyId must hold an integer, or Convert.ToInt32 throws.
-                int origComanyId = Convert.ToInt32(propetiesGrid.Rows[mSelectedID].Cells["origComanyId"].Value.ToString());
+                int origComanyId = Convert.ToInt32(propetiesGrid.Rows[mSelectedRowIndex].Cells["origComanyId"].Value.ToString());
                 MainForm.mapForm.ShowSharedTruckOnMap(sharedVehicleId, sharedTruckName, sharedCompanyName, origComanyId, true);
             }
         }
@@ -2761,10 +2760,10 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string sharedVehicleId = propetiesGrid.Rows[mSelectedID].Cells["sharedVehicleId"].Value.ToString();
-                string sharedTruckName = propetiesGrid.Rows[mSelectedID].Cells[1].Value.ToString();
-                string sharedCompanyName = propetiesGrid.Rows[mSelectedID].Cells[2].Value.ToString();
-                int origComanyId = Convert.ToInt32(propetiesGrid.Rows[mSelectedID].Cells["origComanyId"].Value.ToString());
+                string sharedVehicleId = propetiesGrid.Rows[mSelectedRowIndex].Cells["sharedVehicleId"].Value.ToString();
+                string sharedTruckName = propetiesGrid.Rows[mSelectedRowIndex].Cells[1].Value.ToString();
+                string sharedCompanyName = propetiesGrid.Rows[mSelectedRowIndex].Cells[2].Value.ToString();
+                int origComanyId = Convert.ToInt32(propetiesGrid.Rows[mSelectedRowIndex].Cells["origComanyId"].Value.ToString());
                 MainForm.mapForm.ShowSharedTruckOnMap(sharedVehicleId, sharedTruckName, sharedCompanyName, origComanyId, true);
             }
         }
@@ -2785,7 +2784,7 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string entityId = propetiesGrid.Rows[mSelectedID].Cells["truckid"].Value.ToString();
+                string entityId = propetiesGrid.Rows[mSelectedRowIndex].Cells["truckid"].Value.ToString();
                 
                 int id = 0;
 
@@ -2822,7 +2821,7 @@ namespace GALRALIX.Presentation
         {
             if (mIsSelectedRow)
             {
-                string entityId = propetiesGrid.Rows[mSelectedID].Cells["driverid"].Value.ToString();
+                string entityId = propetiesGrid.Rows[mSelectedRowIndex].Cells["driverid"].Value.ToString();
 
                 int id = 0;
 
