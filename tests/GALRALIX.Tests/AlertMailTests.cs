@@ -14,7 +14,7 @@ using static GALRALIX.Tests.TestSupport;
 namespace GALRALIX.Tests
 {
     /// <summary>
-    /// Alert e-mail (job 15): an arrival alert from a driver's device, opened from the property pane's
+    /// Alert e-mail: an arrival alert from a driver's device, opened from the property pane's
     /// Alerts view and sent through ArrivalAlertForm's Send button to Debian's aiosmtpd, started on
     /// the test App.config's SmtpPort.
     /// </summary>

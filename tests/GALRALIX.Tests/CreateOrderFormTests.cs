@@ -11,7 +11,7 @@ using static GALRALIX.Tests.TestSupport;
 namespace GALRALIX.Tests
 {
     /// <summary>
-    /// Create Order (job 5): CreateOrderForm filled as a user would and saved through its Save button,
+    /// Create Order: CreateOrderForm filled as a user would and saved through its Save button,
     /// read back through AccessBD from the server stand-in.
     /// </summary>
     [Collection(ServerCollection.Name)]

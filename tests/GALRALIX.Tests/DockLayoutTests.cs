@@ -11,7 +11,7 @@ using static GALRALIX.Tests.TestSupport;
 namespace GALRALIX.Tests
 {
     /// <summary>
-    /// The main window's dock layout (job 4): File Save/Load and the View menu, through MainForm's
+    /// The main window's dock layout: File Save/Load and the View menu, through MainForm's
     /// own menu items and the panes' close buttons; and the docking part's child lists beneath it.
     /// </summary>
     [Collection(ServerCollection.Name)]

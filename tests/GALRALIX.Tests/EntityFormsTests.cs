@@ -10,7 +10,7 @@ using static GALRALIX.Tests.TestSupport;
 namespace GALRALIX.Tests
 {
     /// <summary>
-    /// Companies, drivers, trucks and trailers (job 17): CompanyForm, DriverForm, TruckForm and
+    /// Companies, drivers, trucks and trailers: CompanyForm, DriverForm, TruckForm and
     /// TrailerForm filled as a user would and saved through their Save button, then read back through
     /// the data call of the property view that lists them.
     /// </summary>

@@ -11,8 +11,8 @@ using static GALRALIX.Tests.TestSupport;
 namespace GALRALIX.Tests
 {
     /// <summary>
-    /// The main window's Edit and Update menus: Create Trip (job 6), Update Statistics and Analytics
-    /// (job 9) and Update Missing Addresses (job 10), through MainForm's own menu items.
+    /// The main window's Edit and Update menus: Create Trip, Update Statistics and Analytics
+    /// and Update Missing Addresses, through MainForm's own menu items.
     /// </summary>
     [Collection(ServerCollection.Name)]
     public class MainFormTests

@@ -15,7 +15,7 @@ using static GALRALIX.Tests.TestSupport;
 namespace GALRALIX.Tests
 {
     /// <summary>
-    /// The property pane (jobs 15-18): each view's main job through PropertyForm's own handlers,
+    /// The property pane: each view's main job through PropertyForm's own handlers,
     /// with the dialogs they open driven through their own buttons against the server stand-in.
     /// </summary>
     [Collection(ServerCollection.Name)]
