@@ -856,10 +856,10 @@ namespace GALRALIX.MAP
                 else
                 {
                     char[] delimiter = new char[] { ';' };
-                    string[] split_truckLatLong = position.Split(delimiter);
+                    string[] split_driverLatLong = position.Split(delimiter);
 
-                    string latCoords = split_truckLatLong[0];
-                    string longCoords = split_truckLatLong[1];
+                    string latCoords = split_driverLatLong[0];
+                    string longCoords = split_driverLatLong[1];
 
                     double latitude = Convert.ToDouble(latCoords);
                     double longitude = Convert.ToDouble(longCoords);
@@ -902,10 +902,10 @@ namespace GALRALIX.MAP
                 else
                 {
                     char[] delimiter = new char[] { ';' };
-                    string[] split_truckLatLong = position.Split(delimiter);
+                    string[] split_crewLatLong = position.Split(delimiter);
 
-                    string latCoords = split_truckLatLong[0];
-                    string longCoords = split_truckLatLong[1];
+                    string latCoords = split_crewLatLong[0];
+                    string longCoords = split_crewLatLong[1];
                     double latitude = Convert.ToDouble(latCoords);
                     double longitude = Convert.ToDouble(longCoords);
                     PointLatLng point = new PointLatLng(latitude, longitude);
@@ -1053,10 +1053,10 @@ namespace GALRALIX.MAP
                 else
                 {
                     char[] delimiter = new char[] { ';' };
-                    string[] split_truckLatLong = position.Split(delimiter);
+                    string[] split_trailerLatLong = position.Split(delimiter);
 
-                    string latCoords = split_truckLatLong[0];
-                    string longCoords = split_truckLatLong[1];
+                    string latCoords = split_trailerLatLong[0];
+                    string longCoords = split_trailerLatLong[1];
 
                     double latitude = Convert.ToDouble(latCoords);
                     double longitude = Convert.ToDouble(longCoords);
