@@ -705,7 +705,7 @@ namespace GALRALIX.MAP
             return r.Distance;
         }
 
-        public double TotalOrderDistanceFromDevice(DataSet longLatDS, string complLat, string complLong, out string startstartDateTime)
+        public double TotalOrderDistanceFromDevice(DataSet longLatDS, string complLat, string complLong, out string startDateTime)
         {
             double totalDistance = 0;
             double Lattit1 = 0;
@@ -714,7 +714,7 @@ namespace GALRALIX.MAP
             double Longit2 = 0;
             double complatDbl = 0;
             double complongDbl = 0;
-            startstartDateTime = "";
+            startDateTime = "";
             int latlongCount = 0;
             if (longLatDS == null)
                 return 0;
@@ -733,14 +733,14 @@ namespace GALRALIX.MAP
                 {
                     log.Error("Cannot calculate distance becouse some of coordinates are empty ", ex);
                 }
-                startstartDateTime = longLatDS.Tables[0].Rows[0]["Timestamp"].ToString();
+                startDateTime = longLatDS.Tables[0].Rows[0]["Timestamp"].ToString();
             }
 
             if (longLatDS.Tables[0].Rows.Count >= 2)
             {
                 while (latlongCount <= longLatDS.Tables[0].Rows.Count - 2)
                 {
-                    startstartDateTime = longLatDS.Tables[0].Rows[0]["Timestamp"].ToString();
+                    startDateTime = longLatDS.Tables[0].Rows[0]["Timestamp"].ToString();
                     Lattit1 = Convert.ToDouble(longLatDS.Tables[0].Rows[latlongCount]["Latitude"].ToString());
                     Longit1 = Convert.ToDouble(longLatDS.Tables[0].Rows[latlongCount]["Longitude"].ToString());
 
